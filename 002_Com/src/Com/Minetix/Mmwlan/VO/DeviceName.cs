@@ -1,0 +1,9 @@
+using Android.Runtime;
+
+
+namespace Com.Minetix.Mmwlan.VO
+{
+    public partial class DeviceName
+    {
+    }
+}
