@@ -4,8 +4,9 @@ using Android.Content.PM;
 using Android.OS;
 using BelvaDex;
 using Com.Seltenor.Platform.Android;
-using Com.Seltenor.Platform.Android.Seltenor;
+using static Com.Seltenor.Platform.Android.Seltenor;
 using Lime;
+using Application = Lime.Application;
 
 namespace Match
 {
@@ -37,7 +38,7 @@ namespace Match
 			base.OnCreate(bundle);
 
 			// SDK setup runs after base.OnCreate and before the engine receives OnCreate.
-			LorvozaManager.InitializeWithActivity(this, bundle, "91");
+			LorvozaManager.InitializeWithActivity(this, bundle);
 			LORVOZAPurchaseManager.Init(this);
             SeltenorProxy.Instance.Init (this, new SeltenorInitCallback((arg1, arg2) => { }));
 

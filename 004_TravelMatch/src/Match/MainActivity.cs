@@ -5,13 +5,11 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.App;
-using Android.Util;
 using Android.Widget;
 
 using Com.Seltenor.Platform.Android;
-using Com.Seltenor.Platform.Android.Seltenor;
-using Com.Seltenor.Platform.Android.Seltenor.Obj;
+using static Com.Seltenor.Platform.Android.Seltenor;
+using Application = Lime.Application;
 
 using BelvaDex;
 

@@ -67,7 +67,7 @@ namespace Android.Runtime
 			public List<JClass> Interfaces = new List<JClass> ();
 			public IntPtr Handle;
 			public Type Managed;      // the managed type of an ACW class
-			public Dictionary<string, Delegate> Natives; // "name sig" -> n_ handler, for ACW classes
+			public Dictionary<string, Lazy<Delegate>> Natives; // "name sig" -> n_ handler, for ACW classes
 			public Dictionary<string, Func<JavaCall, object>> Jar = new Dictionary<string, Func<JavaCall, object>> ();
 			public readonly Dictionary<string, object> Statics = new Dictionary<string, object> ();
 		}
@@ -349,11 +349,10 @@ namespace Android.Runtime
 		internal static Dictionary<string, Type> Bindings ()
 		{
 			if (bindings == null) {
-				var b = new Dictionary<string, Type> ();
+				bindings = new Dictionary<string, Type> ();
 				AppDomain.CurrentDomain.AssemblyLoad += (s, e) => { lock (gate) ScanBindings (e.LoadedAssembly, bindings); };
 				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-					ScanBindings (a, b);
-				bindings = b;
+					ScanBindings (a, bindings);
 			}
 			return bindings;
 		}
@@ -413,9 +412,9 @@ namespace Android.Runtime
 
 		// The native methods of a managed subclass: each override of a registered method and each
 		// implemented registered interface method, bound to its connector's handler.
-		static Dictionary<string, Delegate> Natives (Type t)
+		static Dictionary<string, Lazy<Delegate>> Natives (Type t)
 		{
-			var natives = new Dictionary<string, Delegate> ();
+			var natives = new Dictionary<string, Lazy<Delegate>> ();
 			var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			for (var level = t; level != null && !IsBinding (level) && level != typeof (Java.Lang.Object); level = level.BaseType) {
 				foreach (var m in level.GetMethods (flags)) {
@@ -429,7 +428,7 @@ namespace Android.Runtime
 							continue;
 						var key = r.Name + " " + r.Signature;
 						if (!natives.ContainsKey (key))
-							natives [key] = Handler (b, r.Connector);
+							natives [key] = new Lazy<Delegate> (() => Handler (b, r.Connector));
 						break;
 					}
 				}
@@ -444,7 +443,7 @@ namespace Android.Runtime
 						continue;
 					var key = r.Name + " " + r.Signature;
 					if (!natives.ContainsKey (key))
-						natives [key] = Handler (i, r.Connector);
+						natives [key] = new Lazy<Delegate> (() => Handler (i, r.Connector));
 				}
 			}
 			return natives;
@@ -637,7 +636,7 @@ namespace Android.Runtime
 			var key = name + " " + sig;
 			for (var c = start; c != null; c = c.Super) {
 				if (!isStatic && c.Natives != null && c.Natives.TryGetValue (key, out var handler))
-					return CallManaged (handler, self, args);
+					return CallManaged (handler.Value, self, args);
 				if (c.Jar.TryGetValue (key, out var jar) || c.Jar.TryGetValue (name + " ", out jar))
 					return jar (call);
 			}

@@ -19,7 +19,7 @@ namespace TravelMatch.Android
 		{
 			base.OnCreate ();
 			// Runs before any activity is created.
-			SeltenorApplication.OnCreate (this);
+			SeltenorProxy.Instance.OnCreate (this);
 		}
 	}
 }

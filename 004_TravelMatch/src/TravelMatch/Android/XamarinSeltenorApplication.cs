@@ -21,7 +21,7 @@ namespace TravelMatch.Android
         public override void OnCreate()
         {
             base.OnCreate();
-            SeltenorApplication.OnCreate(this);
+            SeltenorProxy.Instance.OnCreate(this);
         }
     }
 }
