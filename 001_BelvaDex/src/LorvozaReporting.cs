@@ -273,6 +273,28 @@ namespace BelvaDex {
 
 		static IntPtr id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_;
 
+		[Register ("_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Exception;)V", "Get_logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void _logError (string p0, string p1, global::Java.Lang.Exception p2)
+		{
+			if (id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate Get_logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -297,6 +319,30 @@ namespace BelvaDex {
 		#pragma warning restore 0169
 
 		static IntPtr id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+
+		[Register ("_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "Get_logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void _logError (string p0, string p1, string p2)
+		{
+			if (id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id__logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "_logError", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static IntPtr id__logSingleFireEvent_Ljava_lang_String_;
 
@@ -406,6 +452,22 @@ namespace BelvaDex {
 
 		static IntPtr id_getEventData_I;
 
+		[Register ("getEventData", "(I)Ljava/lang/String;", "GetGetEventData_IHandler")]
+		public virtual unsafe string GetEventData (int p0)
+		{
+			if (id_getEventData_I == IntPtr.Zero)
+				id_getEventData_I = JNIEnv.GetMethodID (class_ref, "getEventData", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEventData_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEventData", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_initialize;
 		[Register ("initialize", "()V", "")]
 		public static unsafe void Initialize ()
@@ -437,6 +499,25 @@ namespace BelvaDex {
 
 		static IntPtr id_logData_ILjava_lang_String_;
 
+		[Register ("logData", "(ILjava/lang/String;)V", "GetLogData_ILjava_lang_String_Handler")]
+		public virtual unsafe void LogData (int p0, string p1)
+		{
+			if (id_logData_ILjava_lang_String_ == IntPtr.Zero)
+				id_logData_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logData", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logData_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logData", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_logDataAppend_ILjava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate GetLogDataAppend_ILjava_lang_String_Handler ()
@@ -455,6 +536,25 @@ namespace BelvaDex {
 		#pragma warning restore 0169
 
 		static IntPtr id_logDataAppend_ILjava_lang_String_;
+
+		[Register ("logDataAppend", "(ILjava/lang/String;)V", "GetLogDataAppend_ILjava_lang_String_Handler")]
+		public virtual unsafe void LogDataAppend (int p0, string p1)
+		{
+			if (id_logDataAppend_ILjava_lang_String_ == IntPtr.Zero)
+				id_logDataAppend_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logDataAppend", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logDataAppend_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logDataAppend", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_logDataAppendUnique_ILjava_lang_String_;
 		#pragma warning disable 0169
@@ -475,6 +575,25 @@ namespace BelvaDex {
 
 		static IntPtr id_logDataAppendUnique_ILjava_lang_String_;
 
+		[Register ("logDataAppendUnique", "(ILjava/lang/String;)V", "GetLogDataAppendUnique_ILjava_lang_String_Handler")]
+		public virtual unsafe void LogDataAppendUnique (int p0, string p1)
+		{
+			if (id_logDataAppendUnique_ILjava_lang_String_ == IntPtr.Zero)
+				id_logDataAppendUnique_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logDataAppendUnique", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logDataAppendUnique_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logDataAppendUnique", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_logDataIncrement_I;
 		#pragma warning disable 0169
 		static Delegate GetLogDataIncrement_IHandler ()
@@ -492,6 +611,22 @@ namespace BelvaDex {
 		#pragma warning restore 0169
 
 		static IntPtr id_logDataIncrement_I;
+
+		[Register ("logDataIncrement", "(I)V", "GetLogDataIncrement_IHandler")]
+		public virtual unsafe void LogDataIncrement (int p0)
+		{
+			if (id_logDataIncrement_I == IntPtr.Zero)
+				id_logDataIncrement_I = JNIEnv.GetMethodID (class_ref, "logDataIncrement", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logDataIncrement_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logDataIncrement", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_logError_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_;
 
@@ -516,6 +651,24 @@ namespace BelvaDex {
 
 		static IntPtr id_logEvent_Ljava_lang_String_;
 
+		[Register ("logEvent", "(Ljava/lang/String;)V", "GetLogEvent_Ljava_lang_String_Handler")]
+		public virtual unsafe void LogEvent (string p0)
+		{
+			if (id_logEvent_Ljava_lang_String_ == IntPtr.Zero)
+				id_logEvent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logEvent", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logEvent_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logEvent", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_logEvent_Ljava_lang_String_Ljava_util_Map_;
 		#pragma warning disable 0169
 		static Delegate GetLogEvent_Ljava_lang_String_Ljava_util_Map_Handler ()
@@ -538,6 +691,27 @@ namespace BelvaDex {
 
 		static IntPtr id_logEvent_Ljava_lang_String_Ljava_util_Map_;
 
+		[Register ("logEvent", "(Ljava/lang/String;Ljava/util/Map;)V", "GetLogEvent_Ljava_lang_String_Ljava_util_Map_Handler")]
+		public virtual unsafe void LogEvent (string p0, global::System.Collections.Generic.IDictionary<string, string> p1)
+		{
+			if (id_logEvent_Ljava_lang_String_Ljava_util_Map_ == IntPtr.Zero)
+				id_logEvent_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "logEvent", "(Ljava/lang/String;Ljava/util/Map;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logEvent_Ljava_lang_String_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logEvent", "(Ljava/lang/String;Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_logSingleFireEvent_Ljava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate GetLogSingleFireEvent_Ljava_lang_String_Handler ()
@@ -556,6 +730,24 @@ namespace BelvaDex {
 		#pragma warning restore 0169
 
 		static IntPtr id_logSingleFireEvent_Ljava_lang_String_;
+
+		[Register ("logSingleFireEvent", "(Ljava/lang/String;)V", "GetLogSingleFireEvent_Ljava_lang_String_Handler")]
+		public virtual unsafe void LogSingleFireEvent (string p0)
+		{
+			if (id_logSingleFireEvent_Ljava_lang_String_ == IntPtr.Zero)
+				id_logSingleFireEvent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logSingleFireEvent", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logSingleFireEvent_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logSingleFireEvent", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_sharedInstance;
 		[Register ("sharedInstance", "()Lcom/dalrivel/belvadex/lorvozaReporting;", "")]

@@ -70,6 +70,32 @@ namespace BelvaDex
 			__this.AddObserver (p0, p1, p2, p3);
 		}
 
+		/// <java-name>
+		/// addObserver
+		/// </java-name>
+		[Register ("addObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)V", "GetAddObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_Handler")]
+		public virtual unsafe void AddObserver (global::Java.Lang.Object p0, string p1, string p2, global::Java.Lang.Object p3)
+		{
+			if (id_addObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_addObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "addObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Object;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 
 		static IntPtr id_defaultCenter;
 		/// <java-name>
@@ -141,6 +167,26 @@ namespace BelvaDex
 			__this.PostNotification (p0, p1);
 		}
 
+		/// <java-name>
+		/// postNotification
+		/// </java-name>
+		[Register ("postNotification", "(Lcom/dalrivel/belvadex/NSNotification;J)V", "GetPostNotification_Lcom_dalrivel_belvadex_NSNotification_JHandler")]
+		public virtual unsafe void PostNotification (global::BelvaDex.NSNotification p0, long p1)
+		{
+			if (id_postNotification_Lcom_dalrivel_belvadex_NSNotification_J == IntPtr.Zero)
+				id_postNotification_Lcom_dalrivel_belvadex_NSNotification_J = JNIEnv.GetMethodID (class_ref, "postNotification", "(Lcom/dalrivel/belvadex/NSNotification;J)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_postNotification_Lcom_dalrivel_belvadex_NSNotification_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postNotification", "(Lcom/dalrivel/belvadex/NSNotification;J)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_removeObserver_Ljava_lang_Object_;
 		static IntPtr id_removeObserver_Ljava_lang_Object_;
 		static Delegate GetRemoveObserver_Ljava_lang_Object_Handler ()
@@ -155,6 +201,25 @@ namespace BelvaDex
 			NSNotificationCenter __this = global::Java.Lang.Object.GetObject<NSNotificationCenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveObserver (p0);
+		}
+
+		/// <java-name>
+		/// removeObserver
+		/// </java-name>
+		[Register ("removeObserver", "(Ljava/lang/Object;)V", "GetRemoveObserver_Ljava_lang_Object_Handler")]
+		public virtual unsafe void RemoveObserver (global::Java.Lang.Object p0)
+		{
+			if (id_removeObserver_Ljava_lang_Object_ == IntPtr.Zero)
+				id_removeObserver_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "removeObserver", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_removeObserver_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeObserver", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_removeObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_Object_;
@@ -173,6 +238,29 @@ namespace BelvaDex
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveObserver (p0, p1, p2);
+		}
+
+		/// <java-name>
+		/// removeObserver
+		/// </java-name>
+		[Register ("removeObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/Object;)V", "GetRemoveObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_Object_Handler")]
+		public virtual unsafe void RemoveObserver (global::Java.Lang.Object p0, string p1, global::Java.Lang.Object p2)
+		{
+			if (id_removeObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_removeObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "removeObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_removeObserver_Ljava_lang_Object_Ljava_lang_String_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeObserver", "(Ljava/lang/Object;Ljava/lang/String;Ljava/lang/Object;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/dalrivel/belvadex/NSNotificationCenter$lorvozaObserverList", DoNotGenerateAcw=true)]
@@ -220,6 +308,27 @@ namespace BelvaDex
 				__this.AddObserver (p0, p1, p2);
 			}
 
+			/// <java-name>
+			/// addObserver
+			/// </java-name>
+			[Register ("addObserver", "(Ljava/lang/Object;Ljava/lang/reflect/Method;Ljava/lang/Object;)V", "GetAddObserver_Ljava_lang_Object_Ljava_lang_reflect_Method_Ljava_lang_Object_Handler")]
+			public virtual unsafe void AddObserver (global::Java.Lang.Object p0, global::Java.Lang.Reflect.Method p1, global::Java.Lang.Object p2)
+			{
+				if (id_addObserver_Ljava_lang_Object_Ljava_lang_reflect_Method_Ljava_lang_Object_ == IntPtr.Zero)
+					id_addObserver_Ljava_lang_Object_Ljava_lang_reflect_Method_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "addObserver", "(Ljava/lang/Object;Ljava/lang/reflect/Method;Ljava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_addObserver_Ljava_lang_Object_Ljava_lang_reflect_Method_Ljava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addObserver", "(Ljava/lang/Object;Ljava/lang/reflect/Method;Ljava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
+
 
 			static IntPtr id_ctor_Ljava_lang_String_;
 			static IntPtr id_notifyObservers_Lcom_dalrivel_belvadex_NSNotification_;
@@ -236,6 +345,25 @@ namespace BelvaDex
 				NSNotificationCenter.LorvozaObserverList __this = global::Java.Lang.Object.GetObject<NSNotificationCenter.LorvozaObserverList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::BelvaDex.NSNotification p0 = global::Java.Lang.Object.GetObject<global::BelvaDex.NSNotification> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.NotifyObservers (p0);
+			}
+
+			/// <java-name>
+			/// notifyObservers
+			/// </java-name>
+			[Register ("notifyObservers", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotifyObservers_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+			public virtual unsafe void NotifyObservers (global::BelvaDex.NSNotification p0)
+			{
+				if (id_notifyObservers_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+					id_notifyObservers_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notifyObservers", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_notifyObservers_Lcom_dalrivel_belvadex_NSNotification_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyObservers", "(Lcom/dalrivel/belvadex/NSNotification;)V"), __args);
+				} finally {
+				}
 			}
 
 			static Delegate cb_removeAllObservers;
@@ -297,6 +425,26 @@ namespace BelvaDex
 				global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
 				int __ret = __this.RemoveObserver (p0, p1);
 				return __ret;
+			}
+
+			/// <java-name>
+			/// removeObserver
+			/// </java-name>
+			[Register ("removeObserver", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetRemoveObserver_Ljava_lang_Object_Ljava_lang_Object_Handler")]
+			public virtual unsafe int RemoveObserver (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+			{
+				if (id_removeObserver_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
+					id_removeObserver_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "removeObserver", "(Ljava/lang/Object;Ljava/lang/Object;)I");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod  (Handle, id_removeObserver_Ljava_lang_Object_Ljava_lang_Object_, __args);
+					else
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeObserver", "(Ljava/lang/Object;Ljava/lang/Object;)I"), __args);
+				} finally {
+				}
 			}
 
 			[global::Android.Runtime.Register ("com/dalrivel/belvadex/NSNotificationCenter$lorvozaObserverList$lorvozaObserverRec", DoNotGenerateAcw=true)]

@@ -87,6 +87,27 @@ namespace BelvaDex
 			return __ret;
 		}
 
+		/// <java-name>
+		/// objectFromPath
+		/// </java-name>
+		[Register ("objectFromPath", "(Ljava/lang/String;)Ljava/lang/Object;", "GetObjectFromPath_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object ObjectFromPath (string p0)
+		{
+			if (id_objectFromPath_Ljava_lang_String_ == IntPtr.Zero)
+				id_objectFromPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "objectFromPath", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_objectFromPath_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "objectFromPath", "(Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_objectFromPathAsInteger_Ljava_lang_String_;
 		static IntPtr id_objectFromPathAsInteger_Ljava_lang_String_;
 		static Delegate GetObjectFromPathAsInteger_Ljava_lang_String_Handler ()
@@ -105,6 +126,27 @@ namespace BelvaDex
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.ObjectFromPathAsInteger (p0);
 			return __ret;
+		}
+
+		/// <java-name>
+		/// objectFromPathAsInteger
+		/// </java-name>
+		[Register ("objectFromPathAsInteger", "(Ljava/lang/String;)I", "GetObjectFromPathAsInteger_Ljava_lang_String_Handler")]
+		public virtual unsafe int ObjectFromPathAsInteger (string p0)
+		{
+			if (id_objectFromPathAsInteger_Ljava_lang_String_ == IntPtr.Zero)
+				id_objectFromPathAsInteger_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "objectFromPathAsInteger", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_objectFromPathAsInteger_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "objectFromPathAsInteger", "(Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

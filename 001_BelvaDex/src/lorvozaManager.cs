@@ -140,7 +140,7 @@ namespace BelvaDex
         }
 
         public static global::Android.Content.Context BaseContext {
-            [Register ("getBaseContext", "()Landroid/content/Context;", "GetGetBaseContextHandler")]
+            [Register ("getBaseContext", "()Landroid/content/Context;", "")]
             get {
                 if (id_getBaseContext == IntPtr.Zero)
                     id_getBaseContext = JNIEnv.GetStaticMethodID (class_ref, "getBaseContext", "()Landroid/content/Context;");
@@ -201,7 +201,7 @@ namespace BelvaDex
         /// SharedInstance has been fetched.
         /// </summary>
         public static bool IsInitialized {
-            [Register ("isInitialized", "()Z", "GetIsInitializedHandler")]
+            [Register ("isInitialized", "()Z", "")]
             get {
                 if (id_isInitialized == IntPtr.Zero)
                     id_isInitialized = JNIEnv.GetStaticMethodID (class_ref, "isInitialized", "()Z");
@@ -213,7 +213,7 @@ namespace BelvaDex
         }
 
         public static global::Android.App.Activity ParentViewController {
-            [Register ("getParentViewController", "()Landroid/app/Activity;", "GetGetParentViewControllerHandler")]
+            [Register ("getParentViewController", "()Landroid/app/Activity;", "")]
             get {
                 if (id_getParentViewController == IntPtr.Zero)
                     id_getParentViewController = JNIEnv.GetStaticMethodID (class_ref, "getParentViewController", "()Landroid/app/Activity;");
@@ -334,14 +334,27 @@ namespace BelvaDex
         }
 
         /// <summary>
-        /// The handler forwards to a CheckForInternetConnection member that is declared outside
-        /// this file. The generated callback needs that member to exist with a bool parameter and a
-        /// bool return.
+        /// The handler forwards to CheckForInternetConnection below, which takes a bool and returns
+        /// a bool.
         /// </summary>
         static bool n_CheckForInternetConnection_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
             LorvozaManager __this = global::Java.Lang.Object.GetObject<LorvozaManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             return __this.CheckForInternetConnection (p0);
+        }
+
+        [Register ("checkForInternetConnection", "(Z)Z", "GetCheckForInternetConnection_ZHandler")]
+        public virtual bool CheckForInternetConnection (bool p0)
+        {
+            if (id_checkForInternetConnection_Z == IntPtr.Zero)
+                id_checkForInternetConnection_Z = JNIEnv.GetMethodID (class_ref, "checkForInternetConnection", "(Z)Z");
+            try {
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallBooleanMethod (Handle, id_checkForInternetConnection_Z, new JValue (p0));
+                else
+                    return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "checkForInternetConnection", "(Z)Z"), new JValue (p0));
+            } finally {
+            }
         }
 
         /// <summary>
@@ -404,6 +417,17 @@ namespace BelvaDex
             }
         }
 
+        [Register ("initializeWithActivity", "(Landroid/app/Activity;Landroid/os/Bundle;)V", "")]
+        public static void InitializeWithActivity (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+        {
+            if (id_initializeWithActivity_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+                id_initializeWithActivity_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "initializeWithActivity", "(Landroid/app/Activity;Landroid/os/Bundle;)V");
+            try {
+                JNIEnv.CallStaticVoidMethod (class_ref, id_initializeWithActivity_Landroid_app_Activity_Landroid_os_Bundle_, new JValue (p0), new JValue (p1));
+            } finally {
+            }
+        }
+
         static Delegate GetNotification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_Handler ()
         {
             if (cb_notification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_ == null)
@@ -424,6 +448,20 @@ namespace BelvaDex
             __this.Notification_application_resigned (p0);
         }
 
+        [Register ("notification_application_resigned", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+        public virtual void Notification_application_resigned (NSNotification p0)
+        {
+            if (id_notification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+                id_notification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notification_application_resigned", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_notification_application_resigned_Lcom_dalrivel_belvadex_NSNotification_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notification_application_resigned", "(Lcom/dalrivel/belvadex/NSNotification;)V"), new JValue (p0));
+            } finally {
+            }
+        }
+
         static Delegate GetNotification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_Handler ()
         {
             if (cb_notification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_ == null)
@@ -436,6 +474,20 @@ namespace BelvaDex
             LorvozaManager __this = global::Java.Lang.Object.GetObject<LorvozaManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             NSNotification p0 = global::Java.Lang.Object.GetObject<NSNotification> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.Notification_application_resumed (p0);
+        }
+
+        [Register ("notification_application_resumed", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+        public virtual void Notification_application_resumed (NSNotification p0)
+        {
+            if (id_notification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+                id_notification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notification_application_resumed", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_notification_application_resumed_Lcom_dalrivel_belvadex_NSNotification_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notification_application_resumed", "(Lcom/dalrivel/belvadex/NSNotification;)V"), new JValue (p0));
+            } finally {
+            }
         }
 
         static Delegate GetNotification_bfgudid_updated_Lcom_dalrivel_belvadex_NSNotification_Handler ()
@@ -456,6 +508,20 @@ namespace BelvaDex
             __this.Notification_bfgudid_updated (p0);
         }
 
+        [Register ("notification_bfgudid_updated", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotification_bfgudid_updated_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+        public virtual void Notification_bfgudid_updated (NSNotification p0)
+        {
+            if (id_notification_bfgudid_updated_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+                id_notification_bfgudid_updated_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notification_bfgudid_updated", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_notification_bfgudid_updated_Lcom_dalrivel_belvadex_NSNotification_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notification_bfgudid_updated", "(Lcom/dalrivel/belvadex/NSNotification;)V"), new JValue (p0));
+            } finally {
+            }
+        }
+
         static Delegate GetNotification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_Handler ()
         {
             if (cb_notification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_ == null)
@@ -474,6 +540,20 @@ namespace BelvaDex
             __this.Notification_purchase_ended (p0);
         }
 
+        [Register ("notification_purchase_ended", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+        public virtual void Notification_purchase_ended (NSNotification p0)
+        {
+            if (id_notification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+                id_notification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notification_purchase_ended", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_notification_purchase_ended_Lcom_dalrivel_belvadex_NSNotification_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notification_purchase_ended", "(Lcom/dalrivel/belvadex/NSNotification;)V"), new JValue (p0));
+            } finally {
+            }
+        }
+
         static Delegate GetNotification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_Handler ()
         {
             if (cb_notification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_ == null)
@@ -486,6 +566,20 @@ namespace BelvaDex
             LorvozaManager __this = global::Java.Lang.Object.GetObject<LorvozaManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             NSNotification p0 = global::Java.Lang.Object.GetObject<NSNotification> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.Notification_purchase_started (p0);
+        }
+
+        [Register ("notification_purchase_started", "(Lcom/dalrivel/belvadex/NSNotification;)V", "GetNotification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_Handler")]
+        public virtual void Notification_purchase_started (NSNotification p0)
+        {
+            if (id_notification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_ == IntPtr.Zero)
+                id_notification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_ = JNIEnv.GetMethodID (class_ref, "notification_purchase_started", "(Lcom/dalrivel/belvadex/NSNotification;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_notification_purchase_started_Lcom_dalrivel_belvadex_NSNotification_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notification_purchase_started", "(Lcom/dalrivel/belvadex/NSNotification;)V"), new JValue (p0));
+            } finally {
+            }
         }
 
         static Delegate GetSendContinueMessageHandler ()
@@ -624,6 +718,22 @@ namespace BelvaDex
             __this.SetSessionEndEvent (p0);
         }
 
+        [Register ("setSessionEndEvent", "(Ljava/lang/String;)V", "GetSetSessionEndEvent_Ljava_lang_String_Handler")]
+        public virtual void SetSessionEndEvent (string p0)
+        {
+            if (id_setSessionEndEvent_Ljava_lang_String_ == IntPtr.Zero)
+                id_setSessionEndEvent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSessionEndEvent", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setSessionEndEvent_Ljava_lang_String_, new JValue (native_p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionEndEvent", "(Ljava/lang/String;)V"), new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetSetUserID_JHandler ()
         {
             if (cb_setUserID_J == null)
@@ -638,6 +748,20 @@ namespace BelvaDex
         {
             LorvozaManager __this = global::Java.Lang.Object.GetObject<LorvozaManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.SetUserID (p0);
+        }
+
+        [Register ("setUserID", "(J)V", "GetSetUserID_JHandler")]
+        public virtual void SetUserID (long p0)
+        {
+            if (id_setUserID_J == IntPtr.Zero)
+                id_setUserID_J = JNIEnv.GetMethodID (class_ref, "setUserID", "(J)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setUserID_J, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserID", "(J)V"), new JValue (p0));
+            } finally {
+            }
         }
 
         /// <summary>
@@ -698,6 +822,20 @@ namespace BelvaDex
             LorvozaManager __this = global::Java.Lang.Object.GetObject<LorvozaManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ShowView (p0);
+        }
+
+        [Register ("showView", "(Ljava/lang/Class;)V", "GetShowView_Ljava_lang_Class_Handler")]
+        public virtual void ShowView (global::Java.Lang.Class p0)
+        {
+            if (id_showView_Ljava_lang_Class_ == IntPtr.Zero)
+                id_showView_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "showView", "(Ljava/lang/Class;)V");
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_showView_Ljava_lang_Class_, new JValue (p0));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showView", "(Ljava/lang/Class;)V"), new JValue (p0));
+            } finally {
+            }
         }
 
         static Delegate GetUserIDHandler ()
