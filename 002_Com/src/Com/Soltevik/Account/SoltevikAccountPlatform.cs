@@ -3,7 +3,6 @@ using Java.Interop;
 using Android.Runtime;
 using Android.App;
 using Android.Content;
-using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
 
@@ -385,6 +384,27 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_call_Landroid_content_Context_Ljava_lang_String_;
 
+		[Register ("call", "(Landroid/content/Context;Ljava/lang/String;)Ljava/lang/String;", "GetCall_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe string Call (global::Android.Content.Context p0, string p1)
+		{
+			if (id_call_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_call_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "call", "(Landroid/content/Context;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				string __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_call_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "call", "(Landroid/content/Context;Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_callLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_;
 		static Delegate GetCallLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_Handler ()
 		{
@@ -421,6 +441,39 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_callLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_;
 
+		[Register ("callLocalActivityMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;", "GetCallLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_Handler")]
+		public virtual unsafe global::Java.Lang.Object CallLocalActivityMethod (global::Java.Lang.Object p0, string p1, global::Java.Lang.Class[] p2, global::Java.Lang.Object[] p3)
+		{
+			if (id_callLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_callLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "callLocalActivityMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				global::Java.Lang.Object __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_callLocalActivityMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "callLocalActivityMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
 		static Delegate cb_callLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_;
 		static Delegate GetCallLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_Handler ()
 		{
@@ -453,6 +506,39 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_callLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_;
 
+		[Register ("callLocalServiceMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;", "GetCallLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_Handler")]
+		public virtual unsafe global::Java.Lang.Object CallLocalServiceMethod (global::Java.Lang.Object p0, string p1, global::Java.Lang.Class[] p2, global::Java.Lang.Object[] p3)
+		{
+			if (id_callLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_callLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "callLocalServiceMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				global::Java.Lang.Object __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_callLocalServiceMethod_Ljava_lang_Object_Ljava_lang_String_arrayLjava_lang_Class_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "callLocalServiceMethod", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Class;[Ljava/lang/Object;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
 		static Delegate cb_enableFloaticon_Z;
 		static Delegate GetEnableFloaticon_ZHandler ()
 		{
@@ -471,6 +557,23 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_enableFloaticon_Z;
+
+		[Register ("enableFloaticon", "(Z)V", "GetEnableFloaticon_ZHandler")]
+		public virtual unsafe void EnableFloaticon (bool p0)
+		{
+			if (id_enableFloaticon_Z == IntPtr.Zero)
+				id_enableFloaticon_Z = JNIEnv.GetMethodID (class_ref, "enableFloaticon", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableFloaticon_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableFloaticon", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_enterUsercenter_Landroid_content_Context_;
 		static Delegate GetEnterUsercenter_Landroid_content_Context_Handler ()
@@ -491,6 +594,23 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_enterUsercenter_Landroid_content_Context_;
+
+		[Register ("enterUsercenter", "(Landroid/content/Context;)V", "GetEnterUsercenter_Landroid_content_Context_Handler")]
+		public virtual unsafe void EnterUsercenter (global::Android.Content.Context p0)
+		{
+			if (id_enterUsercenter_Landroid_content_Context_ == IntPtr.Zero)
+				id_enterUsercenter_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "enterUsercenter", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enterUsercenter_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enterUsercenter", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_exitSDK;
 		static Delegate GetExitSDKHandler ()
@@ -537,6 +657,26 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnInitResultListener_;
 
+		[Register ("init", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/soltevik/account/AccountAPI$OnInitResultListener;)V", "")]
+		public static unsafe void Init (global::Android.Content.Context p0, string p1, string p2, global::Com.Soltevik.Account.IAccountAPIOnInitResultListener p3)
+		{
+			if (id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnInitResultListener_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnInitResultListener_ = JNIEnv.GetStaticMethodID (class_ref, "init", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/soltevik/account/AccountAPI$OnInitResultListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnInitResultListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate cb_invoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_;
 		static Delegate GetInvoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_Handler ()
 		{
@@ -560,6 +700,28 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_invoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_;
 
+		[Register ("invoke", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)Z", "GetInvoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_Handler")]
+		public virtual unsafe bool Invoke (global::Android.Content.Context p0, string p1, global::Android.OS.Handler p2)
+		{
+			if (id_invoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_ == IntPtr.Zero)
+				id_invoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "invoke", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)Z");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				bool __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallBooleanMethod  (Handle, id_invoke_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_, __args);
+				else
+					__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "invoke", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)Z"), __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_loadLocalActivity_Landroid_app_Activity_I;
 		static Delegate GetLoadLocalActivity_Landroid_app_Activity_IHandler ()
 		{
@@ -582,6 +744,24 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_loadLocalActivity_Landroid_app_Activity_I;
 
+		[Register ("loadLocalActivity", "(Landroid/app/Activity;I)Lcom/soltevik/account/ui/generic/LocalActivity;", "GetLoadLocalActivity_Landroid_app_Activity_IHandler")]
+		public virtual unsafe global::Com.Soltevik.Account.UI.Generic.ILocalActivity LoadLocalActivity (global::Android.App.Activity p0, int p1)
+		{
+			if (id_loadLocalActivity_Landroid_app_Activity_I == IntPtr.Zero)
+				id_loadLocalActivity_Landroid_app_Activity_I = JNIEnv.GetMethodID (class_ref, "loadLocalActivity", "(Landroid/app/Activity;I)Lcom/soltevik/account/ui/generic/LocalActivity;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Soltevik.Account.UI.Generic.ILocalActivity> (JNIEnv.CallObjectMethod  (Handle, id_loadLocalActivity_Landroid_app_Activity_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Soltevik.Account.UI.Generic.ILocalActivity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadLocalActivity", "(Landroid/app/Activity;I)Lcom/soltevik/account/ui/generic/LocalActivity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadLocalService_Landroid_app_Service_I;
 		static Delegate GetLoadLocalService_Landroid_app_Service_IHandler ()
 		{
@@ -599,6 +779,24 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_loadLocalService_Landroid_app_Service_I;
+
+		[Register ("loadLocalService", "(Landroid/app/Service;I)Lcom/soltevik/account/ui/generic/LocalService;", "GetLoadLocalService_Landroid_app_Service_IHandler")]
+		public virtual unsafe global::Com.Soltevik.Account.UI.Generic.ILocalService LoadLocalService (global::Android.App.Service p0, int p1)
+		{
+			if (id_loadLocalService_Landroid_app_Service_I == IntPtr.Zero)
+				id_loadLocalService_Landroid_app_Service_I = JNIEnv.GetMethodID (class_ref, "loadLocalService", "(Landroid/app/Service;I)Lcom/soltevik/account/ui/generic/LocalService;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Soltevik.Account.UI.Generic.ILocalService> (JNIEnv.CallObjectMethod  (Handle, id_loadLocalService_Landroid_app_Service_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Soltevik.Account.UI.Generic.ILocalService> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadLocalService", "(Landroid/app/Service;I)Lcom/soltevik/account/ui/generic/LocalService;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_login_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_;
 		static Delegate GetLogin_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_Handler ()
@@ -623,6 +821,24 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_login_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_;
 
+		[Register ("login", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLoginResultListener;)V", "GetLogin_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_Handler")]
+		public virtual unsafe void Login (global::Android.Content.Context p0, global::Com.Soltevik.Account.IAccountAPIOnLoginResultListener p1)
+		{
+			if (id_login_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_ == IntPtr.Zero)
+				id_login_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_ = JNIEnv.GetMethodID (class_ref, "login", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLoginResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_login_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLoginResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "login", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLoginResultListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_login_Landroid_os_Handler_;
 		static Delegate GetLogin_Landroid_os_Handler_Handler ()
 		{
@@ -644,6 +860,23 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_login_Landroid_os_Handler_;
 
+		[Register ("login", "(Landroid/os/Handler;)V", "GetLogin_Landroid_os_Handler_Handler")]
+		public virtual unsafe void Login (global::Android.OS.Handler p0)
+		{
+			if (id_login_Landroid_os_Handler_ == IntPtr.Zero)
+				id_login_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "login", "(Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_login_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "login", "(Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_logout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_;
 		static Delegate GetLogout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_Handler ()
 		{
@@ -664,6 +897,24 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_logout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_;
+
+		[Register ("logout", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLogoutResultListener;)V", "GetLogout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_Handler")]
+		public virtual unsafe void Logout (global::Android.Content.Context p0, global::Com.Soltevik.Account.IAccountAPIOnLogoutResultListener p1)
+		{
+			if (id_logout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_ == IntPtr.Zero)
+				id_logout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_ = JNIEnv.GetMethodID (class_ref, "logout", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLogoutResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logout_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnLogoutResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logout", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnLogoutResultListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_queryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_;
 		static Delegate GetQueryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_Handler ()
@@ -687,6 +938,26 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_queryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_;
 
+		[Register ("queryUserOrderBiz", "(Ljava/lang/String;Lcom/soltevik/account/AccountAPI$OnQueryUserOrderBizResultListener;)V", "GetQueryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_Handler")]
+		public virtual unsafe void QueryUserOrderBiz (string p0, global::Com.Soltevik.Account.IAccountAPIOnQueryUserOrderBizResultListener p1)
+		{
+			if (id_queryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_ == IntPtr.Zero)
+				id_queryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_ = JNIEnv.GetMethodID (class_ref, "queryUserOrderBiz", "(Ljava/lang/String;Lcom/soltevik/account/AccountAPI$OnQueryUserOrderBizResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_queryUserOrderBiz_Ljava_lang_String_Lcom_soltevik_account_AccountAPI_OnQueryUserOrderBizResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryUserOrderBiz", "(Ljava/lang/String;Lcom/soltevik/account/AccountAPI$OnQueryUserOrderBizResultListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_refreshAccessToken_Landroid_os_Handler_;
 		static Delegate GetRefreshAccessToken_Landroid_os_Handler_Handler ()
 		{
@@ -707,6 +978,23 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_refreshAccessToken_Landroid_os_Handler_;
+
+		[Register ("refreshAccessToken", "(Landroid/os/Handler;)V", "GetRefreshAccessToken_Landroid_os_Handler_Handler")]
+		public virtual unsafe void RefreshAccessToken (global::Android.OS.Handler p0)
+		{
+			if (id_refreshAccessToken_Landroid_os_Handler_ == IntPtr.Zero)
+				id_refreshAccessToken_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "refreshAccessToken", "(Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_refreshAccessToken_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "refreshAccessToken", "(Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_refreshPoint_Landroid_os_Handler_;
 		static Delegate GetRefreshPoint_Landroid_os_Handler_Handler ()
@@ -729,6 +1017,23 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_refreshPoint_Landroid_os_Handler_;
 
+		[Register ("refreshPoint", "(Landroid/os/Handler;)V", "GetRefreshPoint_Landroid_os_Handler_Handler")]
+		public virtual unsafe void RefreshPoint (global::Android.OS.Handler p0)
+		{
+			if (id_refreshPoint_Landroid_os_Handler_ == IntPtr.Zero)
+				id_refreshPoint_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "refreshPoint", "(Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_refreshPoint_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "refreshPoint", "(Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setAccountStatusChangedHandler_Landroid_os_Handler_;
 		static Delegate GetSetAccountStatusChangedHandler_Landroid_os_Handler_Handler ()
 		{
@@ -749,6 +1054,23 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_setAccountStatusChangedHandler_Landroid_os_Handler_;
+
+		[Register ("setAccountStatusChangedHandler", "(Landroid/os/Handler;)V", "GetSetAccountStatusChangedHandler_Landroid_os_Handler_Handler")]
+		public virtual unsafe void SetAccountStatusChangedHandler (global::Android.OS.Handler p0)
+		{
+			if (id_setAccountStatusChangedHandler_Landroid_os_Handler_ == IntPtr.Zero)
+				id_setAccountStatusChangedHandler_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "setAccountStatusChangedHandler", "(Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAccountStatusChangedHandler_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAccountStatusChangedHandler", "(Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_;
 		static Delegate GetSetAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_Handler ()
@@ -771,6 +1093,23 @@ namespace Com.Soltevik.Account {
 
 		static IntPtr id_setAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_;
 
+		[Register ("setAccountStatusChangedListener", "(Lcom/soltevik/account/AccountAPI$OnAccountStatusChangedListener;)V", "GetSetAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_Handler")]
+		public virtual unsafe void SetAccountStatusChangedListener (global::Com.Soltevik.Account.IAccountAPIOnAccountStatusChangedListener p0)
+		{
+			if (id_setAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_ == IntPtr.Zero)
+				id_setAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_ = JNIEnv.GetMethodID (class_ref, "setAccountStatusChangedListener", "(Lcom/soltevik/account/AccountAPI$OnAccountStatusChangedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAccountStatusChangedListener_Lcom_soltevik_account_AccountAPI_OnAccountStatusChangedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAccountStatusChangedListener", "(Lcom/soltevik/account/AccountAPI$OnAccountStatusChangedListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_switchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_;
 		static Delegate GetSwitchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_Handler ()
 		{
@@ -791,6 +1130,24 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_switchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_;
+
+		[Register ("switchAccount", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnSwitchAccountResultListener;)V", "GetSwitchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_Handler")]
+		public virtual unsafe void SwitchAccount (global::Android.Content.Context p0, global::Com.Soltevik.Account.IAccountAPIOnSwitchAccountResultListener p1)
+		{
+			if (id_switchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_ == IntPtr.Zero)
+				id_switchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_ = JNIEnv.GetMethodID (class_ref, "switchAccount", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnSwitchAccountResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_switchAccount_Landroid_content_Context_Lcom_soltevik_account_AccountAPI_OnSwitchAccountResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "switchAccount", "(Landroid/content/Context;Lcom/soltevik/account/AccountAPI$OnSwitchAccountResultListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_verifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_;
 		static Delegate GetVerifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_Handler ()
@@ -814,6 +1171,27 @@ namespace Com.Soltevik.Account {
 		}
 
 		static IntPtr id_verifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_;
+
+		[Register ("verifyAccountForWoPay", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)V", "GetVerifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_Handler")]
+		public virtual unsafe void VerifyAccountForWoPay (global::Android.Content.Context p0, string p1, global::Android.OS.Handler p2)
+		{
+			if (id_verifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_ == IntPtr.Zero)
+				id_verifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "verifyAccountForWoPay", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_verifyAccountForWoPay_Landroid_content_Context_Ljava_lang_String_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "verifyAccountForWoPay", "(Landroid/content/Context;Ljava/lang/String;Landroid/os/Handler;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		/// <summary>
 		/// The implementor is created only when the first handler is attached to either event, so

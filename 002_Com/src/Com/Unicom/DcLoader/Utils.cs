@@ -363,6 +363,23 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_MoreGame_Landroid_content_Context_;
+		[Register ("MoreGame", "(Landroid/content/Context;)V", "GetMoreGame_Landroid_content_Context_Handler")]
+		public virtual unsafe void MoreGame (global::Android.Content.Context p0)
+		{
+			if (id_MoreGame_Landroid_content_Context_ == IntPtr.Zero)
+				id_MoreGame_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "MoreGame", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_MoreGame_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "MoreGame", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// These method ids are declared here, and no code in this file uses them.
 		/// </summary>
@@ -391,6 +408,24 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_initSDK_Landroid_content_Context_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
+		[Register ("initSDK", "(Landroid/content/Context;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V", "GetInitSDK_Landroid_content_Context_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_Handler")]
+		public virtual unsafe void InitSDK (global::Android.Content.Context p0, global::Com.Unicom.DcLoader.Utils.ISoltevikPayResultListener p1)
+		{
+			if (id_initSDK_Landroid_content_Context_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ == IntPtr.Zero)
+				id_initSDK_Landroid_content_Context_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ = JNIEnv.GetMethodID (class_ref, "initSDK", "(Landroid/content/Context;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_initSDK_Landroid_content_Context_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initSDK", "(Landroid/content/Context;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Declared, and no code in this file uses them.
 		/// </summary>
@@ -415,6 +450,23 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_onPause_Landroid_content_Context_;
+		[Register ("onPause", "(Landroid/content/Context;)V", "GetOnPause_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnPause (global::Android.Content.Context p0)
+		{
+			if (id_onPause_Landroid_content_Context_ == IntPtr.Zero)
+				id_onPause_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onPause", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPause_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPause", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_OnResume_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -434,6 +486,23 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_onResume_Landroid_content_Context_;
+		[Register ("onResume", "(Landroid/content/Context;)V", "GetOnResume_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnResume (global::Android.Content.Context p0)
+		{
+			if (id_onResume_Landroid_content_Context_ == IntPtr.Zero)
+				id_onResume_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onResume", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onResume_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResume", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_Pay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
 #pragma warning disable 0169
@@ -459,6 +528,27 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_pay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
+		[Register ("pay", "(Landroid/content/Context;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V", "GetPay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_Handler")]
+		public virtual unsafe void Pay (global::Android.Content.Context p0, string p1, global::Com.Unicom.DcLoader.Utils.ISoltevikPayResultListener p2)
+		{
+			if (id_pay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ == IntPtr.Zero)
+				id_pay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ = JNIEnv.GetMethodID (class_ref, "pay", "(Landroid/content/Context;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_pay_Landroid_content_Context_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pay", "(Landroid/content/Context;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 
 		static Delegate cb_Pay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
 #pragma warning disable 0169
@@ -483,6 +573,30 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_pay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
+		[Register ("pay", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V", "GetPay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_Handler")]
+		public virtual unsafe void Pay (global::Android.Content.Context p0, string p1, string p2, global::Com.Unicom.DcLoader.Utils.ISoltevikPayResultListener p3)
+		{
+			if (id_pay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ == IntPtr.Zero)
+				id_pay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ = JNIEnv.GetMethodID (class_ref, "pay", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_pay_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pay", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 
 		static Delegate cb_PayOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
 #pragma warning disable 0169
@@ -508,6 +622,33 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_payOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
+		[Register ("payOnline", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V", "GetPayOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_Handler")]
+		public virtual unsafe void PayOnline (global::Android.Content.Context p0, string p1, string p2, string p3, global::Com.Unicom.DcLoader.Utils.ISoltevikPayResultListener p4)
+		{
+			if (id_payOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ == IntPtr.Zero)
+				id_payOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ = JNIEnv.GetMethodID (class_ref, "payOnline", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_payOnline_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "payOnline", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 
 		static Delegate cb_PayOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
 #pragma warning disable 0169
@@ -532,6 +673,33 @@ namespace Com.Unicom.DcLoader {
 #pragma warning restore 0169
 
 		static IntPtr id_payOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_;
+		[Register ("payOnlineWithWostre", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V", "GetPayOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_Handler")]
+		public virtual unsafe void PayOnlineWithWostre (global::Android.Content.Context p0, string p1, string p2, string p3, global::Com.Unicom.DcLoader.Utils.ISoltevikPayResultListener p4)
+		{
+			if (id_payOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ == IntPtr.Zero)
+				id_payOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_ = JNIEnv.GetMethodID (class_ref, "payOnlineWithWostre", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_payOnlineWithWostre_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_unicom_dcLoader_Utils_SoltevikPayResultListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "payOnlineWithWostre", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 		/// <summary>
 		/// Declared, and no code in this file uses it.
 		/// </summary>
@@ -860,11 +1028,25 @@ namespace Com.Unicom.DcLoader {
 			/// </summary>
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/unicom/dcLoader/Utils$SoltevikPayResultListener");
 
-			/// <summary>
-			/// Instance field that nothing in this file uses; the invoker does not call PayResult
-			/// into Java itself.
-			/// </summary>
 			IntPtr id_PayResult_Ljava_lang_String_IILjava_lang_String_;
+			public unsafe void PayResult (string p0, int p1, int p2, string p3)
+			{
+				if (id_PayResult_Ljava_lang_String_IILjava_lang_String_ == IntPtr.Zero)
+					id_PayResult_Ljava_lang_String_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "PayResult", "(Ljava/lang/String;IILjava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p3 = JNIEnv.NewString (p3);
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (native_p3);
+					JNIEnv.CallVoidMethod (Handle, id_PayResult_Ljava_lang_String_IILjava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
 
 		}
 

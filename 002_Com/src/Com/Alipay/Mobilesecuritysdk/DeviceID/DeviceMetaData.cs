@@ -190,7 +190,7 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 		/// </summary>
 		static IntPtr id_getMah1;
 		/// <summary>
-		/// Reserved method ID slot for setMah1. No code shown here assigns it.
+		/// Cached setMah1 method ID, resolved on first write.
 		/// </summary>
 		static IntPtr id_setMah1_Ljava_lang_String_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alipay.mobilesecuritysdk.deviceID']/class[@name='DeviceMetaData']/field[@name='mah1']"
@@ -216,6 +216,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMah1", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMah1", "(Ljava/lang/String;)V", "GetSetMah1_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah1_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah1", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah1_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah1", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -293,6 +310,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMah10", "(Ljava/lang/String;)V", "GetSetMah10_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah10_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah10_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah10", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah10_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah10", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -358,6 +392,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMah2", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMah2", "(Ljava/lang/String;)V", "GetSetMah2_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah2_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah2", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah2_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah2", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -427,6 +478,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMah3", "(Ljava/lang/String;)V", "GetSetMah3_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah3_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah3", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah3_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah3", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -491,6 +559,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMah4", "(Ljava/lang/String;)V", "GetSetMah4_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah4_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah4_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah4", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah4_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah4", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -549,6 +634,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMah5", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMah5", "(Ljava/lang/String;)V", "GetSetMah5_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah5_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah5_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah5", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah5_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah5", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -611,6 +713,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMah6", "(Ljava/lang/String;)V", "GetSetMah6_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah6_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah6_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah6", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah6_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah6", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -669,6 +788,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMah7", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMah7", "(Ljava/lang/String;)V", "GetSetMah7_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah7_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah7_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah7", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah7_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah7", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -731,6 +867,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMah8", "(Ljava/lang/String;)V", "GetSetMah8_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah8_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah8_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah8", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah8_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah8", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -789,6 +942,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMah9", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMah9", "(Ljava/lang/String;)V", "GetSetMah9_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMah9_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMah9_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMah9", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMah9_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMah9", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -853,6 +1023,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMapdtk", "(Ljava/lang/String;)V", "GetSetMapdtk_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMapdtk_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMapdtk_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMapdtk", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMapdtk_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapdtk", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -911,6 +1098,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMappId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMappId", "(Ljava/lang/String;)V", "GetSetMappId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMappId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMappId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMappId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMappId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMappId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -973,6 +1177,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMas1", "(Ljava/lang/String;)V", "GetSetMas1_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMas1_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMas1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMas1", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMas1_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMas1", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1031,6 +1252,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMas2", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMas2", "(Ljava/lang/String;)V", "GetSetMas2_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMas2_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMas2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMas2", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMas2_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMas2", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1093,6 +1331,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMas3", "(Ljava/lang/String;)V", "GetSetMas3_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMas3_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMas3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMas3", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMas3_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMas3", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1151,6 +1406,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMas4", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMas4", "(Ljava/lang/String;)V", "GetSetMas4_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMas4_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMas4_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMas4", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMas4_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMas4", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1213,6 +1485,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMcheckCode", "(Ljava/lang/String;)V", "GetSetMcheckCode_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMcheckCode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMcheckCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMcheckCode", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMcheckCode_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMcheckCode", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1271,6 +1560,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMdeviceId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMdeviceId", "(Ljava/lang/String;)V", "GetSetMdeviceId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMdeviceId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMdeviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMdeviceId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMdeviceId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMdeviceId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1333,6 +1639,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMpriDeviceId", "(Ljava/lang/String;)V", "GetSetMpriDeviceId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMpriDeviceId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMpriDeviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMpriDeviceId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMpriDeviceId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMpriDeviceId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1393,6 +1716,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMrule", "(Ljava/lang/String;)V", "GetSetMrule_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMrule_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMrule_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMrule", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMrule_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMrule", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1451,6 +1791,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMtid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMtid", "(Ljava/lang/String;)V", "GetSetMtid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMtid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMtid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMtid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMtid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMtid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1514,6 +1871,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMtime", "(Ljava/lang/String;)V", "GetSetMtime_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMtime_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMtime_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMtime", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMtime_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMtime", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1572,6 +1946,23 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMutdid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMutdid", "(Ljava/lang/String;)V", "GetSetMutdid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMutdid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMutdid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMutdid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMutdid_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMutdid", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

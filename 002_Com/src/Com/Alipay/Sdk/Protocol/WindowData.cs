@@ -61,6 +61,23 @@ namespace Com.Alipay.Sdk.Protocol {
 			__this.A (p0);
 		}
 
+		[global::Android.Runtime.Register ("a", "(Z)V", "GetA_ZHandler")]
+		public virtual unsafe void A (bool p0)
+		{
+			if (id_a_Z == IntPtr.Zero)
+				id_a_Z = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "a", "(Z)V");
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new global::Android.Runtime.JValue (p0);
+
+				if (GetType () == ThresholdType)
+					global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_a_Z, __args);
+				else
+					global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "a", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 
 		static System.Delegate GetB_ZHandler ()
 		{
@@ -73,6 +90,23 @@ namespace Com.Alipay.Sdk.Protocol {
 		{
 			Com.Alipay.Sdk.Protocol.WindowData __this = global::Java.Lang.Object.GetObject<Com.Alipay.Sdk.Protocol.WindowData> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.B (p0);
+		}
+
+		[global::Android.Runtime.Register ("b", "(Z)V", "GetB_ZHandler")]
+		public virtual unsafe void B (bool p0)
+		{
+			if (id_b_Z == IntPtr.Zero)
+				id_b_Z = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "b", "(Z)V");
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new global::Android.Runtime.JValue (p0);
+
+				if (GetType () == ThresholdType)
+					global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_b_Z, __args);
+				else
+					global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "b", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static System.Delegate GetFHandler ()
