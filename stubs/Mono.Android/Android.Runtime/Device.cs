@@ -156,8 +156,12 @@ namespace Android.Runtime
 		internal static void SetPeer (IntPtr handle, IJavaObject peer)
 		{
 			var o = Get (handle);
-			if (o != null && o.Peer == null)
+			if (o != null && o.Peer == null) {
 				o.Peer = peer;
+				// An implementor made by its Java name (StartCreateInstance ("mono/…Implementor")) gets its natives here.
+				if (o.Class.Managed == null && !IsBinding (peer.GetType ()) && RegisteredName (peer.GetType ()) == o.Class.Name)
+					ClassOf (peer.GetType ());
+			}
 		}
 
 		internal static IJavaObject GetPeer (IntPtr handle)
@@ -458,7 +462,7 @@ namespace Android.Runtime
 			var type = declaring;
 			if (colon >= 0) {
 				name = connector.Substring (0, colon);
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type is written Outer/Inner
 				type = Type.GetType (typeName, false) ?? FindType (typeName.Split (',') [0].Trim ());
 			}
 			var get = type?.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
