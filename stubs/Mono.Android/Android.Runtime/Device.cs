@@ -156,12 +156,11 @@ namespace Android.Runtime
 		internal static void SetPeer (IntPtr handle, IJavaObject peer)
 		{
 			var o = Get (handle);
-			if (o != null && o.Peer == null) {
+			if (o != null && o.Peer == null)
 				o.Peer = peer;
-				// An implementor made by its Java name (StartCreateInstance ("mono/…Implementor")) gets its natives here.
-				if (o.Class.Managed == null && !IsBinding (peer.GetType ()) && RegisteredName (peer.GetType ()) == o.Class.Name)
-					ClassOf (peer.GetType ());
-			}
+			// An implementor created by its Java name ("mono/...Implementor") is the managed subclass of that name.
+			if (o != null && o.Class.Managed == null && !IsBinding (peer.GetType ()) && o.Class.Name == JavaName (peer.GetType ()))
+				ClassOf (peer.GetType ());
 		}
 
 		internal static IJavaObject GetPeer (IntPtr handle)
@@ -462,7 +461,7 @@ namespace Android.Runtime
 			var type = declaring;
 			if (colon >= 0) {
 				name = connector.Substring (0, colon);
-				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type is written Outer/Inner
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // "Outer/Inner" names a nested type
 				type = Type.GetType (typeName, false) ?? FindType (typeName.Split (',') [0].Trim ());
 			}
 			var get = type?.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
