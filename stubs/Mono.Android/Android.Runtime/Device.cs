@@ -158,6 +158,9 @@ namespace Android.Runtime
 			var o = Get (handle);
 			if (o != null && o.Peer == null)
 				o.Peer = peer;
+			// An implementor created by its Java name ("mono/...Implementor") is the managed subclass of that name.
+			if (o != null && o.Class.Managed == null && !IsBinding (peer.GetType ()) && o.Class.Name == JavaName (peer.GetType ()))
+				ClassOf (peer.GetType ());
 		}
 
 		internal static IJavaObject GetPeer (IntPtr handle)
@@ -458,7 +461,7 @@ namespace Android.Runtime
 			var type = declaring;
 			if (colon >= 0) {
 				name = connector.Substring (0, colon);
-				var typeName = connector.Substring (colon + 1);
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // "Outer/Inner" names a nested type
 				type = Type.GetType (typeName, false) ?? FindType (typeName.Split (',') [0].Trim ());
 			}
 			var get = type?.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);

@@ -159,6 +159,20 @@ namespace Com.Seltenor.Platform.Android {
                 } finally {
                 }
             }
+            [Register ("setIndulge", "(Ljava/lang/String;)V", "GetSetIndulge_Ljava_lang_String_Handler")]
+            set {
+                if (id_setIndulge_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setIndulge_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIndulge", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setIndulge_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIndulge", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         /// <summary>
@@ -222,6 +236,20 @@ namespace Com.Seltenor.Platform.Android {
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIpv4", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setIpv4", "(Ljava/lang/String;)V", "GetSetIpv4_Ljava_lang_String_Handler")]
+            set {
+                if (id_setIpv4_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setIpv4_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIpv4", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setIpv4_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIpv4", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -290,6 +318,18 @@ namespace Com.Seltenor.Platform.Android {
                 } finally {
                 }
             }
+            [Register ("setIsNewUser", "(Z)V", "GetSetIsNewUser_ZHandler")]
+            set {
+                if (id_setIsNewUser_Z == IntPtr.Zero)
+                    id_setIsNewUser_Z = JNIEnv.GetMethodID (class_ref, "setIsNewUser", "(Z)V");
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setIsNewUser_Z, new JValue (value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsNewUser", "(Z)V"), new JValue (value));
+                } finally {
+                }
+            }
         }
 
         /// <summary>
@@ -352,6 +392,20 @@ namespace Com.Seltenor.Platform.Android {
                 } finally {
                 }
             }
+            [Register ("setKLPERSON", "(Ljava/lang/String;)V", "GetSetKLPERSON_Ljava_lang_String_Handler")]
+            set {
+                if (id_setKLPERSON_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setKLPERSON_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setKLPERSON", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setKLPERSON_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setKLPERSON", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         /// <summary>
@@ -410,6 +464,20 @@ namespace Com.Seltenor.Platform.Android {
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getKLSSO", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setKLSSO", "(Ljava/lang/String;)V", "GetSetKLSSO_Ljava_lang_String_Handler")]
+            set {
+                if (id_setKLSSO_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setKLSSO_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setKLSSO", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setKLSSO_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setKLSSO", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -473,6 +541,18 @@ namespace Com.Seltenor.Platform.Android {
                 } finally {
                 }
             }
+            [Register ("setRetCode", "(I)V", "GetSetRetCode_IHandler")]
+            set {
+                if (id_setRetCode_I == IntPtr.Zero)
+                    id_setRetCode_I = JNIEnv.GetMethodID (class_ref, "setRetCode", "(I)V");
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setRetCode_I, new JValue (value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRetCode", "(I)V"), new JValue (value));
+                } finally {
+                }
+            }
         }
 
         /// <summary>
@@ -531,6 +611,20 @@ namespace Com.Seltenor.Platform.Android {
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRetMsg", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setRetMsg", "(Ljava/lang/String;)V", "GetSetRetMsg_Ljava_lang_String_Handler")]
+            set {
+                if (id_setRetMsg_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setRetMsg_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRetMsg", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setRetMsg_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRetMsg", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -594,6 +688,20 @@ namespace Com.Seltenor.Platform.Android {
                 } finally {
                 }
             }
+            [Register ("setThirdPartyData", "(Ljava/lang/String;)V", "GetSetThirdPartyData_Ljava_lang_String_Handler")]
+            set {
+                if (id_setThirdPartyData_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setThirdPartyData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setThirdPartyData", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setThirdPartyData_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThirdPartyData", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         /// <summary>
@@ -652,6 +760,20 @@ namespace Com.Seltenor.Platform.Android {
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUname", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setUname", "(Ljava/lang/String;)V", "GetSetUname_Ljava_lang_String_Handler")]
+            set {
+                if (id_setUname_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setUname_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUname", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setUname_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUname", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -713,6 +835,20 @@ namespace Com.Seltenor.Platform.Android {
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setUserId", "(Ljava/lang/String;)V", "GetSetUserId_Ljava_lang_String_Handler")]
+            set {
+                if (id_setUserId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod  (Handle, id_setUserId_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserId", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }

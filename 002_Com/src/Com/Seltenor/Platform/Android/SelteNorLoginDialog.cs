@@ -240,6 +240,22 @@ namespace Com.Seltenor.Platform.Android {
 			__this.ShowDialog (p0);
 		}
 
+		[Register ("showDialog", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V", "GetShowDialog_Lcom_seltenor_platform_android_Seltenor_DialogListener_Handler")]
+		public virtual unsafe void ShowDialog (global::Com.Seltenor.Platform.Android.Seltenor.IDialogListener p0)
+		{
+			if (id_showDialog_Lcom_seltenor_platform_android_Seltenor_DialogListener_ == IntPtr.Zero)
+				id_showDialog_Lcom_seltenor_platform_android_Seltenor_DialogListener_ = JNIEnv.GetMethodID (class_ref, "showDialog", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showDialog_Lcom_seltenor_platform_android_Seltenor_DialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showDialog", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetShowLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener_Handler ()
 		{
 			if (cb_showLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener == null)
@@ -254,6 +270,22 @@ namespace Com.Seltenor.Platform.Android {
 			__this.ShowLogin (p0);
 		}
 
+		[Register ("showLogin", "(Lcom/seltenor/platform/android/Seltenor$LoginListener;)V", "GetShowLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener_Handler")]
+		public virtual unsafe void ShowLogin (global::Com.Seltenor.Platform.Android.Seltenor.ILoginListener p0)
+		{
+			if (id_showLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener_ == IntPtr.Zero)
+				id_showLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener_ = JNIEnv.GetMethodID (class_ref, "showLogin", "(Lcom/seltenor/platform/android/Seltenor$LoginListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showLogin_Lcom_seltenor_platform_android_Seltenor_LoginListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showLogin", "(Lcom/seltenor/platform/android/Seltenor$LoginListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetShowWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener_Handler ()
 		{
 			if (cb_showWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener == null)
@@ -266,6 +298,22 @@ namespace Com.Seltenor.Platform.Android {
 			SelteNorLoginDialog __this = global::Java.Lang.Object.GetObject<SelteNorLoginDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Seltenor.Platform.Android.Seltenor.IDialogListener p0 = global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Seltenor.IDialogListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.ShowWeb (p0);
+		}
+
+		[Register ("showWeb", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V", "GetShowWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener_Handler")]
+		public virtual unsafe void ShowWeb (global::Com.Seltenor.Platform.Android.Seltenor.IDialogListener p0)
+		{
+			if (id_showWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener_ == IntPtr.Zero)
+				id_showWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener_ = JNIEnv.GetMethodID (class_ref, "showWeb", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showWeb_Lcom_seltenor_platform_android_Seltenor_DialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showWeb", "(Lcom/seltenor/platform/android/Seltenor$DialogListener;)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>

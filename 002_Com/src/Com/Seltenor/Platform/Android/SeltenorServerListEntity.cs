@@ -165,6 +165,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setActivitiesStatus", "(Ljava/lang/String;)V", "GetSetActivitiesStatus_Ljava_lang_String_Handler")]
+			set {
+				if (id_setActivitiesStatus_Ljava_lang_String_ == IntPtr.Zero)
+					id_setActivitiesStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setActivitiesStatus", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setActivitiesStatus_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActivitiesStatus", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -223,6 +237,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setId", "(Ljava/lang/String;)V", "GetSetId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -288,6 +316,18 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setInited", "(Z)V", "GetSetInited_ZHandler")]
+			set {
+				if (id_setInited_Z == IntPtr.Zero)
+					id_setInited_Z = JNIEnv.GetMethodID (class_ref, "setInited", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setInited_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInited", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getInitedTime;
@@ -342,6 +382,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInitedTime", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setInitedTime", "(Ljava/lang/String;)V", "GetSetInitedTime_Ljava_lang_String_Handler")]
+			set {
+				if (id_setInitedTime_Ljava_lang_String_ == IntPtr.Zero)
+					id_setInitedTime_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setInitedTime", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setInitedTime_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInitedTime", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -400,6 +454,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setMjCheckServer", "(Ljava/lang/String;)V", "GetSetMjCheckServer_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMjCheckServer_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMjCheckServer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMjCheckServer", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMjCheckServer_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMjCheckServer", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getOnlineStatus;
@@ -450,6 +518,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnlineStatus", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setOnlineStatus", "(Ljava/lang/String;)V", "GetSetOnlineStatus_Ljava_lang_String_Handler")]
+			set {
+				if (id_setOnlineStatus_Ljava_lang_String_ == IntPtr.Zero)
+					id_setOnlineStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setOnlineStatus", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOnlineStatus_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnlineStatus", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -507,6 +589,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setProductId", "(Ljava/lang/String;)V", "GetSetProductId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setProductId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setProductId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setProductId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setProductId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProductId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getRegionId;
@@ -561,6 +657,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setRegionId", "(Ljava/lang/String;)V", "GetSetRegionId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setRegionId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRegionId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRegionId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRegionId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRegionId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getRunningStatus;
@@ -609,6 +719,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRunningStatus", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setRunningStatus", "(Ljava/lang/String;)V", "GetSetRunningStatus_Ljava_lang_String_Handler")]
+			set {
+				if (id_setRunningStatus_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRunningStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRunningStatus", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRunningStatus_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRunningStatus", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -665,6 +789,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setServerDate", "(Ljava/lang/String;)V", "GetSetServerDate_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerDate_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerDate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerDate", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerDate_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerDate", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getServerHost;
@@ -719,6 +857,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setServerHost", "(Ljava/lang/String;)V", "GetSetServerHost_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerHost_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerHost_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerHost", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerHost_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerHost", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getServerName;
@@ -767,6 +919,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServerName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setServerName", "(Ljava/lang/String;)V", "GetSetServerName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -825,6 +991,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setServerPort", "(Ljava/lang/String;)V", "GetSetServerPort_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerPort_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerPort_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerPort", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerPort_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerPort", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getServerStatus;
@@ -877,6 +1057,20 @@ namespace Com.Seltenor.Platform.Android
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServerStatus", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setServerStatus", "(Ljava/lang/String;)V", "GetSetServerStatus_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerStatus_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerStatus", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerStatus_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerStatus", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -933,6 +1127,20 @@ namespace Com.Seltenor.Platform.Android
 				} finally {
 				}
 			}
+			[Register ("setServerUrl", "(Ljava/lang/String;)V", "GetSetServerUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setServerUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setServerUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setServerUrl", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setServerUrl_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setServerUrl", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -963,6 +1171,24 @@ namespace Com.Seltenor.Platform.Android
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("parse", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetParse_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.SeltenorServerListEntity> Parse (string p0)
+		{
+			if (id_parse_Ljava_lang_String_ == IntPtr.Zero)
+				id_parse_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "parse", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.SeltenorServerListEntity>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_parse_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.SeltenorServerListEntity>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "parse", "(Ljava/lang/String;)Ljava/util/ArrayList;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Method ID for parse, cached once it is resolved, like the property IDs above.

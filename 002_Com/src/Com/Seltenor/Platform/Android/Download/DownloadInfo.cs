@@ -118,6 +118,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setAppName", "(Ljava/lang/String;)V", "GetSetAppName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetAppNameHandler ()
@@ -187,6 +201,18 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setCompeleteSize", "(J)V", "GetSetCompeleteSize_JHandler")]
+			set {
+				if (id_setCompeleteSize_J == IntPtr.Zero)
+					id_setCompeleteSize_J = JNIEnv.GetMethodID (class_ref, "setCompeleteSize", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCompeleteSize_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCompeleteSize", "(J)V"), new JValue (value));
+				} finally {
+				}
+			}
 	}
 
 		static Delegate GetGetCompeleteSizeHandler ()
@@ -240,6 +266,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setDownloadUrl", "(Ljava/lang/String;)V", "GetSetDownloadUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDownloadUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDownloadUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDownloadUrl", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDownloadUrl_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDownloadUrl", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetDownloadUrlHandler ()
@@ -289,6 +329,18 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setIsSend", "(I)V", "GetSetIsSend_IHandler")]
+			set {
+				if (id_setIsSend_I == IntPtr.Zero)
+					id_setIsSend_I = JNIEnv.GetMethodID (class_ref, "setIsSend", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsSend_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsSend", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 	}
 
 		static Delegate GetGetIsSendHandler ()
@@ -339,6 +391,18 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setLastModified", "(J)V", "GetSetLastModified_JHandler")]
+			set {
+				if (id_setLastModified_J == IntPtr.Zero)
+					id_setLastModified_J = JNIEnv.GetMethodID (class_ref, "setLastModified", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLastModified_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLastModified", "(J)V"), new JValue (value));
+				} finally {
+				}
+			}
 	}
 
 		static Delegate GetGetLastModifiedHandler ()
@@ -388,6 +452,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setPackageName", "(Ljava/lang/String;)V", "GetSetPackageName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPackageName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPackageName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPackageName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPackageName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPackageName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetPackageNameHandler ()
@@ -435,6 +513,18 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setTotalSize", "(J)V", "GetSetTotalSize_JHandler")]
+			set {
+				if (id_setTotalSize_J == IntPtr.Zero)
+					id_setTotalSize_J = JNIEnv.GetMethodID (class_ref, "setTotalSize", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTotalSize_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTotalSize", "(J)V"), new JValue (value));
+				} finally {
+				}
+			}
 	}
 
 		static Delegate GetGetTotalSizeHandler ()
@@ -484,6 +574,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setUserId", "(Ljava/lang/String;)V", "GetSetUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUserId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetUserIdHandler ()
@@ -531,6 +635,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setVersionCode", "(Ljava/lang/String;)V", "GetSetVersionCode_Ljava_lang_String_Handler")]
+			set {
+				if (id_setVersionCode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setVersionCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVersionCode", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVersionCode_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVersionCode", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetVersionCodeHandler ()
@@ -578,6 +696,20 @@ namespace Com.Seltenor.Platform.Android.Download {
 			} finally {
 			}
 		}
+			[Register ("setVersionName", "(Ljava/lang/String;)V", "GetSetVersionName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setVersionName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setVersionName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVersionName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVersionName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVersionName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 	}
 
 		static Delegate GetGetVersionNameHandler ()
