@@ -7,9 +7,19 @@ using Xunit;
 
 namespace TravelMatch.Tests.Galrovik
 {
+	// The platform SDK's proxy as the app joins it: start, lifecycle, exit, sign-in and purchases.
 	public class SeltenorProxyTests
 	{
 		const string Proxy = "com/seltenor/platform/android/SeltenorProxy";
+
+		class Answer : Java.Lang.Object, Seltenor.ILoginListener, Seltenor.IPurchaseDialogListener, Seltenor.IPurchaseListener
+		{
+			public int Code = 99;
+			public string Message;
+			public SeltenorEntity User;
+			public void OnComplete (int p0, string p1, SeltenorEntity p2) => (Code, Message, User) = (p0, p1, p2);
+			public void OnComplete (int p0, string p1) => (Code, Message) = (p0, p1);
+		}
 
 		[Fact]
 		public void InitAnswersThroughItsCallbackLifecycleReachesTheSdkAndExitAnswersExit ()
@@ -33,6 +43,41 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Equal (new [] { "getInstance", "onCreate", "init", "onResume", "onPause", "onActivityResult", "onStop", "onDestroy", "exit" },
 				Device.Log.Where (c => c.Class == Proxy).Select (c => c.Method));
 			Assert.Equal (new object [] { activity.Handle, 7, -1, IntPtr.Zero }, Device.Calls ("onActivityResult").Single ().Args);
+		}
+
+		[Fact]
+		public void LoginAnswersNotSignedInAndTheSdkLogoutReachesTheLogoutEventUntilItIsRemoved ()
+		{
+			var proxy = SeltenorProxy.Instance;
+			var login = new Answer ();
+			proxy.DoLogin (new Activity (), login);
+			Assert.Equal ((-1, "not signed in", (SeltenorEntity) null), (login.Code, login.Message, login.User));
+			Assert.False (Seltenor.IsLogin);
+			Assert.Null (Seltenor.UserId);
+
+			object sender = null;
+			EventHandler<Seltenor.LogoutEventArgs> onLogout = (s, e) => sender = s;
+			proxy.Logout += onLogout;
+			Device.Call (proxy.LogoutListener.Handle, "onLogout", "(Ljava/lang/Object;)V", IntPtr.Zero);
+			Assert.Same (proxy, sender);
+			proxy.Logout -= onLogout;
+			Assert.Null (proxy.LogoutListener);
+		}
+
+		[Fact]
+		public void PurchaseThroughItsDialogAndSmsPayAnswerUnpaid ()
+		{
+			Device.ClearLog ();
+			var proxy = SeltenorProxy.Instance;
+			var dialog = new Answer ();
+			var sms = new Answer ();
+			proxy.Purchase (new Activity (), "gem_60", 1, 600, "order-1", dialog);
+			proxy.SmsPay (new Activity (), "gem_60", "order-2", 600, sms);
+
+			Assert.Equal ((-1, "unpaid"), (dialog.Code, dialog.Message));
+			Assert.Equal ((-1, "unpaid"), (sms.Code, sms.Message));
+			var purchase = Device.Calls ("purchase").Single ();
+			Assert.Equal (("gem_60", 1, 600, "order-1"), (purchase.StringArg (1), purchase.Args [2], purchase.Args [3], purchase.StringArg (4)));
 		}
 	}
 }

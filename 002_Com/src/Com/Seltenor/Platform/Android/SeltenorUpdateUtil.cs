@@ -61,6 +61,23 @@ namespace Com.Seltenor.Platform.Android
 			}
 		}
 
+		[Register ("checkUpdate", "(Landroid/app/Activity;Ljava/lang/String;Lcom/seltenor/platform/android/SeltenorUpdateUtil$UpdateListener;)V", "")]
+		public static unsafe void CheckUpdate (global::Android.App.Activity p0, string p1, global::Com.Seltenor.Platform.Android.SeltenorUpdateUtil.IUpdateListener p2)
+		{
+			if (id_checkUpdate_Landroid_app_Activity_Ljava_lang_String_Lcom_seltenor_platform_android_SeltenorUpdateUtil_UpdateListener_ == IntPtr.Zero)
+				id_checkUpdate_Landroid_app_Activity_Ljava_lang_String_Lcom_seltenor_platform_android_SeltenorUpdateUtil_UpdateListener_ = JNIEnv.GetStaticMethodID (class_ref, "checkUpdate", "(Landroid/app/Activity;Ljava/lang/String;Lcom/seltenor/platform/android/SeltenorUpdateUtil$UpdateListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_checkUpdate_Landroid_app_Activity_Ljava_lang_String_Lcom_seltenor_platform_android_SeltenorUpdateUtil_UpdateListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.seltenor.platform.android']/interface[@name='SeltenorUpdateUtil.UpdateListener']"
 		[Register ("com/seltenor/platform/android/SeltenorUpdateUtil$UpdateListener", "", "Com.Seltenor.Platform.Android.SeltenorUpdateUtil/IUpdateListenerInvoker")]
 		public interface IUpdateListener : IJavaObject, IDisposable {
@@ -149,6 +166,18 @@ namespace Com.Seltenor.Platform.Android
 				IUpdateListener __this = global::Java.Lang.Object.GetObject<IUpdateListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				__this.OnComplete (p0, p1);
+			}
+
+			public unsafe void OnComplete (int p0, string p1)
+			{
+				if (id_onComplete_ILjava_lang_String_ == IntPtr.Zero)
+					id_onComplete_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(ILjava/lang/String;)V");
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_onComplete_ILjava_lang_String_, __args);
+				JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 

@@ -71,6 +71,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			__this.Delete (p0);
 		}
 
+		[Register ("delete", "(Ljava/lang/String;)V", "GetDelete_Ljava_lang_String_Handler")]
+		public virtual unsafe void Delete (string p0)
+		{
+			if (id_delete_Ljava_lang_String_ == IntPtr.Zero)
+				id_delete_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "delete", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_delete_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getInfo_Ljava_lang_String_;
 		static IntPtr id_getInfo_Ljava_lang_String_;
 		static Delegate GetGetInfo_Ljava_lang_String_Handler()
@@ -91,6 +109,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			// If GetInfo returns null, a null handle goes back to Java.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetInfo (p0));
 			return __ret;
+		}
+
+		[Register ("getInfo", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;", "GetGetInfo_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Seltenor.Platform.Android.Download.DownloadInfo GetInfo (string p0)
+		{
+			if (id_getInfo_Ljava_lang_String_ == IntPtr.Zero)
+				id_getInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInfo", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> (JNIEnv.CallObjectMethod  (Handle, id_getInfo_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInfo", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_getInfoByPackage_Ljava_lang_String_;
@@ -114,6 +150,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			return __ret;
 		}
 
+		[Register ("getInfoByPackage", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;", "GetGetInfoByPackage_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Seltenor.Platform.Android.Download.DownloadInfo GetInfoByPackage (string p0)
+		{
+			if (id_getInfoByPackage_Ljava_lang_String_ == IntPtr.Zero)
+				id_getInfoByPackage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInfoByPackage", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> (JNIEnv.CallObjectMethod  (Handle, id_getInfoByPackage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInfoByPackage", "(Ljava/lang/String;)Lcom/seltenor/platform/android/download/DownloadInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getInfos_Ljava_lang_String_;
 		static IntPtr id_getInfos_Ljava_lang_String_;
 		static Delegate GetGetInfos_Ljava_lang_String_Handler()
@@ -133,6 +187,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JavaList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo>.ToLocalJniHandle (__this.GetInfos (p0));
 			return __ret;
+		}
+
+		[Register ("getInfos", "(Ljava/lang/String;)Ljava/util/List;", "GetGetInfos_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> GetInfos (string p0)
+		{
+			if (id_getInfos_Ljava_lang_String_ == IntPtr.Zero)
+				id_getInfos_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInfos", "(Ljava/lang/String;)Ljava/util/List;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getInfos_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInfos", "(Ljava/lang/String;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_onCreate_Landroid_database_sqlite_SQLiteDatabase_;
@@ -155,6 +227,22 @@ namespace Com.Seltenor.Platform.Android.Download {
 			__this.OnCreate (p0);
 		}
 
+		[Register ("onCreate", "(Landroid/database/sqlite/SQLiteDatabase;)V", "GetOnCreate_Landroid_database_sqlite_SQLiteDatabase_Handler")]
+		public override unsafe void OnCreate (global::Android.Database.Sqlite.SQLiteDatabase p0)
+		{
+			if (id_onCreate_Landroid_database_sqlite_SQLiteDatabase_ == IntPtr.Zero)
+				id_onCreate_Landroid_database_sqlite_SQLiteDatabase_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/database/sqlite/SQLiteDatabase;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onCreate_Landroid_database_sqlite_SQLiteDatabase_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/database/sqlite/SQLiteDatabase;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onUpgrade_Landroid_database_sqlite_SQLiteDatabase_II;
 		static IntPtr id_onUpgrade_Landroid_database_sqlite_SQLiteDatabase_II;
 		static Delegate GetOnUpgrade_Landroid_database_sqlite_SQLiteDatabase_IIHandler()
@@ -173,6 +261,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			DownloadDBHelper __this = global::Java.Lang.Object.GetObject<DownloadDBHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Database.Sqlite.SQLiteDatabase p0 = global::Java.Lang.Object.GetObject<global::Android.Database.Sqlite.SQLiteDatabase> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnUpgrade (p0, p1, p2);
+		}
+
+		[Register ("onUpgrade", "(Landroid/database/sqlite/SQLiteDatabase;II)V", "GetOnUpgrade_Landroid_database_sqlite_SQLiteDatabase_IIHandler")]
+		public override unsafe void OnUpgrade (global::Android.Database.Sqlite.SQLiteDatabase p0, int p1, int p2)
+		{
+			if (id_onUpgrade_Landroid_database_sqlite_SQLiteDatabase_II == IntPtr.Zero)
+				id_onUpgrade_Landroid_database_sqlite_SQLiteDatabase_II = JNIEnv.GetMethodID (class_ref, "onUpgrade", "(Landroid/database/sqlite/SQLiteDatabase;II)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onUpgrade_Landroid_database_sqlite_SQLiteDatabase_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUpgrade", "(Landroid/database/sqlite/SQLiteDatabase;II)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_saveInfo_Lcom_seltenor_platform_android_download_DownloadInfo_;
@@ -195,6 +301,22 @@ namespace Com.Seltenor.Platform.Android.Download {
 			__this.SaveInfo (p0);
 		}
 
+		[Register ("saveInfo", "(Lcom/seltenor/platform/android/download/DownloadInfo;)V", "GetSaveInfo_Lcom_seltenor_platform_android_download_DownloadInfo_Handler")]
+		public virtual unsafe void SaveInfo (global::Com.Seltenor.Platform.Android.Download.DownloadInfo p0)
+		{
+			if (id_saveInfo_Lcom_seltenor_platform_android_download_DownloadInfo_ == IntPtr.Zero)
+				id_saveInfo_Lcom_seltenor_platform_android_download_DownloadInfo_ = JNIEnv.GetMethodID (class_ref, "saveInfo", "(Lcom/seltenor/platform/android/download/DownloadInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_saveInfo_Lcom_seltenor_platform_android_download_DownloadInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveInfo", "(Lcom/seltenor/platform/android/download/DownloadInfo;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_saveInfos_Ljava_util_List_;
 		static IntPtr id_saveInfos_Ljava_util_List_;
 		static Delegate GetSaveInfos_Ljava_util_List_Handler()
@@ -211,6 +333,24 @@ namespace Com.Seltenor.Platform.Android.Download {
 			// items remain owned by the Java side.
 			System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> p0 = global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SaveInfos (p0);
+		}
+
+		[Register ("saveInfos", "(Ljava/util/List;)V", "GetSaveInfos_Ljava_util_List_Handler")]
+		public virtual unsafe void SaveInfos (global::System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo> p0)
+		{
+			if (id_saveInfos_Ljava_util_List_ == IntPtr.Zero)
+				id_saveInfos_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "saveInfos", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Download.DownloadInfo>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_saveInfos_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveInfos", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_updataInfos_JJLjava_lang_String_;
@@ -231,6 +371,26 @@ namespace Com.Seltenor.Platform.Android.Download {
 			DownloadDBHelper __this = global::Java.Lang.Object.GetObject<DownloadDBHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.UpdataInfos (p0, p1, p2);
+		}
+
+		[Register ("updataInfos", "(JJLjava/lang/String;)V", "GetUpdataInfos_JJLjava_lang_String_Handler")]
+		public virtual unsafe void UpdataInfos (long p0, long p1, string p2)
+		{
+			if (id_updataInfos_JJLjava_lang_String_ == IntPtr.Zero)
+				id_updataInfos_JJLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updataInfos", "(JJLjava/lang/String;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_updataInfos_JJLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updataInfos", "(JJLjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 	}

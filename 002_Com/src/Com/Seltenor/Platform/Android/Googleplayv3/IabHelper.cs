@@ -396,6 +396,22 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("enableDebugLogging", "(Z)V", "GetEnableDebugLogging_ZHandler")]
+		public virtual unsafe void EnableDebugLogging (bool p0)
+		{
+			if (id_enableDebugLogging_Z == IntPtr.Zero)
+				id_enableDebugLogging_Z = JNIEnv.GetMethodID (class_ref, "enableDebugLogging", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableDebugLogging_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableDebugLogging", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Cached ID for the one-argument EnableDebugLogging overload; it stays zero until that
 		/// call first resolves it.
@@ -419,6 +435,25 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.EnableDebugLogging (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("enableDebugLogging", "(ZLjava/lang/String;)V", "GetEnableDebugLogging_ZLjava_lang_String_Handler")]
+		public virtual unsafe void EnableDebugLogging (bool p0, string p1)
+		{
+			if (id_enableDebugLogging_ZLjava_lang_String_ == IntPtr.Zero)
+				id_enableDebugLogging_ZLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "enableDebugLogging", "(ZLjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableDebugLogging_ZLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableDebugLogging", "(ZLjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		/// <summary>
 		/// Cached ID for the overload that also takes a string; it stays zero until first use.
@@ -449,6 +484,24 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("handleActivityResult", "(IILandroid/content/Intent;)Z", "GetHandleActivityResult_IILandroid_content_Intent_Handler")]
+		public virtual unsafe bool HandleActivityResult (int p0, int p1, global::Android.Content.Intent p2)
+		{
+			if (id_handleActivityResult_IILandroid_content_Intent_ == IntPtr.Zero)
+				id_handleActivityResult_IILandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "handleActivityResult", "(IILandroid/content/Intent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_handleActivityResult_IILandroid_content_Intent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleActivityResult", "(IILandroid/content/Intent;)Z"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_handleActivityResult_IILandroid_content_Intent_;
 		static Delegate cb_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_;
 #pragma warning disable 0169
@@ -469,6 +522,27 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.LaunchPurchaseFlow (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V", "GetLaunchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Handler")]
+		public virtual unsafe void LaunchPurchaseFlow (global::Android.App.Activity p0, string p1, int p2, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabPurchaseFinishedListener p3)
+		{
+			if (id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_ == IntPtr.Zero)
+				id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_ = JNIEnv.GetMethodID (class_ref, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_;
 		static Delegate cb_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
@@ -491,6 +565,30 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.LaunchPurchaseFlow (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		[Register ("launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V", "GetLaunchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_Handler")]
+		public virtual unsafe void LaunchPurchaseFlow (global::Android.App.Activity p0, string p1, int p2, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabPurchaseFinishedListener p3, string p4)
+		{
+			if (id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ == IntPtr.Zero)
+				id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 		static Delegate cb_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
@@ -517,6 +615,33 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V", "GetLaunchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_Handler")]
+		public virtual unsafe void LaunchPurchaseFlow (global::Android.App.Activity p0, string p1, string p2, int p3, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabPurchaseFinishedListener p4, string p5)
+		{
+			if (id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ == IntPtr.Zero)
+				id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launchPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+		}
+
 		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 		static Delegate cb_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_;
 #pragma warning disable 0169
@@ -539,6 +664,27 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V", "GetLaunchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Handler")]
+		public virtual unsafe void LaunchSubscriptionPurchaseFlow (global::Android.App.Activity p0, string p1, int p2, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabPurchaseFinishedListener p3)
+		{
+			if (id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_ == IntPtr.Zero)
+				id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_ = JNIEnv.GetMethodID (class_ref, "launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_;
 		static Delegate cb_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -559,6 +705,30 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.LaunchSubscriptionPurchaseFlow (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		[Register ("launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V", "GetLaunchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_Handler")]
+		public virtual unsafe void LaunchSubscriptionPurchaseFlow (global::Android.App.Activity p0, string p1, int p2, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabPurchaseFinishedListener p3, string p4)
+		{
+			if (id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ == IntPtr.Zero)
+				id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launchSubscriptionPurchaseFlow", "(Landroid/app/Activity;Ljava/lang/String;ILcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		static IntPtr id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 		static Delegate cb_queryInventory_ZLjava_util_List_;
@@ -584,6 +754,25 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("queryInventory", "(ZLjava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;", "GetQueryInventory_ZLjava_util_List_Handler")]
+		public virtual unsafe global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory QueryInventory (bool p0, global::System.Collections.Generic.IList<string> p1)
+		{
+			if (id_queryInventory_ZLjava_util_List_ == IntPtr.Zero)
+				id_queryInventory_ZLjava_util_List_ = JNIEnv.GetMethodID (class_ref, "queryInventory", "(ZLjava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory> (JNIEnv.CallObjectMethod  (Handle, id_queryInventory_ZLjava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryInventory", "(ZLjava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_queryInventory_ZLjava_util_List_;
 		static Delegate cb_queryInventory_ZLjava_util_List_Ljava_util_List_;
 #pragma warning disable 0169
@@ -606,6 +795,28 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("queryInventory", "(ZLjava/util/List;Ljava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;", "GetQueryInventory_ZLjava_util_List_Ljava_util_List_Handler")]
+		public virtual unsafe global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory QueryInventory (bool p0, global::System.Collections.Generic.IList<string> p1, global::System.Collections.Generic.IList<string> p2)
+		{
+			if (id_queryInventory_ZLjava_util_List_Ljava_util_List_ == IntPtr.Zero)
+				id_queryInventory_ZLjava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "queryInventory", "(ZLjava/util/List;Ljava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory> (JNIEnv.CallObjectMethod  (Handle, id_queryInventory_ZLjava_util_List_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryInventory", "(ZLjava/util/List;Ljava/util/List;)Lcom/seltenor/platform/android/googleplayv3/Inventory;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static IntPtr id_queryInventory_ZLjava_util_List_Ljava_util_List_;
 		static Delegate cb_queryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
 #pragma warning disable 0169
@@ -624,6 +835,23 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.QueryInventoryAsync (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("queryInventoryAsync", "(ZLcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V", "GetQueryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_Handler")]
+		public virtual unsafe void QueryInventoryAsync (bool p0, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IQueryInventoryFinishedListener p1)
+		{
+			if (id_queryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ == IntPtr.Zero)
+				id_queryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ = JNIEnv.GetMethodID (class_ref, "queryInventoryAsync", "(ZLcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_queryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryInventoryAsync", "(ZLcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_queryInventoryAsync_ZLcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
 		static Delegate cb_queryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
@@ -645,6 +873,26 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("queryInventoryAsync", "(ZLjava/util/List;Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V", "GetQueryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_Handler")]
+		public virtual unsafe void QueryInventoryAsync (bool p0, global::System.Collections.Generic.IList<string> p1, global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IQueryInventoryFinishedListener p2)
+		{
+			if (id_queryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ == IntPtr.Zero)
+				id_queryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ = JNIEnv.GetMethodID (class_ref, "queryInventoryAsync", "(ZLjava/util/List;Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_queryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryInventoryAsync", "(ZLjava/util/List;Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_queryInventoryAsync_ZLjava_util_List_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
 		static Delegate cb_queryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
 #pragma warning disable 0169
@@ -664,6 +912,22 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 		}
 #pragma warning restore 0169
 
+		[Register ("queryInventoryAsync", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V", "GetQueryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_Handler")]
+		public virtual unsafe void QueryInventoryAsync (global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IQueryInventoryFinishedListener p0)
+		{
+			if (id_queryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ == IntPtr.Zero)
+				id_queryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_ = JNIEnv.GetMethodID (class_ref, "queryInventoryAsync", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_queryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryInventoryAsync", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_queryInventoryAsync_Lcom_seltenor_platform_android_googleplayv3_IabHelper_QueryInventoryFinishedListener_;
 		static Delegate cb_startSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_;
 #pragma warning disable 0169
@@ -682,6 +946,22 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			__this.StartSetup (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("startSetup", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabSetupFinishedListener;)V", "GetStartSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_Handler")]
+		public virtual unsafe void StartSetup (global::Com.Seltenor.Platform.Android.Googleplayv3.IabHelper.IOnIabSetupFinishedListener p0)
+		{
+			if (id_startSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_ == IntPtr.Zero)
+				id_startSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_ = JNIEnv.GetMethodID (class_ref, "startSetup", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabSetupFinishedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_startSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSetup", "(Lcom/seltenor/platform/android/googleplayv3/IabHelper$OnIabSetupFinishedListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_startSetup_Lcom_seltenor_platform_android_googleplayv3_IabHelper_OnIabSetupFinishedListener_;
 		static Delegate cb_subscriptionsSupported;
@@ -826,6 +1106,15 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			/// This per-instance method ID field is declared but never assigned by the code shown.
 			/// </summary>
 			IntPtr id_onConsumeFinished_Lcom_seltenor_platform_android_googleplayv3_Purchase_Lcom_seltenor_platform_android_googleplayv3_IabResult_;
+			public unsafe void OnConsumeFinished (global::Com.Seltenor.Platform.Android.Googleplayv3.Purchase p0, global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult p1)
+			{
+				if (id_onConsumeFinished_Lcom_seltenor_platform_android_googleplayv3_Purchase_Lcom_seltenor_platform_android_googleplayv3_IabResult_ == IntPtr.Zero)
+					id_onConsumeFinished_Lcom_seltenor_platform_android_googleplayv3_Purchase_Lcom_seltenor_platform_android_googleplayv3_IabResult_ = JNIEnv.GetMethodID (class_ref, "onConsumeFinished", "(Lcom/seltenor/platform/android/googleplayv3/Purchase;Lcom/seltenor/platform/android/googleplayv3/IabResult;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onConsumeFinished_Lcom_seltenor_platform_android_googleplayv3_Purchase_Lcom_seltenor_platform_android_googleplayv3_IabResult_, __args);
+			}
 		}
 		/// <summary>
 		/// Carries the arguments of a consume-finished callback in the order Java supplied them: P0
@@ -986,6 +1275,19 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/seltenor/platform/android/googleplayv3/IabHelper$OnConsumeMultiFinishedListener");
 
 			IntPtr id_onConsumeMultiFinished_Ljava_util_List_Ljava_util_List_;
+			public unsafe void OnConsumeMultiFinished (global::System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.Googleplayv3.Purchase> p0, global::System.Collections.Generic.IList<global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult> p1)
+			{
+				if (id_onConsumeMultiFinished_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+					id_onConsumeMultiFinished_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onConsumeMultiFinished", "(Ljava/util/List;Ljava/util/List;)V");
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Googleplayv3.Purchase>.ToLocalJniHandle (p0);
+				IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult>.ToLocalJniHandle (p1);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_onConsumeMultiFinished_Ljava_util_List_Ljava_util_List_, __args);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 		/// <summary>
 		/// Carries the purchases in P0 and the matching results in P1 from a multi-consume
@@ -1127,6 +1429,15 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/seltenor/platform/android/googleplayv3/IabHelper$OnIabPurchaseFinishedListener");
 
 			IntPtr id_onIabPurchaseFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Purchase_;
+			public unsafe void OnIabPurchaseFinished (global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult p0, global::Com.Seltenor.Platform.Android.Googleplayv3.Purchase p1)
+			{
+				if (id_onIabPurchaseFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Purchase_ == IntPtr.Zero)
+					id_onIabPurchaseFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Purchase_ = JNIEnv.GetMethodID (class_ref, "onIabPurchaseFinished", "(Lcom/seltenor/platform/android/googleplayv3/IabResult;Lcom/seltenor/platform/android/googleplayv3/Purchase;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onIabPurchaseFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Purchase_, __args);
+			}
 		}
 		/// <summary>
 		/// Carries the purchase outcome: P0 is the IabResult and P1 is the Purchase, in the Java
@@ -1264,6 +1575,14 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/seltenor/platform/android/googleplayv3/IabHelper$OnIabSetupFinishedListener");
 
 			IntPtr id_onIabSetupFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_;
+			public unsafe void OnIabSetupFinished (global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult p0)
+			{
+				if (id_onIabSetupFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_ == IntPtr.Zero)
+					id_onIabSetupFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_ = JNIEnv.GetMethodID (class_ref, "onIabSetupFinished", "(Lcom/seltenor/platform/android/googleplayv3/IabResult;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onIabSetupFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_, __args);
+			}
 		}
 		/// <summary>
 		/// Carries the single setup result as P0.
@@ -1396,6 +1715,15 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/seltenor/platform/android/googleplayv3/IabHelper$QueryInventoryFinishedListener");
 
 			IntPtr id_onQueryInventoryFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Inventory_;
+			public unsafe void OnQueryInventoryFinished (global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult p0, global::Com.Seltenor.Platform.Android.Googleplayv3.Inventory p1)
+			{
+				if (id_onQueryInventoryFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Inventory_ == IntPtr.Zero)
+					id_onQueryInventoryFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Inventory_ = JNIEnv.GetMethodID (class_ref, "onQueryInventoryFinished", "(Lcom/seltenor/platform/android/googleplayv3/IabResult;Lcom/seltenor/platform/android/googleplayv3/Inventory;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onQueryInventoryFinished_Lcom_seltenor_platform_android_googleplayv3_IabResult_Lcom_seltenor_platform_android_googleplayv3_Inventory_, __args);
+			}
 		}
 		/// <summary>
 		/// Carries the query outcome: P0 is the IabResult and P1 is the Inventory.

@@ -97,6 +97,22 @@ namespace Com.Seltenor.Platform.Android.Gamecenter.Soltevik {
             __this.ApplicationOnCreate (p0);
         }
 
+        [Register ("ApplicationOnCreate", "(Landroid/app/Application;)V", "GetApplicationOnCreate_Landroid_app_Application_Handler")]
+        public virtual unsafe void ApplicationOnCreate (global::Android.App.Application p0)
+        {
+            if (id_ApplicationOnCreate_Landroid_app_Application_ == IntPtr.Zero)
+                id_ApplicationOnCreate_Landroid_app_Application_ = JNIEnv.GetMethodID (class_ref, "ApplicationOnCreate", "(Landroid/app/Application;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_ApplicationOnCreate_Landroid_app_Application_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ApplicationOnCreate", "(Landroid/app/Application;)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate GetSmsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_Handler ()
         {
             if (cb_smsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_ == null)
@@ -118,6 +134,30 @@ namespace Com.Seltenor.Platform.Android.Gamecenter.Soltevik {
             string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
             global::Com.Seltenor.Platform.Android.Seltenor.IPurchaseListener p4 = global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Seltenor.IPurchaseListener> (native_p4, JniHandleOwnership.DoNotTransfer);
             __this.SmsPay (p0, p1, p2, p3, p4);
+        }
+
+        [Register ("smsPay", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/Seltenor$PurchaseListener;)V", "GetSmsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_Handler")]
+        public virtual unsafe void SmsPay (global::Android.App.Activity p0, string p1, string p2, int p3, global::Com.Seltenor.Platform.Android.Seltenor.IPurchaseListener p4)
+        {
+            if (id_smsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_ == IntPtr.Zero)
+                id_smsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_ = JNIEnv.GetMethodID (class_ref, "smsPay", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/Seltenor$PurchaseListener;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [5];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (p4);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_smsPay_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_ILcom_seltenor_platform_android_Seltenor_PurchaseListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smsPay", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;ILcom/seltenor/platform/android/Seltenor$PurchaseListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
     }
 }
