@@ -138,8 +138,8 @@ namespace Com.Seltenor.Platform.Android
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Getter and setter IDs are cached per field and start as zero. Only the getter ID is
-		/// filled by the code shown here.
+		/// Getter and setter IDs are cached per field and start as zero, each filled on its first
+		/// use.
 		/// </summary>
 		static IntPtr id_getActivitiesStatus;
 		static IntPtr id_setActivitiesStatus_Ljava_lang_String_;

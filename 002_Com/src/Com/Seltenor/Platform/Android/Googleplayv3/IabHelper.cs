@@ -1103,7 +1103,7 @@ namespace Com.Seltenor.Platform.Android.Googleplayv3 {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/seltenor/platform/android/googleplayv3/IabHelper$OnConsumeFinishedListener");
 
 			/// <summary>
-			/// This per-instance method ID field is declared but never assigned by the code shown.
+			/// This per-instance method ID is resolved on the first OnConsumeFinished call.
 			/// </summary>
 			IntPtr id_onConsumeFinished_Lcom_seltenor_platform_android_googleplayv3_Purchase_Lcom_seltenor_platform_android_googleplayv3_IabResult_;
 			public unsafe void OnConsumeFinished (global::Com.Seltenor.Platform.Android.Googleplayv3.Purchase p0, global::Com.Seltenor.Platform.Android.Googleplayv3.IabResult p1)
