@@ -798,4 +798,282 @@ public sealed partial class Serializer : TypeModel
             }
         }
     }
+    private static global::Lime.Animator<global::Lime.VAlignment> Read(global::Lime.Animator<global::Lime.VAlignment> instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.VAlignment> newInstance = new global::Lime.Animator<global::Lime.VAlignment>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        string fieldValue;
+                        if ((fieldValue = source.ReadString()) != null)
+                        {
+                            instance.TargetProperty = fieldValue;
+                        }
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.VAlignment> newInstance = new global::Lime.Animator<global::Lime.VAlignment>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        global::Lime.Animator<global::Lime.VAlignment> obj = instance;
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp3__;
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp2__;
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
+                        if (tmp3__ == null)
+                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+                        int lastFieldNumber = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::Lime.Keyframe<global::Lime.VAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.VAlignment>)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            tmp2__.Add(item);
+                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp1__;
+                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        {
+                            obj.ReadonlyKeys = tmp1__;
+                        }
+                        continue;
+                    }
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.VAlignment> newInstance = new global::Lime.Animator<global::Lime.VAlignment>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        source.SkipField();
+                        continue;
+                    }
+            }
+        if (instance == null)
+        {
+            global::Lime.Animator<global::Lime.VAlignment> newInstance = new global::Lime.Animator<global::Lime.VAlignment>();
+            ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    private static void Write(global::Lime.KeyframeCollection<global::Lime.VAlignment> instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.VAlignment>))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.VAlignment>), instance.GetType());
+        foreach (global::Lime.Keyframe<global::Lime.VAlignment> fieldValue in instance)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
+            Serializer.Write(fieldValue, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+    }
+    private static global::Lime.KeyframeCollection<global::Lime.VAlignment> Read(global::Lime.KeyframeCollection<global::Lime.VAlignment> instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.KeyframeCollection<global::Lime.VAlignment> newInstance = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        if (instance == null)
+                            instance = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+                        int lastFieldNumber = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::Lime.Keyframe<global::Lime.VAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.VAlignment>)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            (instance as ICollection<global::Lime.Keyframe<global::Lime.VAlignment>>).Add(item);
+                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        continue;
+                    }
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.KeyframeCollection<global::Lime.VAlignment> newInstance = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        source.SkipField();
+                        continue;
+                    }
+            }
+        if (instance == null)
+        {
+            global::Lime.KeyframeCollection<global::Lime.VAlignment> newInstance = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+            ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    private static void Write(global::Lime.Animator<global::Lime.MovieAction> instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.MovieAction>))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.MovieAction>), instance.GetType());
+        string tmp1__;
+        if ((tmp1__ = instance.TargetProperty) != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(tmp1__, dest);
+        }
+        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__;
+        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        {
+            foreach (global::Lime.Keyframe<global::Lime.MovieAction> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.MovieAction>>)tmp2__)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
+                Serializer.Write(fieldValue, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+    }
+    private static global::Lime.Animator<global::Lime.MovieAction> Read(global::Lime.Animator<global::Lime.MovieAction> instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.MovieAction> newInstance = new global::Lime.Animator<global::Lime.MovieAction>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        string fieldValue;
+                        if ((fieldValue = source.ReadString()) != null)
+                        {
+                            instance.TargetProperty = fieldValue;
+                        }
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.MovieAction> newInstance = new global::Lime.Animator<global::Lime.MovieAction>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        global::Lime.Animator<global::Lime.MovieAction> obj = instance;
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp3__;
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__;
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
+                        if (tmp3__ == null)
+                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+                        int lastFieldNumber = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::Lime.Keyframe<global::Lime.MovieAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.MovieAction>)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            tmp2__.Add(item);
+                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp1__;
+                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        {
+                            obj.ReadonlyKeys = tmp1__;
+                        }
+                        continue;
+                    }
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.Animator<global::Lime.MovieAction> newInstance = new global::Lime.Animator<global::Lime.MovieAction>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        source.SkipField();
+                        continue;
+                    }
+            }
+        if (instance == null)
+        {
+            global::Lime.Animator<global::Lime.MovieAction> newInstance = new global::Lime.Animator<global::Lime.MovieAction>();
+            ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
+    private static void Write(global::Lime.KeyframeCollection<global::Lime.MovieAction> instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.MovieAction>))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.MovieAction>), instance.GetType());
+        foreach (global::Lime.Keyframe<global::Lime.MovieAction> fieldValue in instance)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
+            Serializer.Write(fieldValue, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+    }
+    private static global::Lime.KeyframeCollection<global::Lime.MovieAction> Read(global::Lime.KeyframeCollection<global::Lime.MovieAction> instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.KeyframeCollection<global::Lime.MovieAction> newInstance = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        if (instance == null)
+                            instance = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+                        int lastFieldNumber = source.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::Lime.Keyframe<global::Lime.MovieAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.MovieAction>)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            (instance as ICollection<global::Lime.Keyframe<global::Lime.MovieAction>>).Add(item);
+                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        continue;
+                    }
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            global::Lime.KeyframeCollection<global::Lime.MovieAction> newInstance = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+                            ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        source.SkipField();
+                        continue;
+                    }
+            }
+        if (instance == null)
+        {
+            global::Lime.KeyframeCollection<global::Lime.MovieAction> newInstance = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+            ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
+        }
+        return instance;
+    }
 }

@@ -468,4 +468,271 @@ public sealed partial class Serializer: TypeModel {
 		ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(ageToFrame, dest);
 	}
+	// Standalone enums, as above: the wire number is (int)member. Anchors and MarkerAction name no member: raw, as EmissionType.
+	private static void Write(global::Lime.Blending value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.Blending.Inherited) ProtoWriter.WriteInt32((int)global::Lime.Blending.Inherited, dest);
+		else if(value == global::Lime.Blending.Alpha) ProtoWriter.WriteInt32((int)global::Lime.Blending.Alpha, dest);
+		else if(value == global::Lime.Blending.Add) ProtoWriter.WriteInt32((int)global::Lime.Blending.Add, dest);
+		else if(value == global::Lime.Blending.Multiply) ProtoWriter.WriteInt32((int)global::Lime.Blending.Multiply, dest);
+		else if(value == global::Lime.Blending.Overwrite) ProtoWriter.WriteInt32((int)global::Lime.Blending.Overwrite, dest);
+		else if(value == global::Lime.Blending.Max) ProtoWriter.WriteInt32((int)global::Lime.Blending.Max, dest);
+		else if(value == global::Lime.Blending.Min) ProtoWriter.WriteInt32((int)global::Lime.Blending.Min, dest);
+		else if(value == global::Lime.Blending.Subtract) ProtoWriter.WriteInt32((int)global::Lime.Blending.Subtract, dest);
+		else if(value == global::Lime.Blending.Erase) ProtoWriter.WriteInt32((int)global::Lime.Blending.Erase, dest);
+		else if(value == global::Lime.Blending.PremulAlpha) ProtoWriter.WriteInt32((int)global::Lime.Blending.PremulAlpha, dest);
+		else if(value == global::Lime.Blending.Inherit) ProtoWriter.WriteInt32((int)global::Lime.Blending.Inherit, dest);
+		else if(value == global::Lime.Blending.Screen) ProtoWriter.WriteInt32((int)global::Lime.Blending.Screen, dest);
+		else if(value == global::Lime.Blending.Default) ProtoWriter.WriteInt32((int)global::Lime.Blending.Default, dest);
+		else if(value == global::Lime.Blending.Opaque) ProtoWriter.WriteInt32((int)global::Lime.Blending.Opaque, dest);
+		else if(value == global::Lime.Blending.Invert) ProtoWriter.WriteInt32((int)global::Lime.Blending.Invert, dest);
+		else if(value == global::Lime.Blending.None) ProtoWriter.WriteInt32((int)global::Lime.Blending.None, dest);
+		else if(value == global::Lime.Blending.Replace) ProtoWriter.WriteInt32((int)global::Lime.Blending.Replace, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.Blending Read(global::Lime.Blending value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.Blending.Inherited: value = global::Lime.Blending.Inherited; break;
+			case (int)global::Lime.Blending.Alpha: value = global::Lime.Blending.Alpha; break;
+			case (int)global::Lime.Blending.Add: value = global::Lime.Blending.Add; break;
+			case (int)global::Lime.Blending.Multiply: value = global::Lime.Blending.Multiply; break;
+			case (int)global::Lime.Blending.Overwrite: value = global::Lime.Blending.Overwrite; break;
+			case (int)global::Lime.Blending.Max: value = global::Lime.Blending.Max; break;
+			case (int)global::Lime.Blending.Min: value = global::Lime.Blending.Min; break;
+			case (int)global::Lime.Blending.Subtract: value = global::Lime.Blending.Subtract; break;
+			case (int)global::Lime.Blending.Erase: value = global::Lime.Blending.Erase; break;
+			case (int)global::Lime.Blending.PremulAlpha: value = global::Lime.Blending.PremulAlpha; break;
+			case (int)global::Lime.Blending.Inherit: value = global::Lime.Blending.Inherit; break;
+			case (int)global::Lime.Blending.Screen: value = global::Lime.Blending.Screen; break;
+			case (int)global::Lime.Blending.Default: value = global::Lime.Blending.Default; break;
+			case (int)global::Lime.Blending.Opaque: value = global::Lime.Blending.Opaque; break;
+			case (int)global::Lime.Blending.Invert: value = global::Lime.Blending.Invert; break;
+			case (int)global::Lime.Blending.None: value = global::Lime.Blending.None; break;
+			case (int)global::Lime.Blending.Replace: value = global::Lime.Blending.Replace; break;
+			default: source.ThrowEnumException(typeof(global::Lime.Blending), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.ShaderId value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.ShaderId.Inherited) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.Inherited, dest);
+		else if(value == global::Lime.ShaderId.None) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.None, dest);
+		else if(value == global::Lime.ShaderId.Diffuse) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.Diffuse, dest);
+		else if(value == global::Lime.ShaderId.Multiply) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.Multiply, dest);
+		else if(value == global::Lime.ShaderId.Shadow) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.Shadow, dest);
+		else if(value == global::Lime.ShaderId.Silhouette) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.Silhouette, dest);
+		else if(value == global::Lime.ShaderId.ColorMatrix) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.ColorMatrix, dest);
+		else if(value == global::Lime.ShaderId.ColorSum) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.ColorSum, dest);
+		else if(value == global::Lime.ShaderId.OutlineSilhouette) ProtoWriter.WriteInt32((int)global::Lime.ShaderId.OutlineSilhouette, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.ShaderId Read(global::Lime.ShaderId value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.ShaderId.Inherited: value = global::Lime.ShaderId.Inherited; break;
+			case (int)global::Lime.ShaderId.None: value = global::Lime.ShaderId.None; break;
+			case (int)global::Lime.ShaderId.Diffuse: value = global::Lime.ShaderId.Diffuse; break;
+			case (int)global::Lime.ShaderId.Multiply: value = global::Lime.ShaderId.Multiply; break;
+			case (int)global::Lime.ShaderId.Shadow: value = global::Lime.ShaderId.Shadow; break;
+			case (int)global::Lime.ShaderId.Silhouette: value = global::Lime.ShaderId.Silhouette; break;
+			case (int)global::Lime.ShaderId.ColorMatrix: value = global::Lime.ShaderId.ColorMatrix; break;
+			case (int)global::Lime.ShaderId.ColorSum: value = global::Lime.ShaderId.ColorSum; break;
+			case (int)global::Lime.ShaderId.OutlineSilhouette: value = global::Lime.ShaderId.OutlineSilhouette; break;
+			default: source.ThrowEnumException(typeof(global::Lime.ShaderId), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.HitTestMethod value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.HitTestMethod.Contour) ProtoWriter.WriteInt32((int)global::Lime.HitTestMethod.Contour, dest);
+		else if(value == global::Lime.HitTestMethod.BoundingRect) ProtoWriter.WriteInt32((int)global::Lime.HitTestMethod.BoundingRect, dest);
+		else if(value == global::Lime.HitTestMethod.None) ProtoWriter.WriteInt32((int)global::Lime.HitTestMethod.None, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.HitTestMethod Read(global::Lime.HitTestMethod value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.HitTestMethod.Contour: value = global::Lime.HitTestMethod.Contour; break;
+			case (int)global::Lime.HitTestMethod.BoundingRect: value = global::Lime.HitTestMethod.BoundingRect; break;
+			case (int)global::Lime.HitTestMethod.None: value = global::Lime.HitTestMethod.None; break;
+			default: source.ThrowEnumException(typeof(global::Lime.HitTestMethod), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.KeyFunction value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.KeyFunction.Constant) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.Constant, dest);
+		else if(value == global::Lime.KeyFunction.Linear) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.Linear, dest);
+		else if(value == global::Lime.KeyFunction.Spline) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.Spline, dest);
+		else if(value == global::Lime.KeyFunction.ThreeDSpline) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.ThreeDSpline, dest);
+		else if(value == global::Lime.KeyFunction.Step) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.Step, dest);
+		else if(value == global::Lime.KeyFunction.ClosedSpline) ProtoWriter.WriteInt32((int)global::Lime.KeyFunction.ClosedSpline, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.KeyFunction Read(global::Lime.KeyFunction value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.KeyFunction.Constant: value = global::Lime.KeyFunction.Constant; break;
+			case (int)global::Lime.KeyFunction.Linear: value = global::Lime.KeyFunction.Linear; break;
+			case (int)global::Lime.KeyFunction.Spline: value = global::Lime.KeyFunction.Spline; break;
+			case (int)global::Lime.KeyFunction.ThreeDSpline: value = global::Lime.KeyFunction.ThreeDSpline; break;
+			case (int)global::Lime.KeyFunction.Step: value = global::Lime.KeyFunction.Step; break;
+			case (int)global::Lime.KeyFunction.ClosedSpline: value = global::Lime.KeyFunction.ClosedSpline; break;
+			default: source.ThrowEnumException(typeof(global::Lime.KeyFunction), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.AudioAction value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.AudioAction.Play) ProtoWriter.WriteInt32((int)global::Lime.AudioAction.Play, dest);
+		else if(value == global::Lime.AudioAction.Stop) ProtoWriter.WriteInt32((int)global::Lime.AudioAction.Stop, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.AudioAction Read(global::Lime.AudioAction value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.AudioAction.Play: value = global::Lime.AudioAction.Play; break;
+			case (int)global::Lime.AudioAction.Stop: value = global::Lime.AudioAction.Stop; break;
+			default: source.ThrowEnumException(typeof(global::Lime.AudioAction), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.MovieAction value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		if(value == global::Lime.MovieAction.Play) ProtoWriter.WriteInt32((int)global::Lime.MovieAction.Play, dest);
+		else if(value == global::Lime.MovieAction.Stop) ProtoWriter.WriteInt32((int)global::Lime.MovieAction.Stop, dest);
+		else if(value == global::Lime.MovieAction.Pause) ProtoWriter.WriteInt32((int)global::Lime.MovieAction.Pause, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
+	}
+
+	private static global::Lime.MovieAction Read(global::Lime.MovieAction value, ProtoReader source) {
+		int number = source.ReadInt32();
+		switch (number) {
+			case (int)global::Lime.MovieAction.Play: value = global::Lime.MovieAction.Play; break;
+			case (int)global::Lime.MovieAction.Stop: value = global::Lime.MovieAction.Stop; break;
+			case (int)global::Lime.MovieAction.Pause: value = global::Lime.MovieAction.Pause; break;
+			default: source.ThrowEnumException(typeof(global::Lime.MovieAction), number); break;
+		}
+		return value;
+	}
+
+	private static void Write(global::Lime.Anchors value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32((int)value, dest);
+	}
+
+	private static global::Lime.Anchors Read(global::Lime.Anchors value, ProtoReader source) {
+		return (global::Lime.Anchors)source.ReadInt32();
+	}
+
+	private static void Write(global::Lime.MarkerAction value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32((int)value, dest);
+	}
+
+	private static global::Lime.MarkerAction Read(global::Lime.MarkerAction value, ProtoReader source) {
+		return (global::Lime.MarkerAction)source.ReadInt32();
+	}
+
+	// The Serializer names no member of these types: they are written as empty messages.
+	private static void Write(global::Lime.Vector2 value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.Vector2 Read(global::Lime.Vector2 value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.Color4 value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.Color4 Read(global::Lime.Color4 value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.IntVector2 value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.IntVector2 Read(global::Lime.IntVector2 value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.Matrix32 value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.Matrix32 Read(global::Lime.Matrix32 value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.KerningPair value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.KerningPair Read(global::Lime.KerningPair value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.BoneWeight value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.BoneWeight Read(global::Lime.BoneWeight value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.BoneArray value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.BoneArray Read(global::Lime.BoneArray value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.BoneArray.Entry value, ProtoWriter dest) {
+	}
+
+	private static global::Lime.BoneArray.Entry Read(global::Lime.BoneArray.Entry value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) source.SkipField();
+		return value;
+	}
+
+	private static void Write(global::Lime.SkinningWeights value, ProtoWriter dest) {
+		if (value.GetType() != typeof(global::Lime.SkinningWeights)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.SkinningWeights), value.GetType()); }
+	}
+
+	private static global::Lime.SkinningWeights Read(global::Lime.SkinningWeights value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) {
+			if (value == null) { value = new global::Lime.SkinningWeights(); ProtoReader.NoteObject(value, source); }
+			source.SkipField();
+		}
+		if (value == null) { value = new global::Lime.SkinningWeights(); ProtoReader.NoteObject(value, source); }
+		return value;
+	}
+
+	private static void Write(global::Lime.Marker value, ProtoWriter dest) {
+		if (value.GetType() != typeof(global::Lime.Marker)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Marker), value.GetType()); }
+	}
+
+	private static global::Lime.Marker Read(global::Lime.Marker value, ProtoReader source) {
+		while (source.ReadFieldHeader() > 0) {
+			if (value == null) { value = new global::Lime.Marker(); ProtoReader.NoteObject(value, source); }
+			source.SkipField();
+		}
+		if (value == null) { value = new global::Lime.Marker(); ProtoReader.NoteObject(value, source); }
+		return value;
+	}
 }

@@ -4,6 +4,23 @@ using ProtoBuf.Meta;
 
 
 public sealed partial class Serializer : TypeModel {
+	private static void Write(global::Lime.Keyframe<bool>  keyframe,  ProtoWriter writer) {
+		if (keyframe.GetType() != typeof(global::Lime.Keyframe<bool> )) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<bool> ), keyframe.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(keyframe.Frame, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		switch (keyframe.Function) {
+			case global::Lime.KeyFunction.Constant: ProtoWriter.WriteInt32(0, writer); break;
+			case global::Lime.KeyFunction.Linear: ProtoWriter.WriteInt32(1, writer); break;
+			case global::Lime.KeyFunction.Spline: ProtoWriter.WriteInt32(2, writer); break;
+			case global::Lime.KeyFunction.ThreeDSpline: ProtoWriter.WriteInt32(3, writer); break;
+			default: ProtoWriter.ThrowEnumException(writer, keyframe.Function); break;
+		}
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteBoolean(keyframe.Value, writer);
+	}
 	/// <summary>
 	/// Merges fields into the given keyframe, or creates one when it is null, and never returns
 	/// null. Field 1 is Frame, field 2 is Function and field 3 is Value. If a field number repeats,
@@ -90,9 +107,9 @@ public sealed partial class Serializer : TypeModel {
 		// Frame = 12 with Linear are 0x08 0x0C 0x10 0x01. Field header = field number * 8 + wire
 		// type, so field 1 varint is 0x08. Negative frames are valid but take 10 bytes as int32
 		// varints.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -113,7 +130,7 @@ public sealed partial class Serializer : TypeModel {
 				break;
 		}
 		// Field 3 as a varint has header byte 0x18. Alpha is written as 0x18 0x02.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		// Blending is written by explicit number, 0 to 7, not by enum value. Reordering or
 		// renumbering the enum leaves files unchanged, but these numbers and the reader's table
 		// must change together.
@@ -242,9 +259,9 @@ public sealed partial class Serializer : TypeModel {
 		if (keyframe.GetType() != typeof(global::Lime.Keyframe<Lime.ITexture> )) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<Lime.ITexture> ), keyframe.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -348,9 +365,9 @@ public sealed partial class Serializer : TypeModel {
 		if (keyframe.GetType() != typeof(global::Lime.Keyframe<Lime.NumericRange> )) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<Lime.NumericRange> ), keyframe.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -441,9 +458,9 @@ public sealed partial class Serializer : TypeModel {
 		if (keyframe.GetType() != typeof(global::Lime.Keyframe<Lime.Vector2> )) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<Lime.Vector2> ), keyframe.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -533,9 +550,9 @@ public sealed partial class Serializer : TypeModel {
 		if (keyframe.GetType() != typeof(global::Lime.Keyframe<Lime.Color4> )) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<Lime.Color4> ), keyframe.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -625,9 +642,9 @@ public sealed partial class Serializer : TypeModel {
 		if (keyframe.GetType() != typeof(global::Lime.Keyframe<float> )) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<float> ), keyframe.GetType());
 		}
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(keyframe.Frame, writer);
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		switch (keyframe.Function) {
 			case global::Lime.KeyFunction.Constant:
 				ProtoWriter.WriteInt32(0, writer);
@@ -703,6 +720,176 @@ public sealed partial class Serializer : TypeModel {
 		}
 		if (keyframe == null) {
 			ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<float> (), reader);
+		}
+		return keyframe;
+	}
+	private static void Write(global::Lime.Keyframe<int>  keyframe,  ProtoWriter writer) {
+		if (keyframe.GetType() != typeof(global::Lime.Keyframe<int> )) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<int> ), keyframe.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(keyframe.Frame, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		switch (keyframe.Function) {
+			case global::Lime.KeyFunction.Constant: ProtoWriter.WriteInt32(0, writer); break;
+			case global::Lime.KeyFunction.Linear: ProtoWriter.WriteInt32(1, writer); break;
+			case global::Lime.KeyFunction.Spline: ProtoWriter.WriteInt32(2, writer); break;
+			case global::Lime.KeyFunction.ThreeDSpline: ProtoWriter.WriteInt32(3, writer); break;
+			default: ProtoWriter.ThrowEnumException(writer, keyframe.Function); break;
+		}
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(keyframe.Value, writer);
+	}
+	private static  global::Lime.Keyframe<int>  Read(global::Lime.Keyframe<int>  keyframe,  ProtoReader reader) {
+		 global::Lime.KeyFunction  function = default(global::Lime.KeyFunction);
+		for (int field; (field = reader.ReadFieldHeader()) > 0; ) {
+			if (keyframe == null) {
+				ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<int> (), reader);
+			}
+			switch (field) {
+				case 1 :
+					keyframe.Frame = reader.ReadInt32();
+					continue;
+				case 2 :
+					int raw = reader.ReadInt32();
+					switch (raw) {
+						case 0 : function = global::Lime.KeyFunction.Constant; break;
+						case 1 : function = global::Lime.KeyFunction.Linear; break;
+						case 2 : function = global::Lime.KeyFunction.Spline; break;
+						case 3 : function = global::Lime.KeyFunction.ThreeDSpline; break;
+						default : reader.ThrowEnumException(typeof(global::Lime.KeyFunction), raw); break;
+					}
+					keyframe.Function = function;
+					continue;
+				case 3 :
+					keyframe.Value = reader.ReadInt32();
+					continue;
+			}
+			reader.SkipField();
+		}
+		if (keyframe == null) {
+			ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<int> (), reader);
+		}
+		return keyframe;
+	}
+	private static void Write(global::Lime.Keyframe<string>  keyframe,  ProtoWriter writer) {
+		if (keyframe.GetType() != typeof(global::Lime.Keyframe<string> )) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<string> ), keyframe.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(keyframe.Frame, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		switch (keyframe.Function) {
+			case global::Lime.KeyFunction.Constant: ProtoWriter.WriteInt32(0, writer); break;
+			case global::Lime.KeyFunction.Linear: ProtoWriter.WriteInt32(1, writer); break;
+			case global::Lime.KeyFunction.Spline: ProtoWriter.WriteInt32(2, writer); break;
+			case global::Lime.KeyFunction.ThreeDSpline: ProtoWriter.WriteInt32(3, writer); break;
+			default: ProtoWriter.ThrowEnumException(writer, keyframe.Function); break;
+		}
+		if (keyframe.Value != null) {
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteString(keyframe.Value, writer);
+		}
+	}
+	private static  global::Lime.Keyframe<string>  Read(global::Lime.Keyframe<string>  keyframe,  ProtoReader reader) {
+		 global::Lime.KeyFunction  function = default(global::Lime.KeyFunction);
+		for (int field; (field = reader.ReadFieldHeader()) > 0; ) {
+			if (keyframe == null) {
+				ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<string> (), reader);
+			}
+			switch (field) {
+				case 1 :
+					keyframe.Frame = reader.ReadInt32();
+					continue;
+				case 2 :
+					int raw = reader.ReadInt32();
+					switch (raw) {
+						case 0 : function = global::Lime.KeyFunction.Constant; break;
+						case 1 : function = global::Lime.KeyFunction.Linear; break;
+						case 2 : function = global::Lime.KeyFunction.Spline; break;
+						case 3 : function = global::Lime.KeyFunction.ThreeDSpline; break;
+						default : reader.ThrowEnumException(typeof(global::Lime.KeyFunction), raw); break;
+					}
+					keyframe.Function = function;
+					continue;
+				case 3 :
+					string text = reader.ReadString();
+					if (text != null) keyframe.Value = text;
+					continue;
+			}
+			reader.SkipField();
+		}
+		if (keyframe == null) {
+			ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<string> (), reader);
+		}
+		return keyframe;
+	}
+	private static void Write(global::Lime.Keyframe<Lime.ShaderId>  keyframe,  ProtoWriter writer) {
+		if (keyframe.GetType() != typeof(global::Lime.Keyframe<Lime.ShaderId> )) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<Lime.ShaderId> ), keyframe.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(keyframe.Frame, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		switch (keyframe.Function) {
+			case global::Lime.KeyFunction.Constant: ProtoWriter.WriteInt32(0, writer); break;
+			case global::Lime.KeyFunction.Linear: ProtoWriter.WriteInt32(1, writer); break;
+			case global::Lime.KeyFunction.Spline: ProtoWriter.WriteInt32(2, writer); break;
+			case global::Lime.KeyFunction.ThreeDSpline: ProtoWriter.WriteInt32(3, writer); break;
+			default: ProtoWriter.ThrowEnumException(writer, keyframe.Function); break;
+		}
+		// The Widget.Shader table (wire values 0 to 5).
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		switch (keyframe.Value) {
+			case global::Lime.ShaderId.Diffuse: ProtoWriter.WriteInt32(0, writer); break;
+			case global::Lime.ShaderId.Silhouette: ProtoWriter.WriteInt32(1, writer); break;
+			case global::Lime.ShaderId.Inherited: ProtoWriter.WriteInt32(2, writer); break;
+			case global::Lime.ShaderId.ColorMatrix: ProtoWriter.WriteInt32(3, writer); break;
+			case global::Lime.ShaderId.ColorSum: ProtoWriter.WriteInt32(4, writer); break;
+			case global::Lime.ShaderId.OutlineSilhouette: ProtoWriter.WriteInt32(5, writer); break;
+			default: ProtoWriter.ThrowEnumException(writer, keyframe.Value); break;
+		}
+	}
+	private static  global::Lime.Keyframe<Lime.ShaderId>  Read(global::Lime.Keyframe<Lime.ShaderId>  keyframe,  ProtoReader reader) {
+		 global::Lime.KeyFunction  function = default(global::Lime.KeyFunction);
+		 global::Lime.ShaderId  shader = default(global::Lime.ShaderId);
+		for (int field; (field = reader.ReadFieldHeader()) > 0; ) {
+			if (keyframe == null) {
+				ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<Lime.ShaderId> (), reader);
+			}
+			switch (field) {
+				case 1 :
+					keyframe.Frame = reader.ReadInt32();
+					continue;
+				case 2 :
+					int raw = reader.ReadInt32();
+					switch (raw) {
+						case 0 : function = global::Lime.KeyFunction.Constant; break;
+						case 1 : function = global::Lime.KeyFunction.Linear; break;
+						case 2 : function = global::Lime.KeyFunction.Spline; break;
+						case 3 : function = global::Lime.KeyFunction.ThreeDSpline; break;
+						default : reader.ThrowEnumException(typeof(global::Lime.KeyFunction), raw); break;
+					}
+					keyframe.Function = function;
+					continue;
+				case 3 :
+					int wire = reader.ReadInt32();
+					switch (wire) {
+						case 0 : shader = global::Lime.ShaderId.Diffuse; break;
+						case 1 : shader = global::Lime.ShaderId.Silhouette; break;
+						case 2 : shader = global::Lime.ShaderId.Inherited; break;
+						case 3 : shader = global::Lime.ShaderId.ColorMatrix; break;
+						case 4 : shader = global::Lime.ShaderId.ColorSum; break;
+						case 5 : shader = global::Lime.ShaderId.OutlineSilhouette; break;
+						default : reader.ThrowEnumException(typeof(global::Lime.ShaderId), wire); break;
+					}
+					keyframe.Value = shader;
+					continue;
+			}
+			reader.SkipField();
+		}
+		if (keyframe == null) {
+			ProtoReader.NoteObject(keyframe = new  global::Lime.Keyframe<Lime.ShaderId> (), reader);
 		}
 		return keyframe;
 	}

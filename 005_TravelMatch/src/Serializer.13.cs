@@ -19,10 +19,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     // Frame is a plain int32 varint. Frames 0 to 127 take one byte, while a negative frame is
     // sign-extended and takes ten bytes.
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     // Wire numbers are fixed per member, not taken from the enum's underlying values. Renumbering
     // KeyFunction leaves saved data unchanged, but changing these constants does not. They must
     // stay in step with the read switch.
@@ -47,7 +47,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         break;
     }
     global::Lime.EmitterShape writeObj21 = obj.@Value;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     // EmitterShape uses its own fixed wire numbers 0 to 3, matched one for one by the read switch.
     switch ((writeObj21))
     {
@@ -204,10 +204,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.AudioAction>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.AudioAction>), ((object)(obj)).GetType());
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj20))
     {
       case global::Lime.KeyFunction.Linear:
@@ -227,7 +227,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         break;
     }
     global::Lime.AudioAction writeObj21 = obj.@Value;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     // Only Play and Stop have wire numbers. Any other AudioAction value throws.
     switch ((writeObj21))
     {
@@ -356,10 +356,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.SerializableSample>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.SerializableSample>), ((object)(obj)).GetType());
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj20))
     {
       case global::Lime.KeyFunction.Linear:
@@ -505,10 +505,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.HAlignment>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.HAlignment>), ((object)(obj)).GetType());
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj20))
     {
       case global::Lime.KeyFunction.Linear:
@@ -528,7 +528,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         break;
     }
     global::Lime.HAlignment writeObj21 = obj.@Value;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj21))
     {
       case global::Lime.HAlignment.Left:
@@ -661,10 +661,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.VAlignment>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.VAlignment>), ((object)(obj)).GetType());
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj20))
     {
       case global::Lime.KeyFunction.Linear:
@@ -684,7 +684,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         break;
     }
     global::Lime.VAlignment writeObj21 = obj.@Value;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj21))
     {
       case global::Lime.VAlignment.Top:
@@ -815,10 +815,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.MovieAction>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.MovieAction>), ((object)(obj)).GetType());
     global::System.Int32 writeObj19 = obj.@Frame;
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
     global::Lime.KeyFunction writeObj20 = obj.@Function;
-    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj20))
     {
       case global::Lime.KeyFunction.Linear:
@@ -838,7 +838,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         break;
     }
     global::Lime.MovieAction writeObj21 = obj.@Value;
-    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     switch ((writeObj21))
     {
       case global::Lime.MovieAction.Play:

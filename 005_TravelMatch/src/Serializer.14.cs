@@ -6,6 +6,25 @@ using global::System;
 using global::System.Collections.Generic;
 public sealed partial class Serializer : pb::Meta.TypeModel
 {
+private static void Write(global::Match.SecondaryLevel value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.SecondaryLevel)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.SecondaryLevel), value.GetType());
+            global::Match.SecondaryLevelStatus tmp1 = value.Status;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            switch (tmp1)
+            {
+                case global::Match.SecondaryLevelStatus.Error: pb::ProtoWriter.WriteInt32(0, dest); break;
+                case global::Match.SecondaryLevelStatus.New: pb::ProtoWriter.WriteInt32(1, dest); break;
+                case global::Match.SecondaryLevelStatus.Deciphered: pb::ProtoWriter.WriteInt32(2, dest); break;
+                default: pb::ProtoWriter.ThrowEnumException(dest, tmp1); break;
+            }
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(value.CollectedTechResources, dest);
+            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(value.CollectedArtResources, dest);
+            pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(value.CollectedSciResources, dest);
+        }
 private static global::Match.SecondaryLevel Read(global::Match.SecondaryLevel value, pb::ProtoReader source)
         {
             global::Match.SecondaryLevelStatus tmp1;
@@ -96,10 +115,10 @@ private static void Write(global::Match.DailyEvent value, pb::ProtoWriter dest)
             }
             bool tmp4 = value.IsGoldFever;
             // IsGoldFever and Duration are always written, false and zero included.
-            pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteBoolean(tmp4, dest);
             int tmp5 = value.Duration;
-            pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(tmp5, dest);
         }
 private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb::ProtoReader source)
@@ -170,7 +189,7 @@ private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb:
 /// </summary>
 private static void Write(global::Match.ResourceBuildingType value, pb::ProtoWriter dest)
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             // The wire numbers are fixed by these cases, not by the enum's own values. Reordering
             // or renumbering them makes existing saves load as different members. A new member
             // needs a new number here and in Read.
@@ -211,7 +230,7 @@ private static void Write(global::Match.ResourceExchangeSellOffer value, pb::Pro
             // This mapping duplicates the standalone ExchangeDialog.Resource one further down.
             // Keep both in step.
             global::Match.ExchangeDialog.Resource tmp1 = value.ResourceType;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (tmp1)
             {
                 case global::Match.ExchangeDialog.Resource.Gold: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -221,7 +240,7 @@ private static void Write(global::Match.ResourceExchangeSellOffer value, pb::Pro
             }
             // OffersGold is always written, zero included.
             int tmp2 = value.OffersGold;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(tmp2, dest);
         }
 private static global::Match.ResourceExchangeSellOffer Read(global::Match.ResourceExchangeSellOffer value, pb::ProtoReader source)
@@ -256,7 +275,7 @@ private static global::Match.ResourceExchangeSellOffer Read(global::Match.Resour
         }
 private static void Write(global::Match.ChestKind value, pb::ProtoWriter dest)
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (value)
             {
                 case global::Match.ChestKind.Daily: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -284,7 +303,7 @@ private static void Write(global::Match.ChestBonus value, pb::ProtoWriter dest)
             // ChestBonusType numbering is separate from ChestKind. For example, Daily is 7 here
             // but 0 as a ChestKind, so the two must never share a number table.
             global::Match.ChestBonusType tmp1 = value.Type;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (tmp1)
             {
                 case global::Match.ChestBonusType.Gold: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -318,7 +337,7 @@ private static void Write(global::Match.ChestBonus value, pb::ProtoWriter dest)
             // Amount is a plain Int32 varint. A negative amount is sign-extended and takes ten
             // bytes, while small positive values take one.
             int tmp2 = value.Amount;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(tmp2, dest);
         }
 private static global::Match.ChestBonus Read(global::Match.ChestBonus value, pb::ProtoReader source)
@@ -380,7 +399,7 @@ private static global::Match.ChestBonus Read(global::Match.ChestBonus value, pb:
 /// </summary>
 private static void Write(global::Match.ChestStatus value, pb::ProtoWriter dest)
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (value)
             {
                 case global::Match.ChestStatus.Closed: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -402,7 +421,7 @@ private static global::Match.ChestStatus Read(global::Match.ChestStatus value, p
         }
 private static void Write(global::Match.SecondaryLevelStatus value, pb::ProtoWriter dest)
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (value)
             {
                 case global::Match.SecondaryLevelStatus.Error: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -426,16 +445,16 @@ private static void Write(global::Match.DailyEventSymbol value, pb::ProtoWriter 
         {
             if ((object)value.GetType() != typeof(global::Match.DailyEventSymbol)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.DailyEventSymbol), value.GetType());
             char tmp1 = value.Symbol;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             // A char is stored as its UTF-16 code unit in a varint. For example, 'A' (65) takes
             // one byte and code units from 128 to 16383 take two. One char holds one code unit, so
             // a symbol needing a surrogate pair cannot fit in one.
             pb::ProtoWriter.WriteUInt16((ushort)tmp1, dest);
             int tmp2 = value.LevelIndex;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(tmp2, dest);
             bool tmp3 = value.Collected;
-            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteBoolean(tmp3, dest);
         }
 private static global::Match.DailyEventSymbol Read(global::Match.DailyEventSymbol value, pb::ProtoReader source)
@@ -467,7 +486,7 @@ private static global::Match.DailyEventSymbol Read(global::Match.DailyEventSymbo
         }
 private static void Write(global::Match.ExchangeDialog.Resource value, pb::ProtoWriter dest)
         {
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             switch (value)
             {
                 case global::Match.ExchangeDialog.Resource.Gold: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -486,6 +505,281 @@ private static global::Match.ExchangeDialog.Resource Read(global::Match.Exchange
                 case 2: return global::Match.ExchangeDialog.Resource.Astronauts;
                 default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), tmp1); return default;
             }
+        }
+// The Serializer names no member of the following types: they are written as empty messages.
+private static void Write(global::Match.GameProgress value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.GameProgress)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GameProgress), value.GetType());
+        }
+private static global::Match.GameProgress Read(global::Match.GameProgress value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.GameProgress(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.GameProgress(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.GameProgressExtraData value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.GameProgressExtraData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GameProgressExtraData), value.GetType());
+        }
+private static global::Match.GameProgressExtraData Read(global::Match.GameProgressExtraData value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.GameProgressExtraData(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.GameProgressExtraData(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.Facebook.FacebookUser value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.Facebook.FacebookUser)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FacebookUser), value.GetType());
+        }
+private static global::Match.Facebook.FacebookUser Read(global::Match.Facebook.FacebookUser value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.Facebook.FacebookUser(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.Facebook.FacebookUser(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.Facebook.FacebookRequest value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.Facebook.FacebookRequest)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FacebookRequest), value.GetType());
+        }
+private static global::Match.Facebook.FacebookRequest Read(global::Match.Facebook.FacebookRequest value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.Facebook.FacebookRequest(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.Facebook.FacebookRequest(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.Facebook.FBUserEvent value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.Facebook.FBUserEvent)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FBUserEvent), value.GetType());
+        }
+private static global::Match.Facebook.FBUserEvent Read(global::Match.Facebook.FBUserEvent value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.Facebook.FBUserEvent(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.Facebook.FBUserEvent(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.CityData value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.CityData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.CityData), value.GetType());
+        }
+private static global::Match.CityData Read(global::Match.CityData value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.CityData(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.CityData(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.ChestData value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.ChestData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ChestData), value.GetType());
+        }
+private static global::Match.ChestData Read(global::Match.ChestData value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.ChestData(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.ChestData(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.GreenGemExchangeOffer value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.GreenGemExchangeOffer)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GreenGemExchangeOffer), value.GetType());
+        }
+private static global::Match.GreenGemExchangeOffer Read(global::Match.GreenGemExchangeOffer value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.GreenGemExchangeOffer(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.GreenGemExchangeOffer(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.LevelStats value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.LevelStats)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.LevelStats), value.GetType());
+        }
+private static global::Match.LevelStats Read(global::Match.LevelStats value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.LevelStats(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.LevelStats(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.ResourceBuilding value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.ResourceBuilding)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ResourceBuilding), value.GetType());
+        }
+private static global::Match.ResourceBuilding Read(global::Match.ResourceBuilding value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.ResourceBuilding(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.ResourceBuilding(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+private static void Write(global::Match.ResourceExchangeSellOffers value, pb::ProtoWriter dest)
+        {
+            if ((object)value.GetType() != typeof(global::Match.ResourceExchangeSellOffers)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ResourceExchangeSellOffers), value.GetType());
+        }
+private static global::Match.ResourceExchangeSellOffers Read(global::Match.ResourceExchangeSellOffers value, pb::ProtoReader source)
+        {
+            while (source.ReadFieldHeader() > 0)
+            {
+                if (value == null) { value = new global::Match.ResourceExchangeSellOffers(); pb::ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+            }
+            if (value == null) { value = new global::Match.ResourceExchangeSellOffers(); pb::ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+// City names no member: written as its raw number, as Lime.EmissionType.
+private static void Write(global::Match.City value, pb::ProtoWriter dest)
+        {
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32((int)value, dest);
+        }
+private static global::Match.City Read(global::Match.City value, pb::ProtoReader source)
+        {
+            return (global::Match.City)source.ReadInt32();
+        }
+private static void Write(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> value, pb::ProtoWriter dest)
+        {
+            // A dictionary entry: the key as field 1, the value as field 2.
+            string tmp1 = value.Key;
+            if (tmp1 != null)
+            {
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(tmp1, dest);
+            }
+            global::Match.GameProgress tmp2 = value.Value;
+            if (tmp2 != null)
+            {
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(tmp2, dest);
+                Write(tmp2, dest);
+                pb::ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+private static global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> Read(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> value, pb::ProtoReader source)
+        {
+            string tmp1 = value.Key;
+            global::Match.GameProgress tmp2 = value.Value;
+            while (source.ReadFieldHeader() > 0)
+                switch (source.FieldNumber)
+                {
+                    case 1:
+                        tmp1 = source.ReadString();
+                        break;
+                    case 2:
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
+                        tmp2 = Read(tmp2, source);
+                        pb::ProtoReader.EndSubItem(token, source);
+                        break;
+                    default:
+                        source.SkipField();
+                        break;
+                }
+            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress>(tmp1, tmp2);
+        }
+private static void Write(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> value, pb::ProtoWriter dest)
+        {
+            // A dictionary entry: the key as field 1, the value as field 2.
+            string tmp1 = value.Key;
+            if (tmp1 != null)
+            {
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(tmp1, dest);
+            }
+            global::Match.GameProgressExtraData tmp2 = value.Value;
+            if (tmp2 != null)
+            {
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(tmp2, dest);
+                Write(tmp2, dest);
+                pb::ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+private static global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> Read(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> value, pb::ProtoReader source)
+        {
+            string tmp1 = value.Key;
+            global::Match.GameProgressExtraData tmp2 = value.Value;
+            while (source.ReadFieldHeader() > 0)
+                switch (source.FieldNumber)
+                {
+                    case 1:
+                        tmp1 = source.ReadString();
+                        break;
+                    case 2:
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
+                        tmp2 = Read(tmp2, source);
+                        pb::ProtoReader.EndSubItem(token, source);
+                        break;
+                    default:
+                        source.SkipField();
+                        break;
+                }
+            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData>(tmp1, tmp2);
+        }
+private static void Write(global::System.Collections.Generic.KeyValuePair<string, double> value, pb::ProtoWriter dest)
+        {
+            // A dictionary entry: the key as field 1, the value as field 2.
+            string tmp1 = value.Key;
+            if (tmp1 != null)
+            {
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(tmp1, dest);
+            }
+            double tmp2 = value.Value;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Fixed64, dest);
+            pb::ProtoWriter.WriteDouble(tmp2, dest);
+        }
+private static global::System.Collections.Generic.KeyValuePair<string, double> Read(global::System.Collections.Generic.KeyValuePair<string, double> value, pb::ProtoReader source)
+        {
+            string tmp1 = value.Key;
+            double tmp2 = value.Value;
+            while (source.ReadFieldHeader() > 0)
+                switch (source.FieldNumber)
+                {
+                    case 1:
+                        tmp1 = source.ReadString();
+                        break;
+                    case 2:
+                        tmp2 = source.ReadDouble();
+                        break;
+                    default:
+                        source.SkipField();
+                        break;
+                }
+            return new global::System.Collections.Generic.KeyValuePair<string, double>(tmp1, tmp2);
         }
 }
 

@@ -11,10 +11,10 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // hold, so the write fails rather than silently dropping them.
         if (obj.GetType() != typeof(Lime.ParticleEmitter)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.ParticleEmitter), obj.GetType());
         bool tmp0 = obj.ImmortalParticles;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
         Lime.EmitterShape tmp1 = obj.Shape;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // Shape is written as a fixed wire number, not the enum's own value, so reordering or
         // renumbering EmitterShape leaves saved data readable as long as these cases stay the
         // same. Any value outside the four cases throws.
@@ -37,12 +37,12 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         Lime.EmissionType tmp2 = obj.EmissionType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // Unlike Shape and ParticlesLinkage, EmissionType goes out as its raw integer, so changing
         // that enum's numeric values changes the meaning of saved files.
         ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
         Lime.ParticlesLinkage tmp3 = obj.ParticlesLinkage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // ParticlesLinkage uses the same fixed mapping as Shape: World 0, Emitter 1, Widget 2.
         // ReadParticlesLinkage must keep the same numbers.
         switch (tmp3)
@@ -78,7 +78,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, dest);
         ProtoBuf.ProtoWriter.WriteSingle(tmp7, dest);
         bool tmp8 = obj.AlongPathOrientation;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp8, dest);
         Lime.NumericRange tmp9 = obj.WindDirection;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
@@ -171,7 +171,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // firstUpdate and particlesToSpawn are runtime state, so a saved emitter resumes
         // mid-effect instead of restarting.
         bool tmp27 = obj.firstUpdate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp27, dest);
         float tmp28 = obj.particlesToSpawn;
         ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Fixed32, dest);
@@ -432,10 +432,10 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(Lime.DistortionMesh)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.DistortionMesh), obj.GetType());
         int tmp38 = obj.NumCols;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp38, dest);
         int tmp39 = obj.NumRows;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp39, dest);
         {
             Lime.ITexture tmp40 = obj.Texture;

@@ -381,7 +381,7 @@ public sealed partial class Serializer : TypeModel {
 	private static void Write(Lime.AudioChannelGroup instance, ProtoWriter dest) {
 		// The field header is written before the value is checked. A value outside the table
 		// throws after the header has already gone out, leaving the stream unusable.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (instance == Lime.AudioChannelGroup.Music) {
 			ProtoWriter.WriteInt32(0, dest);
 		}
@@ -425,7 +425,7 @@ public sealed partial class Serializer : TypeModel {
 	/// has been emitted.
 	/// </summary>
 	private static void Write(Lime.TextStyle.ImageUsageEnum instance, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (instance == Lime.TextStyle.ImageUsageEnum.Chain) {
 			ProtoWriter.WriteInt32(0, dest);
 		}
@@ -512,7 +512,7 @@ public sealed partial class Serializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Lime.FontChar), instance.GetType());
 		}
 		char @char = instance.Char;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Char is written as a UInt16 varint. For example, 'A' (65) takes one byte, and any char
 		// value fits because char is 16 bits.
 		ProtoWriter.WriteUInt16((ushort)@char, dest);
@@ -555,7 +555,7 @@ public sealed partial class Serializer : TypeModel {
 			}
 		}
 		int textureIndex = instance.TextureIndex;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(textureIndex, dest);
 	}
 

@@ -4,7 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class Serializer : TypeModel {
-	private static readonly Dictionary<Type, int> knownTypes;
 
 	/// <summary>
 	/// Writes a texture as its optional subtype block (field 100) followed by the base fields. Only

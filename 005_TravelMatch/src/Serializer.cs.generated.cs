@@ -14,7 +14,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // without its extra members.
         if ((object)a.GetType() != (object)typeof(Match.ApplicationData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.ApplicationData), (object)a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.ApplicationData), a.GetType());
         }
         // Floats go out as Fixed32, always four bytes, so a volume of 0.5 costs a one-byte header
         // plus four bytes even when it is a default value.
@@ -583,7 +583,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     {
         if ((object)a.GetType() != (object)typeof(Match.Facebook.FacebookDatabase))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.Facebook.FacebookDatabase), (object)a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.Facebook.FacebookDatabase), a.GetType());
         }
         string accessToken = a.AccessToken;
         if (accessToken != null)

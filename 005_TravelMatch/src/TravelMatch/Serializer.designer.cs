@@ -1,5 +1,3 @@
-namespace TravelMatch
-{
 	using System;
 	using ProtoBuf;
 	using ProtoBuf.Meta;
@@ -40,7 +38,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<string> z2 = x; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<string> x__ = Read(null, b);
+global::Lime.Keyframe<string> x__ = Read((global::Lime.Keyframe<string>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z2.Add(x__); }
 while (b.TryReadFieldHeader(num));
@@ -101,7 +99,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<string> z = a; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<string> y = Read(null, b);
+global::Lime.Keyframe<string> y = Read((global::Lime.Keyframe<string>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z.Add(y); }
 while (b.TryReadFieldHeader(num));
@@ -188,7 +186,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.ShaderId> z2 = x; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.ShaderId> x__ = Read(null, b);
+global::Lime.Keyframe<global::Lime.ShaderId> x__ = Read((global::Lime.Keyframe<global::Lime.ShaderId>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z2.Add(x__); }
 while (b.TryReadFieldHeader(num));
@@ -249,7 +247,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.ShaderId> z = a; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.ShaderId> y = Read(null, b);
+global::Lime.Keyframe<global::Lime.ShaderId> y = Read((global::Lime.Keyframe<global::Lime.ShaderId>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z.Add(y); }
 while (b.TryReadFieldHeader(num));
@@ -336,7 +334,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<bool> z2 = x; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<bool> x__ = Read(null, b);
+global::Lime.Keyframe<bool> x__ = Read((global::Lime.Keyframe<bool>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z2.Add(x__); }
 while (b.TryReadFieldHeader(num));
@@ -397,7 +395,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<bool> z = a; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<bool> y = Read(null, b);
+global::Lime.Keyframe<bool> y = Read((global::Lime.Keyframe<bool>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z.Add(y); }
 while (b.TryReadFieldHeader(num));
@@ -484,7 +482,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.Blending> z2 = x; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.Blending> x__ = Read(null, b);
+global::Lime.Keyframe<global::Lime.Blending> x__ = Read((global::Lime.Keyframe<global::Lime.Blending>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z2.Add(x__); }
 while (b.TryReadFieldHeader(num));
@@ -545,7 +543,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.Blending> z = a; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.Blending> y = Read(null, b);
+global::Lime.Keyframe<global::Lime.Blending> y = Read((global::Lime.Keyframe<global::Lime.Blending>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z.Add(y); }
 while (b.TryReadFieldHeader(num));
@@ -632,7 +630,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.ITexture> z2 = x; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.ITexture> x__ = Read(null, b);
+global::Lime.Keyframe<global::Lime.ITexture> x__ = Read((global::Lime.Keyframe<global::Lime.ITexture>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z2.Add(x__); }
 while (b.TryReadFieldHeader(num));
@@ -693,7 +691,7 @@ int fieldNumber;
 					do { 
 global::Lime.KeyframeCollection<global::Lime.ITexture> z = a; 
 global::ProtoBuf.SubItemToken SubItemTokenval = global::ProtoBuf.ProtoReader.StartSubItem(b);
-global::Lime.Keyframe<global::Lime.ITexture> y = Read(null, b);
+global::Lime.Keyframe<global::Lime.ITexture> y = Read((global::Lime.Keyframe<global::Lime.ITexture>)null, b);
 global::ProtoBuf.ProtoReader.EndSubItem(SubItemTokenval, b);
 z.Add(y); }
 while (b.TryReadFieldHeader(num));
@@ -717,4 +715,3 @@ while (b.TryReadFieldHeader(num));
 			return a;
 		}
 	}
-}
