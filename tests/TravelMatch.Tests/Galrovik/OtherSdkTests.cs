@@ -19,7 +19,7 @@ namespace TravelMatch.Tests.Galrovik
 {
 	public class OtherSdkTests
 	{
-		static readonly Android.App.Activity Ctx = new Android.App.Activity ();
+		static readonly global::Android.App.Activity Ctx = new global::Android.App.Activity ();
 
 		static IntPtr LastArg (string method, int i) => (IntPtr) Device.Calls (method).Last ().Args [i];
 
