@@ -91,6 +91,30 @@ namespace Android.Runtime
 		}
 	}
 
+	/// <summary>A java.util.HashMap seen as a non-generic IDictionary: Java strings become strings, other objects their peers.</summary>
+	public static class JavaDictionary
+	{
+		static object FromJava (IntPtr h) => Device.GetString (h) ?? (object) Java.Lang.Object.GetObject (h, JniHandleOwnership.DoNotTransfer);
+
+		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var pairs = Device.GetMap (handle);
+			if (pairs == null)
+				return null;
+			var d = new Hashtable ();
+			foreach (var p in pairs)
+				d [FromJava (p.Key)] = FromJava (p.Value);
+			return d;
+		}
+
+		public static IntPtr ToLocalJniHandle (IDictionary dictionary)
+		{
+			if (dictionary == null)
+				return IntPtr.Zero;
+			return Device.NewMap (dictionary.Cast<DictionaryEntry> ().Select (e => new KeyValuePair<IntPtr, IntPtr> (Device.ToJValue (e.Key).l, Device.ToJValue (e.Value).l)));
+		}
+	}
+
 	/// <summary>A Java array, copied into a managed list and back.</summary>
 	public static class JavaArray<T>
 	{

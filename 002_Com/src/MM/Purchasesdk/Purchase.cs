@@ -246,7 +246,7 @@ namespace MM.Purchasesdk {
 
 		static IntPtr id_getCurAction;
 		static IntPtr id_setCurAction_I;
-		public virtual int CurAction {
+		public virtual unsafe int CurAction {
 			[Register ("getCurAction", "()I", "GetGetCurActionHandler")]
 			get {
 				if (id_getCurAction == IntPtr.Zero)
@@ -332,7 +332,7 @@ namespace MM.Purchasesdk {
 
 		static IntPtr id_getPackageName;
 		static IntPtr id_setPackageName_Ljava_lang_String_;
-		public virtual string PackageName {
+		public virtual unsafe string PackageName {
 			[Register ("getPackageName", "()Ljava/lang/String;", "GetGetPackageNameHandler")]
 			get {
 				if (id_getPackageName == IntPtr.Zero)

@@ -174,11 +174,16 @@ namespace Safiap.Framework.Sdk
 			return __ret;
 		}
 	
-		/// <summary>
-		/// No managed forwarding method uses this cached ID; only the Java-to-managed direction of
-		/// cancel is wired up here.
-		/// </summary>
 		IntPtr id_cancel_Ljava_lang_String_;
+		public bool Cancel (string p0)
+		{
+			if (id_cancel_Ljava_lang_String_ == IntPtr.Zero)
+				id_cancel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cancel", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_cancel_Ljava_lang_String_, new JValue (native_p0));
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
 	
 		static Delegate cb_cancelAll;
 		static Delegate GetCancelAllHandler ()
@@ -264,11 +269,15 @@ namespace Safiap.Framework.Sdk
 			__this.DownloadPlugin (p0, p1);
 		}
 	
-		/// <summary>
-		/// Only the callback direction exists for downloadPlugin in this class; no managed
-		/// forwarding method reads this ID.
-		/// </summary>
 		IntPtr id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_;
+		public void DownloadPlugin (global::Safiap.Framework.Sdk.ISAFFrameworkCallback p0, string p1)
+		{
+			if (id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 	
 		static Delegate cb_getPluginInfo_Ljava_lang_String_;
 		static Delegate GetGetPluginInfo_Ljava_lang_String_Handler ()
@@ -289,11 +298,16 @@ namespace Safiap.Framework.Sdk
 			return __ret;
 		}
 	
-		/// <summary>
-		/// Only the callback direction exists for getPluginInfo in this class; no managed
-		/// forwarding method reads this ID.
-		/// </summary>
 		IntPtr id_getPluginInfo_Ljava_lang_String_;
+		public int GetPluginInfo (string p0)
+		{
+			if (id_getPluginInfo_Ljava_lang_String_ == IntPtr.Zero)
+				id_getPluginInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getPluginInfo", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			int __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPluginInfo_Ljava_lang_String_, new JValue (native_p0));
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
 	
 		static Delegate cb_startCheckUpdate_Ljava_lang_String_;
 		static Delegate GetStartCheckUpdate_Ljava_lang_String_Handler ()
@@ -310,11 +324,15 @@ namespace Safiap.Framework.Sdk
 			__this.StartCheckUpdate (p0);
 		}
 	
-		/// <summary>
-		/// Only the callback direction exists for startCheckUpdate in this class; no managed
-		/// forwarding method reads this ID.
-		/// </summary>
 		IntPtr id_startCheckUpdate_Ljava_lang_String_;
+		public void StartCheckUpdate (string p0)
+		{
+			if (id_startCheckUpdate_Ljava_lang_String_ == IntPtr.Zero)
+				id_startCheckUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "startCheckUpdate", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_startCheckUpdate_Ljava_lang_String_, new JValue (native_p0));
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	
 		static Delegate cb_startIAPInstall;
 		static Delegate GetStartIAPInstallHandler ()

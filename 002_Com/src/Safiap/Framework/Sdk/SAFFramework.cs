@@ -561,6 +561,121 @@ namespace Safiap.Framework.Sdk
 
 		}
 
+		[global::Android.Runtime.Register ("safiap/framework/sdk/SAFFramework$PluginInstallListener", DoNotGenerateAcw=true)]
+		internal class IPluginInstallListenerInvoker : global::Java.Lang.Object, global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener {
+			static IntPtr java_class_ref = JNIEnv.FindClass ("safiap/framework/sdk/SAFFramework$PluginInstallListener");
+			IntPtr class_ref;
+
+			public static global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "safiap.framework.sdk.SAFFramework.PluginInstallListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IPluginInstallListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (IPluginInstallListenerInvoker); }
+			}
+
+			static Delegate cb_onDownloadProgress_Ljava_lang_String_II;
+#pragma warning disable 0169
+			static Delegate GetOnDownloadProgress_Ljava_lang_String_IIHandler ()
+			{
+				if (cb_onDownloadProgress_Ljava_lang_String_II == null)
+					cb_onDownloadProgress_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int>) n_OnDownloadProgress_Ljava_lang_String_II);
+				return cb_onDownloadProgress_Ljava_lang_String_II;
+			}
+
+			static void n_OnDownloadProgress_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
+			{
+				global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener __this = global::Java.Lang.Object.GetObject<global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnDownloadProgress (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onDownloadProgress_Ljava_lang_String_II;
+			public void OnDownloadProgress (string p0, int p1, int p2)
+			{
+				if (id_onDownloadProgress_Ljava_lang_String_II == IntPtr.Zero)
+					id_onDownloadProgress_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "onDownloadProgress", "(Ljava/lang/String;II)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_onDownloadProgress_Ljava_lang_String_II, new JValue (native_p0), new JValue (p1), new JValue (p2));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+			static Delegate cb_onFinishDownload_Ljava_lang_String_I;
+#pragma warning disable 0169
+			static Delegate GetOnFinishDownload_Ljava_lang_String_IHandler ()
+			{
+				if (cb_onFinishDownload_Ljava_lang_String_I == null)
+					cb_onFinishDownload_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_OnFinishDownload_Ljava_lang_String_I);
+				return cb_onFinishDownload_Ljava_lang_String_I;
+			}
+
+			static void n_OnFinishDownload_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+			{
+				global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener __this = global::Java.Lang.Object.GetObject<global::Safiap.Framework.Sdk.SAFFramework.IPluginInstallListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnFinishDownload (p0, p1);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onFinishDownload_Ljava_lang_String_I;
+			public void OnFinishDownload (string p0, int p1)
+			{
+				if (id_onFinishDownload_Ljava_lang_String_I == IntPtr.Zero)
+					id_onFinishDownload_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "onFinishDownload", "(Ljava/lang/String;I)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_onFinishDownload_Ljava_lang_String_I, new JValue (native_p0), new JValue (p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='safiap.framework.sdk']/interface[@name='SAFFramework.PluginInstallListener']"
+		[global::Android.Runtime.Register ("safiap/framework/sdk/SAFFramework$PluginInstallListener", "", "Safiap.Framework.Sdk.SAFFramework/IPluginInstallListenerInvoker")]
+		public interface IPluginInstallListener : IJavaObject {
+
+			[global::Android.Runtime.Register ("onDownloadProgress", "(Ljava/lang/String;II)V", "GetOnDownloadProgress_Ljava_lang_String_IIHandler:Safiap.Framework.Sdk.SAFFramework/IPluginInstallListenerInvoker, Galrovik")]
+			void OnDownloadProgress (string p0, int p1, int p2);
+
+			[global::Android.Runtime.Register ("onFinishDownload", "(Ljava/lang/String;I)V", "GetOnFinishDownload_Ljava_lang_String_IHandler:Safiap.Framework.Sdk.SAFFramework/IPluginInstallListenerInvoker, Galrovik")]
+			void OnFinishDownload (string p0, int p1);
+
+		}
+
 		public class InitEventArgs : EventArgs {
 			
 			public InitEventArgs (int p0)

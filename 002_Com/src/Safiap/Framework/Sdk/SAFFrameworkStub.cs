@@ -152,7 +152,7 @@ namespace Safiap.Framework.Sdk {
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The managed override decides whether the transaction code p0 was handled. Its bool
 			// result goes straight back to the Binder framework.
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
+			bool __ret = __this.OnTransact (p0, p1, p2, (global::Android.OS.TransactionFlags) p3);
 			return __ret;
 		}
 		#pragma warning restore 0169
@@ -691,6 +691,22 @@ namespace Safiap.Framework.Sdk {
 #pragma warning restore 0169
 
 			static IntPtr id_cancel_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.sdk']/class[@name='ISAFFramework.Stub.Proxy']/method[@name='cancel']"
+			[Register ("cancel", "(Ljava/lang/String;)Z", "GetCancel_Ljava_lang_String_Handler")]
+			public virtual bool Cancel (string p0)
+			{
+				if (id_cancel_Ljava_lang_String_ == IntPtr.Zero)
+					id_cancel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cancel", "(Ljava/lang/String;)Z");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_cancel_Ljava_lang_String_, new JValue (native_p0));
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cancel", "(Ljava/lang/String;)Z"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_cancelAll;
 #pragma warning disable 0169
@@ -825,6 +841,22 @@ namespace Safiap.Framework.Sdk {
 #pragma warning restore 0169
 
 			static IntPtr id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.sdk']/class[@name='ISAFFramework.Stub.Proxy']/method[@name='downloadPlugin']"
+			[Register ("downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V", "GetDownloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_Handler")]
+			public virtual void DownloadPlugin (global::Safiap.Framework.Sdk.ISAFFrameworkCallback p0, string p1)
+			{
+				if (id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ == IntPtr.Zero)
+					id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V");
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 
 			static Delegate cb_getPluginInfo_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -849,6 +881,22 @@ namespace Safiap.Framework.Sdk {
 #pragma warning restore 0169
 
 			static IntPtr id_getPluginInfo_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.sdk']/class[@name='ISAFFramework.Stub.Proxy']/method[@name='getPluginInfo']"
+			[Register ("getPluginInfo", "(Ljava/lang/String;)I", "GetGetPluginInfo_Ljava_lang_String_Handler")]
+			public virtual int GetPluginInfo (string p0)
+			{
+				if (id_getPluginInfo_Ljava_lang_String_ == IntPtr.Zero)
+					id_getPluginInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getPluginInfo", "(Ljava/lang/String;)I");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getPluginInfo_Ljava_lang_String_, new JValue (native_p0));
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPluginInfo", "(Ljava/lang/String;)I"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_startCheckUpdate_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -872,6 +920,22 @@ namespace Safiap.Framework.Sdk {
 #pragma warning restore 0169
 
 			static IntPtr id_startCheckUpdate_Ljava_lang_String_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.sdk']/class[@name='ISAFFramework.Stub.Proxy']/method[@name='startCheckUpdate']"
+			[Register ("startCheckUpdate", "(Ljava/lang/String;)V", "GetStartCheckUpdate_Ljava_lang_String_Handler")]
+			public virtual void StartCheckUpdate (string p0)
+			{
+				if (id_startCheckUpdate_Ljava_lang_String_ == IntPtr.Zero)
+					id_startCheckUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "startCheckUpdate", "(Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_startCheckUpdate_Ljava_lang_String_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startCheckUpdate", "(Ljava/lang/String;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_startIAPInstall;
 #pragma warning disable 0169

@@ -54,6 +54,19 @@ namespace Safiap.Framework.Sdk
 		}
 	
 		static IntPtr id_cancel_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("cancel", "(Ljava/lang/String;)Z", "GetCancel_Ljava_lang_String_Handler")]
+		public override bool Cancel (string p0)
+		{
+			if (id_cancel_Ljava_lang_String_ == IntPtr.Zero)
+				id_cancel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cancel", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_cancel_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_cancelAll;
 		[global::Android.Runtime.Register ("cancelAll", "()Z", "GetCancelAllHandler")]
 		public override bool CancelAll ()
@@ -91,8 +104,47 @@ namespace Safiap.Framework.Sdk
 		}
 	
 		static IntPtr id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V", "GetDownloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_Handler")]
+		public override void DownloadPlugin (global::Safiap.Framework.Sdk.ISAFFrameworkCallback p0, string p1)
+		{
+			if (id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ == IntPtr.Zero)
+				id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "downloadPlugin", "(Lsafiap/framework/sdk/ISAFFrameworkCallback;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_downloadPlugin_Lsafiap_framework_sdk_ISAFFrameworkCallback_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_getPluginInfo_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("getPluginInfo", "(Ljava/lang/String;)I", "GetGetPluginInfo_Ljava_lang_String_Handler")]
+		public override int GetPluginInfo (string p0)
+		{
+			if (id_getPluginInfo_Ljava_lang_String_ == IntPtr.Zero)
+				id_getPluginInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getPluginInfo", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallIntMethod (Handle, id_getPluginInfo_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_startCheckUpdate_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("startCheckUpdate", "(Ljava/lang/String;)V", "GetStartCheckUpdate_Ljava_lang_String_Handler")]
+		public override void StartCheckUpdate (string p0)
+		{
+			if (id_startCheckUpdate_Ljava_lang_String_ == IntPtr.Zero)
+				id_startCheckUpdate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "startCheckUpdate", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_startCheckUpdate_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_startIAPInstall;
 		[global::Android.Runtime.Register ("startIAPInstall", "()V", "GetStartIAPInstallHandler")]
 		public override void StartIAPInstall ()

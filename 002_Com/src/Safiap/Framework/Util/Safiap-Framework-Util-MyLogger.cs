@@ -84,5 +84,39 @@ namespace Safiap.Framework.Util {
 		{
 		}
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.util']/class[@name='MyLogger']/method[@name='d' and count(parameter)=1]"
+		[Register ("d", "(Ljava/lang/String;)V", "GetD_Ljava_lang_String_Handler")]
+		public virtual void D (string p0)
+		{
+			if (id_d_Ljava_lang_String_ == IntPtr.Zero)
+				id_d_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "d", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_d_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "d", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='safiap.framework.util']/class[@name='MyLogger']/method[@name='v' and count(parameter)=1]"
+		[Register ("v", "(Ljava/lang/String;)V", "GetV_Ljava_lang_String_Handler")]
+		public virtual void V (string p0)
+		{
+			if (id_v_Ljava_lang_String_ == IntPtr.Zero)
+				id_v_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "v", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_v_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "v", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -62,4 +62,49 @@ namespace CN.Egame.Terminal.Paysdk
 		}
 
 	}
+
+	public partial class PayCancelEventArgs : global::System.EventArgs {
+
+		public PayCancelEventArgs (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::System.Collections.Generic.IDictionary<string, string> p0;
+		public global::System.Collections.Generic.IDictionary<string, string> P0 {
+			get { return p0; }
+		}
+	}
+
+	public partial class PayFailedEventArgs : global::System.EventArgs {
+
+		public PayFailedEventArgs (global::System.Collections.Generic.IDictionary<string, string> p0, int p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		global::System.Collections.Generic.IDictionary<string, string> p0;
+		public global::System.Collections.Generic.IDictionary<string, string> P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+	}
+
+	public partial class PaySuccessEventArgs : global::System.EventArgs {
+
+		public PaySuccessEventArgs (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::System.Collections.Generic.IDictionary<string, string> p0;
+		public global::System.Collections.Generic.IDictionary<string, string> P0 {
+			get { return p0; }
+		}
+	}
 }

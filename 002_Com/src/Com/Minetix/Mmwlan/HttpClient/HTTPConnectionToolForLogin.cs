@@ -200,5 +200,103 @@ namespace Com.Minetix.Mmwlan.HttpClient
 		}
 #pragma warning restore 0169
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='HTTPConnectionToolForLogin']/method[@name='applyCertRequestXML' and count(parameter)=5]"
+		[Register ("applyCertRequestXML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetApplyCertRequestXML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual string ApplyCertRequestXML (string p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_applyCertRequestXML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_applyCertRequestXML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "applyCertRequestXML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_applyCertRequestXML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4)), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "applyCertRequestXML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='HTTPConnectionToolForLogin']/method[@name='applyCertRequest_N_XML' and count(parameter)=7]"
+		[Register ("applyCertRequest_N_XML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetApplyCertRequest_N_XML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual string ApplyCertRequest_N_XML (string p0, string p1, string p2, string p3, string p4, string p5, string p6)
+		{
+			if (id_applyCertRequest_N_XML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_applyCertRequest_N_XML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "applyCertRequest_N_XML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			IntPtr native_p6 = JNIEnv.NewString (p6);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_applyCertRequest_N_XML_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4), new JValue (native_p5), new JValue (native_p6)), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "applyCertRequest_N_XML", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;"), new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4), new JValue (native_p5), new JValue (native_p6)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+				JNIEnv.DeleteLocalRef (native_p6);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='HTTPConnectionToolForLogin']/method[@name='doPost' and count(parameter)=3]"
+		[Register ("doPost", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B", "GetDoPost_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_Handler")]
+		public virtual byte[] DoPost (string p0, byte[] p1, global::Org.Apache.Http.HttpHost p2)
+		{
+			if (id_doPost_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_ == IntPtr.Zero)
+				id_doPost_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_ = JNIEnv.GetMethodID (class_ref, "doPost", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_doPost_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_, new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doPost", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B"), new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+				}
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='HTTPConnectionToolForLogin']/method[@name='doPostByHttpClient' and count(parameter)=3]"
+		[Register ("doPostByHttpClient", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B", "GetDoPostByHttpClient_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_Handler")]
+		public virtual byte[] DoPostByHttpClient (string p0, byte[] p1, global::Org.Apache.Http.HttpHost p2)
+		{
+			if (id_doPostByHttpClient_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_ == IntPtr.Zero)
+				id_doPostByHttpClient_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_ = JNIEnv.GetMethodID (class_ref, "doPostByHttpClient", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_doPostByHttpClient_Ljava_lang_String_arrayBLorg_apache_http_HttpHost_, new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doPostByHttpClient", "(Ljava/lang/String;[BLorg/apache/http/HttpHost;)[B"), new JValue (native_p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+				}
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

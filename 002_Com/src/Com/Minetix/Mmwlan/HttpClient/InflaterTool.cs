@@ -188,5 +188,90 @@ namespace Com.Minetix.Mmwlan.HttpClient
 		}
 #pragma warning restore 0169
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='InflaterTool']/method[@name='getAuthFileVerifySign' and count(parameter)=1]"
+		[Register ("getAuthFileVerifySign", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetGetAuthFileVerifySign_Ljava_lang_String_Handler")]
+		public virtual global::System.Collections.Generic.IList<global::Com.Minetix.Mmwlan.VO.AuthFileInfo> GetAuthFileVerifySign (string p0)
+		{
+			if (id_getAuthFileVerifySign_Ljava_lang_String_ == IntPtr.Zero)
+				id_getAuthFileVerifySign_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAuthFileVerifySign", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.AuthFileInfo>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAuthFileVerifySign_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.AuthFileInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthFileVerifySign", "(Ljava/lang/String;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='InflaterTool']/method[@name='getDeviceAuthServiceInit' and count(parameter)=1]"
+		[Register ("getDeviceAuthServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetGetDeviceAuthServiceInit_Ljava_lang_String_Handler")]
+		public virtual global::System.Collections.Generic.IList<global::Com.Minetix.Mmwlan.VO.DeviceAuthInfo> GetDeviceAuthServiceInit (string p0)
+		{
+			if (id_getDeviceAuthServiceInit_Ljava_lang_String_ == IntPtr.Zero)
+				id_getDeviceAuthServiceInit_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDeviceAuthServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.DeviceAuthInfo>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getDeviceAuthServiceInit_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.DeviceAuthInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceAuthServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='InflaterTool']/method[@name='getDeviceNameServiceInit' and count(parameter)=1]"
+		[Register ("getDeviceNameServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetGetDeviceNameServiceInit_Ljava_lang_String_Handler")]
+		public virtual global::System.Collections.Generic.IList<global::Com.Minetix.Mmwlan.VO.DeviceName> GetDeviceNameServiceInit (string p0)
+		{
+			if (id_getDeviceNameServiceInit_Ljava_lang_String_ == IntPtr.Zero)
+				id_getDeviceNameServiceInit_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDeviceNameServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.DeviceName>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getDeviceNameServiceInit_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.DeviceName>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceNameServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='InflaterTool']/method[@name='getServiceInit' and count(parameter)=1]"
+		[Register ("getServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetGetServiceInit_Ljava_lang_String_Handler")]
+		public virtual global::System.Collections.Generic.IList<global::Com.Minetix.Mmwlan.VO.CertApplyInfo> GetServiceInit (string p0)
+		{
+			if (id_getServiceInit_Ljava_lang_String_ == IntPtr.Zero)
+				id_getServiceInit_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.CertApplyInfo>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getServiceInit_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.CertApplyInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.httpClient']/class[@name='InflaterTool']/method[@name='getTempPassworldServiceInit' and count(parameter)=1]"
+		[Register ("getTempPassworldServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;", "GetGetTempPassworldServiceInit_Ljava_lang_String_Handler")]
+		public virtual global::System.Collections.Generic.IList<global::Com.Minetix.Mmwlan.VO.PassWordInfo> GetTempPassworldServiceInit (string p0)
+		{
+			if (id_getTempPassworldServiceInit_Ljava_lang_String_ == IntPtr.Zero)
+				id_getTempPassworldServiceInit_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getTempPassworldServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.PassWordInfo>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getTempPassworldServiceInit_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Minetix.Mmwlan.VO.PassWordInfo>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTempPassworldServiceInit", "(Ljava/lang/String;)Ljava/util/ArrayList;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

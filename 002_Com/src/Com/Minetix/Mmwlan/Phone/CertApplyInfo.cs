@@ -146,6 +146,20 @@ namespace Com.Minetix.Mmwlan.Phone
                 } finally {
                 }
             }
+            [Register ("setCert", "(Ljava/lang/String;)V", "GetSetCert_Ljava_lang_String_Handler")]
+            set {
+                if (id_setCert_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setCert_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCert", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setCert_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCert", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         static Delegate cb_setCert_Ljava_lang_String_;
@@ -205,6 +219,20 @@ namespace Com.Minetix.Mmwlan.Phone
                 } finally {
                 }
             }
+            [Register ("setEncKey", "(Ljava/lang/String;)V", "GetSetEncKey_Ljava_lang_String_Handler")]
+            set {
+                if (id_setEncKey_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setEncKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEncKey", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setEncKey_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEncKey", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         static Delegate cb_setEncKey_Ljava_lang_String_;
@@ -257,6 +285,20 @@ namespace Com.Minetix.Mmwlan.Phone
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getErrormsg", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setErrormsg", "(Ljava/lang/String;)V", "GetSetErrormsg_Ljava_lang_String_Handler")]
+            set {
+                if (id_setErrormsg_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setErrormsg_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setErrormsg", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setErrormsg_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setErrormsg", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -313,6 +355,20 @@ namespace Com.Minetix.Mmwlan.Phone
                 } finally {
                 }
             }
+            [Register ("setMobilePhone", "(Ljava/lang/String;)V", "GetSetMobilePhone_Ljava_lang_String_Handler")]
+            set {
+                if (id_setMobilePhone_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setMobilePhone_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMobilePhone", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setMobilePhone_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMobilePhone", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         static Delegate cb_setMobilePhone_Ljava_lang_String_;
@@ -367,6 +423,20 @@ namespace Com.Minetix.Mmwlan.Phone
                 } finally {
                 }
             }
+            [Register ("setRandNum", "(Ljava/lang/String;)V", "GetSetRandNum_Ljava_lang_String_Handler")]
+            set {
+                if (id_setRandNum_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setRandNum_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRandNum", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setRandNum_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRandNum", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
         static Delegate cb_setRandNum_Ljava_lang_String_;
@@ -419,6 +489,20 @@ namespace Com.Minetix.Mmwlan.Phone
                     else
                         return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getResult", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
                 } finally {
+                }
+            }
+            [Register ("setResult", "(Ljava/lang/String;)V", "GetSetResult_Ljava_lang_String_Handler")]
+            set {
+                if (id_setResult_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setResult_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setResult", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setResult_Ljava_lang_String_, new JValue (native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResult", "(Ljava/lang/String;)V"), new JValue (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
-using Android.Media;
-using Android.Hardware;
 using Java.Interop;
 using Android.OS;
 using Java.Lang;
@@ -253,5 +251,65 @@ namespace Com.Minetix.Mmwlan.Util
 		}
 
 		#pragma warning restore 0169
+
+		[Register ("decode", "([BIILjava/io/OutputStream;)I", "GetDecode_arrayBIILjava_io_OutputStream_Handler")]
+		public virtual int Decode (byte[] p0, int p1, int p2, global::System.IO.Stream p3)
+		{
+			if (id_decode_arrayBIILjava_io_OutputStream_ == IntPtr.Zero)
+				id_decode_arrayBIILjava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "decode", "([BIILjava/io/OutputStream;)I");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p3 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p3);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_decode_arrayBIILjava_io_OutputStream_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "decode", "([BIILjava/io/OutputStream;)I"), new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+				}
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("decode", "(Ljava/lang/String;Ljava/io/OutputStream;)I", "GetDecode_Ljava_lang_String_Ljava_io_OutputStream_Handler")]
+		public virtual int Decode (string p0, global::System.IO.Stream p1)
+		{
+			if (id_decode_Ljava_lang_String_Ljava_io_OutputStream_ == IntPtr.Zero)
+				id_decode_Ljava_lang_String_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "decode", "(Ljava/lang/String;Ljava/io/OutputStream;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_decode_Ljava_lang_String_Ljava_io_OutputStream_, new JValue (native_p0), new JValue (native_p1));
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "decode", "(Ljava/lang/String;Ljava/io/OutputStream;)I"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("encode", "([BIILjava/io/OutputStream;)I", "GetEncode_arrayBIILjava_io_OutputStream_Handler")]
+		public virtual int Encode (byte[] p0, int p1, int p2, global::System.IO.Stream p3)
+		{
+			if (id_encode_arrayBIILjava_io_OutputStream_ == IntPtr.Zero)
+				id_encode_arrayBIILjava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "encode", "([BIILjava/io/OutputStream;)I");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p3 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p3);
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_encode_arrayBIILjava_io_OutputStream_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "encode", "([BIILjava/io/OutputStream;)I"), new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+				}
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 	}
 }

@@ -1,8 +1,6 @@
 using System;
 using Android.Content;
 using Android.Runtime;
-using Android.Media;
-using Android.Hardware;
 using Java.Interop;
 using Android.OS;
 using Java.Lang;

@@ -1,8 +1,6 @@
 using System;
 using Android.Content;
 using Android.Runtime;
-using Android.Media;
-using Android.Hardware;
 using Java.Interop;
 using Android.OS;
 using Java.Lang;
@@ -109,5 +107,29 @@ namespace Com.Minetix.Mmwlan.Util
 		}
 
 		#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.util']/class[@name='GetDeviceInfo']/method[@name='getDeviceInfo' and count(parameter)=2]"
+		[Register ("getDeviceInfo", "(Landroid/content/Context;I)Lcom/minetix/mmwlan/vo/DeviceInfo;", "GetInvokeGetDeviceInfo_Landroid_content_Context_IHandler")]
+		public virtual global::Com.Minetix.Mmwlan.VO.DeviceInfo InvokeGetDeviceInfo (global::Android.Content.Context p0, int p1)
+		{
+			if (id_getDeviceInfo_Landroid_content_Context_I == IntPtr.Zero)
+				id_getDeviceInfo_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "getDeviceInfo", "(Landroid/content/Context;I)Lcom/minetix/mmwlan/vo/DeviceInfo;");
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Minetix.Mmwlan.VO.DeviceInfo> (JNIEnv.CallObjectMethod (Handle, id_getDeviceInfo_Landroid_content_Context_I, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Minetix.Mmwlan.VO.DeviceInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceInfo", "(Landroid/content/Context;I)Lcom/minetix/mmwlan/vo/DeviceInfo;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.minetix.mmwlan.util']/class[@name='GetDeviceInfo']/method[@name='getSubscriberId_old' and count(parameter)=1]"
+		[Register ("getSubscriberId_old", "(Z)Ljava/lang/String;", "GetGetSubscriberId_old_ZHandler")]
+		public virtual string GetSubscriberId_old (bool p0)
+		{
+			if (id_getSubscriberId_old_Z == IntPtr.Zero)
+				id_getSubscriberId_old_Z = JNIEnv.GetMethodID (class_ref, "getSubscriberId_old", "(Z)Ljava/lang/String;");
+			if (GetType () == ThresholdType)
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSubscriberId_old_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			else
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubscriberId_old", "(Z)Ljava/lang/String;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

@@ -142,6 +142,20 @@ namespace Com.Minetix.Mmwlan.VO
 				} finally {
 				}
 			}
+			[Register ("setStrDigestAlg", "(Ljava/lang/String;)V", "GetSetStrDigestAlg_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrDigestAlg_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrDigestAlg_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrDigestAlg", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrDigestAlg_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrDigestAlg", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStrPlaintText;
@@ -199,6 +213,20 @@ namespace Com.Minetix.Mmwlan.VO
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStrPlaintText", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setStrPlaintText", "(Ljava/lang/String;)V", "GetSetStrPlaintText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrPlaintText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrPlaintText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrPlaintText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrPlaintText_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrPlaintText", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -260,6 +288,20 @@ namespace Com.Minetix.Mmwlan.VO
 				} finally {
 				}
 			}
+			[Register ("setStrPlaintTextDigestValue", "(Ljava/lang/String;)V", "GetSetStrPlaintTextDigestValue_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrPlaintTextDigestValue_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrPlaintTextDigestValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrPlaintTextDigestValue", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrPlaintTextDigestValue_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrPlaintTextDigestValue", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStrSignatureValue;
@@ -319,6 +361,20 @@ namespace Com.Minetix.Mmwlan.VO
 				} finally {
 				}
 			}
+			[Register ("setStrSignatureValue", "(Ljava/lang/String;)V", "GetSetStrSignatureValue_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrSignatureValue_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrSignatureValue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrSignatureValue", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrSignatureValue_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrSignatureValue", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStrTimeStamp;
@@ -376,6 +432,20 @@ namespace Com.Minetix.Mmwlan.VO
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStrTimeStamp", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setStrTimeStamp", "(Ljava/lang/String;)V", "GetSetStrTimeStamp_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrTimeStamp_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrTimeStamp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrTimeStamp", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrTimeStamp_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrTimeStamp", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

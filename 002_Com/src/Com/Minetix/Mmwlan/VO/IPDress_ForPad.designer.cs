@@ -94,6 +94,20 @@ namespace Com.Minetix.Mmwlan.VO {
 				} finally {
 				}
 			}
+			[Register ("setStrApplySecCertIP", "(Ljava/lang/String;)V", "GetSetStrApplySecCertIP_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrApplySecCertIP_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrApplySecCertIP_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrApplySecCertIP", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrApplySecCertIP_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrApplySecCertIP", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStrDeviceOuthIp;
@@ -142,6 +156,20 @@ namespace Com.Minetix.Mmwlan.VO {
 				} finally {
 				}
 			}
+			[Register ("setStrDeviceOuthIp", "(Ljava/lang/String;)V", "GetSetStrDeviceOuthIp_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrDeviceOuthIp_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrDeviceOuthIp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrDeviceOuthIp", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrDeviceOuthIp_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrDeviceOuthIp", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStrGetDeviceName;
@@ -188,6 +216,20 @@ namespace Com.Minetix.Mmwlan.VO {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStrGetDeviceName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setStrGetDeviceName", "(Ljava/lang/String;)V", "GetSetStrGetDeviceName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStrGetDeviceName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStrGetDeviceName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrGetDeviceName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrGetDeviceName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrGetDeviceName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
