@@ -69,7 +69,7 @@ namespace Java.Lang
 			var ctor = wrapper.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new NotSupportedException ("No (IntPtr, JniHandleOwnership) constructor on " + wrapper);
-			return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			return (IJavaObject) ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
 		}
 
 		// The most derived bound type of the object's Java class that fits, else the asked type
