@@ -458,7 +458,7 @@ namespace Android.Runtime
 			var type = declaring;
 			if (colon >= 0) {
 				name = connector.Substring (0, colon);
-				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // a nested type is written Outer/Inner
+				var typeName = connector.Substring (colon + 1).Replace ('/', '+'); // "Outer/Inner" names a nested type
 				type = Type.GetType (typeName, false) ?? FindType (typeName.Split (',') [0].Trim ());
 			}
 			var get = type?.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.view classes (Mono.Android) that the bindings name: plain bound types.
+// Stand-in for Android's android.view.View (Mono.Android): a plain bound type, the base of the widgets.
 using System;
 using Android.Runtime;
 
@@ -8,11 +8,5 @@ namespace Android.Views
 	public class View : Java.Lang.Object
 	{
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("android/view/KeyEvent", DoNotGenerateAcw=true)]
-	public class KeyEvent : Java.Lang.Object
-	{
-		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
