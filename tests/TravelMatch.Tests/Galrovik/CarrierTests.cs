@@ -110,7 +110,7 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Equal (SAFFramework.ResultCodePluginNotExist, listener.Download);
 		}
 
-		class PayListener : Java.Lang.Object, IEgamePayListener
+		class EgameListener : Java.Lang.Object, IEgamePayListener
 		{
 			public IDictionary<string, string> Order;
 			public int Failed = int.MinValue;
@@ -123,7 +123,7 @@ namespace TravelMatch.Tests.Galrovik
 		public void PaySdkFailsAnOrderUnpaidThroughItsListener ()
 		{
 			var pay = FromJava<IEgamePayInterface> ("cn/egame/terminal/paysdk/EgamePayInterface");
-			var listener = new PayListener ();
+			var listener = new EgameListener ();
 			pay.Init (Context);
 			pay.Pay (Context, new Dictionary<string, string> { ["toolsAlias"] = "gems" }, listener);
 			Assert.Equal (CarrierBilling.NotPaid, listener.Failed);
