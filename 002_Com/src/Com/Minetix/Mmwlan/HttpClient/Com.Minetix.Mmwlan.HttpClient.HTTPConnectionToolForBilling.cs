@@ -53,8 +53,8 @@ namespace Com.Minetix.Mmwlan.HttpClient {
 		}
 
 		/// <summary>
-		/// Each Java method has a lazily created callback delegate; the ID fields declared beside
-		/// them are not read in the code here.
+		/// Each Java method has a lazily created callback delegate; the ID field declared beside it
+		/// is read by the bound method at the end of the class.
 		/// </summary>
 		static Delegate cb_ConbinCertApply_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_ConbinCertApply_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
