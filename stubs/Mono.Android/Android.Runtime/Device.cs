@@ -371,7 +371,7 @@ namespace Android.Runtime
 			return r != null && r.DoNotGenerateAcw;
 		}
 
-		/// <summary>The Java class name of a managed type: its [Register] name, an [Activity] Name, or one made from its namespace.</summary>
+		/// <summary>The Java class name of a managed type: its [Register] name, an [Activity] Name, or one made from its full name.</summary>
 		public static string JavaName (Type t)
 		{
 			if (t == null || t == typeof (object))
@@ -384,7 +384,8 @@ namespace Android.Runtime
 				if (a.GetType ().Namespace == "Android.App" && p != null && p.GetValue (a) is string n && n.Length > 0)
 					return n.Replace ('.', '/');
 			}
-			return "crc64/" + (t.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + t.Name;
+			var name = t.Namespace == null ? t.FullName : t.FullName.Substring (t.Namespace.Length + 1);
+			return "crc64/" + (t.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + name.Replace ('+', '_');
 		}
 
 		/// <summary>The Java class of a managed type; a managed subclass gets its own class under its nearest registered base.</summary>

@@ -18,7 +18,7 @@ namespace TravelMatch.Tests.Galrovik
 {
 	public class CarrierTests
 	{
-		static readonly Android.Content.Context Context = new Android.App.Activity ();
+		static readonly global::Android.Content.Context Context = new global::Android.App.Activity ();
 
 		static T FromJava<T> (string javaClass) where T : class, IJavaObject
 			=> Java.Lang.Object.GetObject<T> (Device.AllocObject (javaClass), JniHandleOwnership.DoNotTransfer);
