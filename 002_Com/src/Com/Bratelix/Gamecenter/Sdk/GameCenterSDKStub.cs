@@ -146,7 +146,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// Managed exceptions thrown from OnTransact are not caught here. Handling them is left
 			// to the wrapper that JNINativeWrapper.CreateDelegate puts around this method.
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
+			bool __ret = __this.OnTransact (p0, p1, p2, (global::Android.OS.TransactionFlags) p3);
 			return __ret;
 		}
 		#pragma warning restore 0169

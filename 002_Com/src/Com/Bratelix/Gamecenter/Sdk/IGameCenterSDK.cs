@@ -49,8 +49,8 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse DeleteMe ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='getRemoteViews' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getRemoteViews", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetRemoteViews_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse GetRemoteViews (string p0);
+		[Register ("getRemoteViews", "(Ljava/lang/String;)Landroid/widget/RemoteViews;", "GetGetRemoteViews_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		global::Android.Widget.RemoteViews GetRemoteViews (string p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='joinUnion' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("joinUnion", "(Ljava/lang/String;Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetJoinUnion_Ljava_lang_String_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
@@ -89,12 +89,12 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		int MiCardPay (global::Com.Bratelix.Gamecenter.Sdk.Entry.CardBuyInfo p0, string p1, global::Android.OS.Bundle p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='miGetAccountInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetMiGetAccountInfo_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse MiGetAccountInfo (string p0);
+		[Register ("miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/MiAccountInfo;", "GetMiGetAccountInfo_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAccountInfo MiGetAccountInfo (string p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='miLogin' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetMiLogin_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse MiLogin (string p0);
+		[Register ("miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/LoginResult;", "GetMiLogin_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		global::Com.Bratelix.Gamecenter.Sdk.Entry.LoginResult MiLogin (string p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='miLogout' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("miLogout", "(Ljava/lang/String;)V", "GetMiLogout_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
@@ -617,16 +617,15 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		IntPtr id_getRemoteViews_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='getRemoteViews' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("getRemoteViews", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetRemoteViews_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		public unsafe global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse GetRemoteViews (string p0)
+		[Register ("getRemoteViews", "(Ljava/lang/String;)Landroid/widget/RemoteViews;", "GetGetRemoteViews_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		public unsafe global::Android.Widget.RemoteViews GetRemoteViews (string p0)
 		{
-			// Lazy method ID lookup for getRemoteViews. It returns the shared response type, not a
-			// view object.
+			// Lazy method ID lookup for getRemoteViews.
 			if (id_getRemoteViews_Ljava_lang_String_ == IntPtr.Zero)
-				id_getRemoteViews_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRemoteViews", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;");
+				id_getRemoteViews_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRemoteViews", "(Ljava/lang/String;)Landroid/widget/RemoteViews;");
 			// Freed after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse __ret = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse> (JNIEnv.CallObjectMethod (Handle, id_getRemoteViews_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			global::Android.Widget.RemoteViews __ret = global::Java.Lang.Object.GetObject<global::Android.Widget.RemoteViews> (JNIEnv.CallObjectMethod (Handle, id_getRemoteViews_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -946,15 +945,15 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		IntPtr id_miGetAccountInfo_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='miGetAccountInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetMiGetAccountInfo_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		public unsafe global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse MiGetAccountInfo (string p0)
+		[Register ("miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/MiAccountInfo;", "GetMiGetAccountInfo_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		public unsafe global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAccountInfo MiGetAccountInfo (string p0)
 		{
 			// Lazy method ID lookup for miGetAccountInfo.
 			if (id_miGetAccountInfo_Ljava_lang_String_ == IntPtr.Zero)
-				id_miGetAccountInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;");
+				id_miGetAccountInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "miGetAccountInfo", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/MiAccountInfo;");
 			// Freed after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse __ret = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse> (JNIEnv.CallObjectMethod (Handle, id_miGetAccountInfo_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAccountInfo __ret = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAccountInfo> (JNIEnv.CallObjectMethod (Handle, id_miGetAccountInfo_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -981,15 +980,15 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		IntPtr id_miLogin_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='miLogin' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetMiLogin_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		public unsafe global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse MiLogin (string p0)
+		[Register ("miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/LoginResult;", "GetMiLogin_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+		public unsafe global::Com.Bratelix.Gamecenter.Sdk.Entry.LoginResult MiLogin (string p0)
 		{
 			// Lazy method ID lookup for miLogin.
 			if (id_miLogin_Ljava_lang_String_ == IntPtr.Zero)
-				id_miLogin_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;");
+				id_miLogin_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "miLogin", "(Ljava/lang/String;)Lcom/bratelix/gamecenter/sdk/entry/LoginResult;");
 			// Freed after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse __ret = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse> (JNIEnv.CallObjectMethod (Handle, id_miLogin_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			global::Com.Bratelix.Gamecenter.Sdk.Entry.LoginResult __ret = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.LoginResult> (JNIEnv.CallObjectMethod (Handle, id_miLogin_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}

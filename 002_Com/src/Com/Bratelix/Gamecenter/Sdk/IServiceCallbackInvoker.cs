@@ -99,6 +99,18 @@ namespace Com.Bratelix.Gamecenter.Sdk
 #pragma warning restore 0169
  
 		IntPtr id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_;
+
+		[global::Android.Runtime.Register ("startActivity", "(Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)V", "GetStartActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_Handler:Com.Bratelix.Gamecenter.Sdk.IServiceCallbackInvoker, Galrovik")]
+		public unsafe void StartActivity (string p0, string p1, global::Android.OS.Bundle p2)
+		{
+			if (id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "startActivity", "(Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
  
 		static Delegate cb_asBinder;
 #pragma warning disable 0169

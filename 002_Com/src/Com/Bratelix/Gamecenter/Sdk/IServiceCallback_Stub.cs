@@ -98,7 +98,7 @@ namespace Com.Bratelix.Gamecenter.Sdk
 			ServiceCallbackStub __this = global::Java.Lang.Object.GetObject<ServiceCallbackStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
+			bool __ret = __this.OnTransact (p0, p1, p2, (global::Android.OS.TransactionFlags) p3);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -146,6 +146,18 @@ namespace Com.Bratelix.Gamecenter.Sdk
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (ServiceCallbackStubInvoker); }
+		}
+
+		[Register ("startActivity", "(Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)V", "GetStartActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public override unsafe void StartActivity (string p0, string p1, global::Android.OS.Bundle p2)
+		{
+			if (id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "startActivity", "(Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JNIEnv.CallVoidMethod (Handle, id_startActivity_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
 		}
 	}
 

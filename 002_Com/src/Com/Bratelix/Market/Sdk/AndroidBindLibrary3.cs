@@ -71,6 +71,15 @@ namespace Com.Bratelix.Market.Sdk
             }
         }
 
+
+        [global::Android.Runtime.Register ("setUpdateListener", "(Lcom/bratelix/market/sdk/BratelixUpdateListener;)V", "")]
+        public unsafe void SetUpdateListener (IBratelixUpdateListener p0)
+        {
+            if (id_setUpdateListener_Lcom_bratelix_market_sdk_BratelixUpdateListener_ == IntPtr.Zero)
+                id_setUpdateListener_Lcom_bratelix_market_sdk_BratelixUpdateListener_ = JNIEnv.GetMethodID (class_ref, "setUpdateListener", "(Lcom/bratelix/market/sdk/BratelixUpdateListener;)V");
+            JNIEnv.CallVoidMethod (Handle, id_setUpdateListener_Lcom_bratelix_market_sdk_BratelixUpdateListener_, new JValue (p0));
+        }
+
         static IntPtr id_update_Landroid_content_Context_;
 
         public event EventHandler<BratelixUpdateEventArgs> UpdateEvent {

@@ -125,6 +125,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCardNumber", "(Ljava/lang/String;)V", "GetSetCardNumber_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCardNumber_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCardNumber_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCardNumber", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardNumber_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardNumber", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getCardPass;
@@ -177,6 +191,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCardPass", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setCardPass", "(Ljava/lang/String;)V", "GetSetCardPass_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCardPass_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCardPass_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCardPass", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardPass_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardPass", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -238,6 +266,18 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V", "GetSetCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_Handler")]
+			set {
+				if (id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_ == IntPtr.Zero)
+					id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_ = JNIEnv.GetMethodID (class_ref, "setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCpOrderId;
@@ -290,6 +330,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCpOrderId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setCpOrderId", "(Ljava/lang/String;)V", "GetSetCpOrderId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCpOrderId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCpOrderId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCpOrderId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCpOrderId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCpOrderId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -346,6 +400,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCpUserInfo", "(Ljava/lang/String;)V", "GetSetCpUserInfo_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCpUserInfo_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCpUserInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCpUserInfo", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCpUserInfo_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCpUserInfo", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getMoney;
@@ -400,6 +468,18 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 						return JNIEnv.CallIntMethod  (Handle, id_getMoney);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMoney", "()I"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMoney", "(I)V", "GetSetMoney_IHandler")]
+			set {
+				if (id_setMoney_I == IntPtr.Zero)
+					id_setMoney_I = JNIEnv.GetMethodID (class_ref, "setMoney", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMoney_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMoney", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -473,5 +553,16 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 		/// instance from the callback above.
 		/// </summary>
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+
+		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue ((int) p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (p0), new JValue ((int) p1));
+		}
 	}
 }

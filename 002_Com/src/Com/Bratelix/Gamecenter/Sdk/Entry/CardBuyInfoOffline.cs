@@ -108,8 +108,7 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 		}
 
 		/// <summary>
-		/// Callback for setCardNumber; the managed property has no setter, so the assignment below
-		/// needs one supplied elsewhere in this partial class.
+		/// Callback for setCardNumber.
 		/// </summary>
 		static void n_SetCardNumber_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
@@ -145,6 +144,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCardNumber", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setCardNumber", "(Ljava/lang/String;)V", "GetSetCardNumber_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCardNumber_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCardNumber_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCardNumber", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardNumber_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardNumber", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -207,6 +220,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCardPass", "(Ljava/lang/String;)V", "GetSetCardPass_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCardPass_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCardPass_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCardPass", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardPass_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardPass", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getCardType;
@@ -262,6 +289,18 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 						return global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.CardType> (JNIEnv.CallObjectMethod  (Handle, id_getCardType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.CardType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCardType", "()Lcom/bratelix/gamecenter/sdk/entry/CardType;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V", "GetSetCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_Handler")]
+			set {
+				if (id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_ == IntPtr.Zero)
+					id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_ = JNIEnv.GetMethodID (class_ref, "setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCardType_Lcom_bratelix_gamecenter_sdk_entry_CardType_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardType", "(Lcom/bratelix/gamecenter/sdk/entry/CardType;)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -322,6 +361,18 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setInfoOffline", "(Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V", "GetSetInfoOffline_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_Handler")]
+			set {
+				if (id_setInfoOffline_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_ == IntPtr.Zero)
+					id_setInfoOffline_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_ = JNIEnv.GetMethodID (class_ref, "setInfoOffline", "(Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setInfoOffline_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInfoOffline", "(Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMoney;
@@ -378,6 +429,18 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMoney", "(I)V", "GetSetMoney_IHandler")]
+			set {
+				if (id_setMoney_I == IntPtr.Zero)
+					id_setMoney_I = JNIEnv.GetMethodID (class_ref, "setMoney", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMoney_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMoney", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_describeContents;
@@ -427,8 +490,7 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 		}
 
 		/// <summary>
-		/// Callback for writeToParcel; the managed WriteToParcel it calls is expected from
-		/// elsewhere in this partial class.
+		/// Callback for writeToParcel.
 		/// </summary>
 		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
 		{
@@ -444,5 +506,16 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 		/// Method ID cache for writeToParcel, used by the managed WriteToParcel.
 		/// </summary>
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+
+		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue ((int) p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (p0), new JValue ((int) p1));
+		}
 	}
 }

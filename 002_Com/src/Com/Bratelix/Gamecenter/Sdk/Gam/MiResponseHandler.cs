@@ -144,6 +144,17 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 		}
 		#pragma warning restore 0169
 
+		[Register ("sendResultMsg", "(Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;)V", "GetSendResultMsg_Lcom_bratelix_gamecenter_sdk_gam_MiGamMessageResponse_Handler")]
+		public virtual unsafe void SendResultMsg (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse p0)
+		{
+			if (id_sendResultMsg_Lcom_bratelix_gamecenter_sdk_gam_MiGamMessageResponse_ == IntPtr.Zero)
+				id_sendResultMsg_Lcom_bratelix_gamecenter_sdk_gam_MiGamMessageResponse_ = JNIEnv.GetMethodID (class_ref, "sendResultMsg", "(Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_sendResultMsg_Lcom_bratelix_gamecenter_sdk_gam_MiGamMessageResponse_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendResultMsg", "(Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;)V"), new JValue (p0));
+		}
+
 		static IntPtr id_sendResultMsg_ILjava_lang_String_;
 		#pragma warning disable 0169
 		static Delegate cb_sendResultMsg_ILjava_lang_String_;
@@ -165,6 +176,19 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 			__this.SendResultMsg (p0, p1);
 		}
 		#pragma warning restore 0169
+
+		[Register ("sendResultMsg", "(ILjava/lang/String;)V", "GetSendResultMsg_ILjava_lang_String_Handler")]
+		public virtual unsafe void SendResultMsg (int p0, string p1)
+		{
+			if (id_sendResultMsg_ILjava_lang_String_ == IntPtr.Zero)
+				id_sendResultMsg_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendResultMsg", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_sendResultMsg_ILjava_lang_String_, new JValue (p0), new JValue (native_p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendResultMsg", "(ILjava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/gam/MiResponseHandler", DoNotGenerateAcw=true)]
@@ -178,6 +202,22 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 
 		static IntPtr id_onComplete_ILorg_json_JSONObject_;
 		static IntPtr id_onError_ILorg_json_JSONObject_;
+
+		[Register ("onComplete", "(ILorg/json/JSONObject;)V", "GetOnComplete_ILorg_json_JSONObject_Handler")]
+		protected override unsafe void OnComplete (int p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_onComplete_ILorg_json_JSONObject_ == IntPtr.Zero)
+				id_onComplete_ILorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(ILorg/json/JSONObject;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onComplete_ILorg_json_JSONObject_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("onError", "(ILorg/json/JSONObject;)V", "GetOnError_ILorg_json_JSONObject_Handler")]
+		protected override unsafe void OnError (int p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_onError_ILorg_json_JSONObject_ == IntPtr.Zero)
+				id_onError_ILorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILorg/json/JSONObject;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onError_ILorg_json_JSONObject_, new JValue (p0), new JValue (p1));
+		}
 
 		/// <summary>
 		/// Points dispatch at the invoker type, so the runtime does not treat it as a user subclass

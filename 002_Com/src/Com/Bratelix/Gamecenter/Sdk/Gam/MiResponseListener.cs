@@ -106,6 +106,19 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 			__this.SendResultCode (p0, p1);
 		}
 		#pragma warning restore 0169
+
+		[Register ("sendResultCode", "(ILjava/lang/String;)V", "GetSendResultCode_ILjava_lang_String_Handler")]
+		public virtual unsafe void SendResultCode (int p0, string p1)
+		{
+			if (id_sendResultCode_ILjava_lang_String_ == IntPtr.Zero)
+				id_sendResultCode_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sendResultCode", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_sendResultCode_ILjava_lang_String_, new JValue (p0), new JValue (native_p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendResultCode", "(ILjava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/gam/MiResponseListener", DoNotGenerateAcw=true)]
@@ -118,6 +131,16 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 		}
 
 		static IntPtr id_onResponseStatus_ILjava_lang_String_;
+
+		[Register ("onResponseStatus", "(ILjava/lang/String;)V", "GetOnResponseStatus_ILjava_lang_String_Handler")]
+		protected override unsafe void OnResponseStatus (int p0, string p1)
+		{
+			if (id_onResponseStatus_ILjava_lang_String_ == IntPtr.Zero)
+				id_onResponseStatus_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onResponseStatus", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JNIEnv.CallVoidMethod (Handle, id_onResponseStatus_ILjava_lang_String_, new JValue (p0), new JValue (native_p1));
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (MiResponseListenerInvoker); }

@@ -141,6 +141,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setAppid", "(Ljava/lang/String;)V", "GetSetAppid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAppid_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppid", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -211,6 +225,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setAppname", "(Ljava/lang/String;)V", "GetSetAppname_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppname_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppname_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppname", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAppname_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppname", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -271,6 +299,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setGameid", "(Ljava/lang/String;)V", "GetSetGameid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setGameid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGameid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGameid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setGameid_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGameid", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -327,6 +369,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMlaltmsg", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMlaltmsg", "(Ljava/lang/String;)V", "GetSetMlaltmsg_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlaltmsg_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlaltmsg_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlaltmsg", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlaltmsg_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlaltmsg", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -387,6 +443,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMlcontent", "(Ljava/lang/String;)V", "GetSetMlcontent_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlcontent_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlcontent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlcontent", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlcontent_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlcontent", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -443,6 +513,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMlownerid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMlownerid", "(Ljava/lang/String;)V", "GetSetMlownerid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlownerid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlownerid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlownerid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlownerid_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlownerid", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -503,6 +587,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMlownername", "(Ljava/lang/String;)V", "GetSetMlownername_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlownername_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlownername_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlownername", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlownername_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlownername", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -559,6 +657,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMlsourcename", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMlsourcename", "(Ljava/lang/String;)V", "GetSetMlsourcename_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlsourcename_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlsourcename_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlsourcename", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlsourcename_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlsourcename", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -619,6 +731,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMlsourceurl", "(Ljava/lang/String;)V", "GetSetMlsourceurl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMlsourceurl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMlsourceurl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMlsourceurl", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMlsourceurl_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMlsourceurl", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -677,6 +803,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMltitle", "(Ljava/lang/String;)V", "GetSetMltitle_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMltitle_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMltitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMltitle", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMltitle_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMltitle", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -733,6 +873,20 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRootMiliaoInfo", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setRootMiliaoInfo", "(Ljava/lang/String;)V", "GetSetRootMiliaoInfo_Ljava_lang_String_Handler")]
+			set {
+				if (id_setRootMiliaoInfo_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRootMiliaoInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRootMiliaoInfo", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRootMiliaoInfo_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRootMiliaoInfo", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -815,6 +969,17 @@ namespace Com.Bratelix.Gamecenter.Sdk.Gam {
 
 		static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+
+		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue ((int) p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (p0), new JValue ((int) p1));
+		}
 
 #pragma warning disable 0169
 		/// <summary>
