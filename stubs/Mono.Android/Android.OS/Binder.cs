@@ -1,5 +1,7 @@
-// Stand-in for Android's binder and parcel types (android.os, Mono.Android), plain bound types.
+// Stand-in for Android's binder and parcel types (android.os, Mono.Android), plain bound types, and the
+// Java side of android.os.Parcel: written values are kept in order and read back from the data position.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.OS
@@ -36,7 +38,13 @@ namespace Android.OS
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
 	public sealed class Parcel : Java.Lang.Object
 	{
+		const string C = "android/os/Parcel";
+
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Parcel Obtain () => GetObject<Parcel> ((IntPtr) Device.CallStatic (C, "obtain", "()Landroid/os/Parcel;"), JniHandleOwnership.TransferLocalRef);
+		public void SetDataPosition (int pos) => Bound.Call (this, C, "setDataPosition", "(I)V", pos);
+		public string ReadString () => Device.GetString ((IntPtr) Bound.Call (this, C, "readString", "()Ljava/lang/String;"));
 	}
 
 	public enum ParcelableWriteFlags
@@ -65,5 +73,44 @@ namespace Android.App
 	{
 		protected Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Jars
+{
+	[Jar ("android/os/Parcel")]
+	static class AndroidParcel
+	{
+		static List<object> Data (IntPtr parcel)
+		{
+			if (!(Device.GetField (parcel, "data") is List<object> data))
+				Device.SetField (parcel, "data", data = new List<object> ());
+			return data;
+		}
+
+		[Java ("obtain", "()Landroid/os/Parcel;")]
+		static object Obtain (JavaCall call) => Device.NewObject ("android/os/Parcel");
+
+		[Java ("writeString", "(Ljava/lang/String;)V")]
+		static object Write (JavaCall call)
+		{
+			Data (call.This).Add (call.Args [0]);
+			return null;
+		}
+
+		[Java ("readString", "()Ljava/lang/String;")]
+		static object Read (JavaCall call)
+		{
+			var pos = Device.GetField (call.This, "pos") is int p ? p : 0;
+			Device.SetField (call.This, "pos", pos + 1);
+			return Data (call.This) [pos];
+		}
+
+		[Java ("setDataPosition", "(I)V")]
+		static object SetDataPosition (JavaCall call)
+		{
+			Device.SetField (call.This, "pos", call.Args [0]);
+			return null;
+		}
 	}
 }

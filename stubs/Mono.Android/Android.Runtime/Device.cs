@@ -158,6 +158,9 @@ namespace Android.Runtime
 			var o = Get (handle);
 			if (o != null && o.Peer == null)
 				o.Peer = peer;
+			// An implementor created by its Java name ("mono/...Implementor") is the managed subclass of that name.
+			if (o != null && o.Class.Managed == null && !IsBinding (peer.GetType ()) && o.Class.Name == JavaName (peer.GetType ()))
+				ClassOf (peer.GetType ());
 		}
 
 		internal static IJavaObject GetPeer (IntPtr handle)
