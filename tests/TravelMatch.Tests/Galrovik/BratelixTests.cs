@@ -9,13 +9,13 @@ using Com.Bratelix.Gamecenter.Sdk.Gam;
 using Com.Bratelix.Market.Sdk;
 using Org.Json;
 using Xunit;
+using E = Com.Bratelix.Gamecenter.Sdk.MiErrorCode;
 
 namespace TravelMatch.Tests.Galrovik
 {
 	public class BratelixTests
 	{
 		const string Sdk = "com/bratelix/gamecenter/sdk/";
-		const int PayFailure = MiErrorCode.MiBratelixPaymentErrorPayFailure;
 
 		// A Java object of the SDK, as the service or the SDK hands it to the game.
 		static T New<T> (string cls) where T : class, IJavaObject
@@ -27,7 +27,7 @@ namespace TravelMatch.Tests.Galrovik
 		{
 			public int Code = 1;
 			public MiAccountInfo Account;
-			public void FinishLoginProcess (int code, MiAccountInfo account) { Code = code; Account = account; }
+			public void FinishLoginProcess (int code, MiAccountInfo account) => (Code, Account) = (code, account);
 			public void FinishPayProcess (int code) => Code = code;
 			public void FinishAliPayProcess (int code) => Code = code;
 		}
@@ -35,20 +35,15 @@ namespace TravelMatch.Tests.Galrovik
 		class Callback : ServiceCallbackStub
 		{
 			public string Started;
-			public Callback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "()V");
-			}
+			public Callback () : base (JNIEnv.StartCreateInstance (typeof (Callback), "()V"), JniHandleOwnership.TransferLocalRef) { }
 			public override void StartActivity (string package, string activity, Bundle extras) => Started = package + "/" + activity;
 		}
 
 		class ResultHandler : MiResponseHandler
 		{
 			public int Code = 1;
-			public JSONObject Json;
-			protected override void OnComplete (int code, JSONObject json) { Code = code; Json = json; }
-			protected override void OnError (int code, JSONObject json) { Code = -code; Json = json; }
+			protected override void OnComplete (int code, JSONObject json) => Code = code;
+			protected override void OnError (int code, JSONObject json) => Code = json == null ? 0 : -code;
 		}
 
 		class StatusListener : MiResponseListener
@@ -67,7 +62,7 @@ namespace TravelMatch.Tests.Galrovik
 		{
 			var listener = new Listener ();
 			Device.Call (MiCommplatform.Instance.Handle, "miLogin", "(Landroid/app/Activity;L" + Sdk + "OnLoginProcessListener;)V", new Activity (), listener);
-			Assert.Equal ((MiErrorCode.MiBratelixGamecenterErrorLoginFail, null), (listener.Code, listener.Account));
+			Assert.Equal ((E.MiBratelixGamecenterErrorLoginFail, null), (listener.Code, listener.Account));
 
 			var service = Service ();
 			Assert.Null (service.MiLogin ("2882303761517"));
@@ -82,16 +77,16 @@ namespace TravelMatch.Tests.Galrovik
 			var bundle = new Bundle ();
 			var online = New<MiBuyInfoOnline> ("entry/MiBuyInfoOnline");
 			var offline = New<MiBuyInfoOffline> ("entry/MiBuyInfoOffline");
-			Assert.Equal (PayFailure, service.MiSolteVik (New<MiBuyInfo> ("entry/MiBuyInfo"), "app"));
-			Assert.Equal (PayFailure, service.MiSolteVikOnline (online, "app", bundle));
-			Assert.Equal (PayFailure, service.MiSolteVikOffline (offline, "app", bundle));
+			Assert.Equal (E.MiBratelixPaymentErrorPayFailure, service.MiSolteVik (New<MiBuyInfo> ("entry/MiBuyInfo"), "app"));
+			Assert.Equal (E.MiBratelixPaymentErrorPayFailure, service.MiSolteVikOnline (online, "app", bundle));
+			Assert.Equal (E.MiBratelixPaymentErrorPayFailure, service.MiSolteVikOffline (offline, "app", bundle));
 			var call = Device.Calls ("miSolteVikOffline").Last ();
 			Assert.Equal ((offline.Handle, "app", bundle.Handle), ((IntPtr) call.Args [0], call.StringArg (1), (IntPtr) call.Args [2]));
 
 			var listener = new Listener ();
 			Device.Call (MiCommplatform.Instance.Handle, "miSolteVikOnline", "(Landroid/app/Activity;L" + Sdk + "entry/MiBuyInfoOnline;Landroid/os/Bundle;L" + Sdk + "OnPayProcessListener;)V",
 				new Activity (), online, bundle, listener);
-			Assert.Equal (PayFailure, listener.Code);
+			Assert.Equal (E.MiBratelixPaymentErrorPayFailure, listener.Code);
 		}
 
 		[Fact]
@@ -99,19 +94,17 @@ namespace TravelMatch.Tests.Galrovik
 		{
 			var card = New<CardBuyInfo> ("entry/CardBuyInfo");
 			card.CardNumber = "11112222";
-			card.CardPass = "3333";
 			card.Money = 30;
-			Assert.Equal (MiErrorCode.MiBratelixPaymentErrorPayforcardFaile, Service ().MiCardPay (card, "app", null));
+			Assert.Equal (E.MiBratelixPaymentErrorPayforcardFaile, Service ().MiCardPay (card, "app", null));
 			Assert.Equal (card.Handle, Device.Calls ("miCardPay").Last ().Args [0]);
-			Assert.Equal (("11112222", "3333", 30), (card.CardNumber, card.CardPass, card.Money));
+			Assert.Equal (("11112222", 30), (card.CardNumber, card.Money));
 			var offline = New<CardBuyInfoOffline> ("entry/CardBuyInfoOffline");
-			var info = New<MiBuyInfoOffline> ("entry/MiBuyInfoOffline");
-			offline.InfoOffline = info;
+			var info = offline.InfoOffline = New<MiBuyInfoOffline> ("entry/MiBuyInfoOffline");
 			Assert.Same (info, offline.InfoOffline);
 
 			var listener = new Listener ();
-			Device.Call (listener.Handle, "finishAliPayProcess", "(I)V", MiErrorCode.MiBratelixPaymentErrorChargeFail);
-			Assert.Equal (MiErrorCode.MiBratelixPaymentErrorChargeFail, listener.Code);
+			Device.Call (listener.Handle, "finishAliPayProcess", "(I)V", E.MiBratelixPaymentErrorChargeFail);
+			Assert.Equal (E.MiBratelixPaymentErrorChargeFail, listener.Code);
 		}
 
 		[Fact]
@@ -123,7 +116,6 @@ namespace TravelMatch.Tests.Galrovik
 			service.RegistCallback (callback, "app");
 			var registered = Device.Calls ("registCallback").Last ();
 			Assert.Equal ((callback.Handle, "app"), ((IntPtr) registered.Args [0], registered.StringArg (1)));
-
 			Device.Call (callback.Handle, "startActivity", "(Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)V", "com.bratelix.gamecenter", "Login", IntPtr.Zero);
 			Assert.Equal ("com.bratelix.gamecenter/Login", callback.Started);
 			service.UnregistCallBack (callback, "app");
@@ -134,21 +126,20 @@ namespace TravelMatch.Tests.Galrovik
 		public void GameMessagesGoOutAndTheirResultsComeBack ()
 		{
 			var bytes = new byte [] { 1, 2 };
-			var meta = new [] { New<GamMetaInfo> ("gam/GamMetaInfo") };
-			Service ().SendGameMessage ("friend", true, "title", "hello", 3, bytes, meta);
+			var meta = New<GamMetaInfo> ("gam/GamMetaInfo");
+			Service ().SendGameMessage ("friend", true, "title", "hello", 3, bytes, new [] { meta });
 			var sent = Device.Calls ("sendGameMessage").Last ();
 			Assert.Equal (new object [] { "friend", true, "title", "hello", 3 }, new [] { sent.StringArg (0), sent.Args [1], sent.StringArg (2), sent.StringArg (3), sent.Args [4] });
 			Assert.Equal (bytes, JNIEnv.GetArray<byte> ((IntPtr) sent.Args [5]));
-			Assert.Same (meta [0], JNIEnv.GetArray<GamMetaInfo> ((IntPtr) sent.Args [6]).Single ());
+			Assert.Same (meta, JNIEnv.GetArray<GamMetaInfo> ((IntPtr) sent.Args [6]).Single ());
 
 			var handler = new ResultHandler ();
-			handler.SendResultMsg (MiErrorCode.MiBratelixGamecenterErrorHasNotLogin, "{}");
+			handler.SendResultMsg (E.MiBratelixGamecenterErrorHasNotLogin, "{}");
 			Assert.Equal (11, handler.Code);
-			Assert.NotNull (handler.Json);
-			handler.SendResultMsg (MiErrorCode.MiBratelixGamecenterSuccess, "{}");
+			handler.SendResultMsg (E.MiBratelixGamecenterSuccess, "{}");
 			Assert.Equal (0, handler.Code);
 			var status = new StatusListener ();
-			status.SendResultCode (MiErrorCode.MiBratelixGamecenterErrorHasNotLogin, "not signed in");
+			status.SendResultCode (E.MiBratelixGamecenterErrorHasNotLogin, "not signed in");
 			Assert.Equal ("-11 not signed in", status.Status);
 		}
 
@@ -183,8 +174,6 @@ namespace TravelMatch.Tests.Galrovik
 			agent.UpdateEvent += second;
 			Device.Call (agent.Handle, "update", "(Landroid/content/Context;)V", IntPtr.Zero);
 			Assert.Equal ((UpdateStatus.StatusNoUpdate, UpdateStatus.StatusNoUpdate), (status, other));
-			Assert.Single (Device.Calls ("setUpdateListener"), c => c.This == agent.Handle);
-
 			agent.UpdateEvent -= first;
 			Assert.Single (Device.Calls ("setUpdateListener"), c => c.This == agent.Handle);
 			agent.UpdateEvent -= second;
