@@ -663,8 +663,7 @@ namespace Com.Bratelix.Gamecenter.Sdk
 		static IntPtr id_getUnionList;
 		static IntPtr id_getVipList;
 		/// <summary>
-		/// Slots from here on cover interface methods that take arguments. Some are not overridden
-		/// in this class.
+		/// Slots from here on cover interface methods that take arguments.
 		/// </summary>
 		static IntPtr id_ConnService_Lcom_bratelix_gamecenter_sdk_entry_MiAppInfo_Ljava_lang_String_;
 		static IntPtr id_acceptAllMessage;

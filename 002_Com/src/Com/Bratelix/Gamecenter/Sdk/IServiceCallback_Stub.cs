@@ -137,8 +137,7 @@ namespace Com.Bratelix.Gamecenter.Sdk
 	internal partial class ServiceCallbackStubInvoker : ServiceCallbackStub {
 
 		/// <summary>
-		/// Used when Java hands over a Stub whose managed type is unknown; StartActivity is
-		/// abstract on the base class.
+		/// Used when Java hands over a Stub whose managed type is unknown.
 		/// </summary>
 		public ServiceCallbackStubInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 

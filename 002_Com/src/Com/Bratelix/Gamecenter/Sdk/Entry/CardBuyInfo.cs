@@ -90,8 +90,7 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 		}
 
 		/// <summary>
-		/// Entry point for setCardNumber from Java; it assigns the managed property, which has no
-		/// setter in this part of the class.
+		/// Entry point for setCardNumber from Java; it assigns the managed property.
 		/// </summary>
 		static void n_SetCardNumber_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
