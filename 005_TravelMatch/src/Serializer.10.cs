@@ -894,8 +894,6 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        if (instance == null)
-                            instance = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
                         int lastFieldNumber = source.FieldNumber;
                         do
                         {
@@ -1044,8 +1042,6 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        if (instance == null)
-                            instance = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
                         int lastFieldNumber = source.FieldNumber;
                         do
                         {

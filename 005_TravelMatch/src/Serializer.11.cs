@@ -645,94 +645,34 @@ public sealed partial class Serializer: TypeModel {
 		return (global::Lime.MarkerAction)source.ReadInt32();
 	}
 
-	// The Serializer names no member of these types: they are written as empty messages.
-	private static void Write(global::Lime.Vector2 value, ProtoWriter dest) {
+	// The Serializer names no member of these types: only the exact type is written, and every field read is skipped.
+	internal static void WriteEmpty<T>(T value) {
+		if (value.GetType() != typeof(T)) { TypeModel.ThrowUnexpectedSubtype(typeof(T), value.GetType()); }
 	}
 
-	private static global::Lime.Vector2 Read(global::Lime.Vector2 value, ProtoReader source) {
+	internal static T ReadEmpty<T>(T value, ProtoReader source) where T : new() {
+		if (value == null) { value = new T(); ProtoReader.NoteObject(value, source); }
 		while (source.ReadFieldHeader() > 0) source.SkipField();
 		return value;
 	}
-
-	private static void Write(global::Lime.Color4 value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.Color4 Read(global::Lime.Color4 value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.IntVector2 value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.IntVector2 Read(global::Lime.IntVector2 value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.Matrix32 value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.Matrix32 Read(global::Lime.Matrix32 value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.KerningPair value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.KerningPair Read(global::Lime.KerningPair value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.BoneWeight value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.BoneWeight Read(global::Lime.BoneWeight value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.BoneArray value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.BoneArray Read(global::Lime.BoneArray value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.BoneArray.Entry value, ProtoWriter dest) {
-	}
-
-	private static global::Lime.BoneArray.Entry Read(global::Lime.BoneArray.Entry value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) source.SkipField();
-		return value;
-	}
-
-	private static void Write(global::Lime.SkinningWeights value, ProtoWriter dest) {
-		if (value.GetType() != typeof(global::Lime.SkinningWeights)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.SkinningWeights), value.GetType()); }
-	}
-
-	private static global::Lime.SkinningWeights Read(global::Lime.SkinningWeights value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) {
-			if (value == null) { value = new global::Lime.SkinningWeights(); ProtoReader.NoteObject(value, source); }
-			source.SkipField();
-		}
-		if (value == null) { value = new global::Lime.SkinningWeights(); ProtoReader.NoteObject(value, source); }
-		return value;
-	}
-
-	private static void Write(global::Lime.Marker value, ProtoWriter dest) {
-		if (value.GetType() != typeof(global::Lime.Marker)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Marker), value.GetType()); }
-	}
-
-	private static global::Lime.Marker Read(global::Lime.Marker value, ProtoReader source) {
-		while (source.ReadFieldHeader() > 0) {
-			if (value == null) { value = new global::Lime.Marker(); ProtoReader.NoteObject(value, source); }
-			source.SkipField();
-		}
-		if (value == null) { value = new global::Lime.Marker(); ProtoReader.NoteObject(value, source); }
-		return value;
-	}
+	private static void Write(global::Lime.Vector2 value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.Vector2 Read(global::Lime.Vector2 value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.Color4 value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.Color4 Read(global::Lime.Color4 value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.IntVector2 value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.IntVector2 Read(global::Lime.IntVector2 value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.Matrix32 value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.Matrix32 Read(global::Lime.Matrix32 value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.KerningPair value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.KerningPair Read(global::Lime.KerningPair value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.BoneWeight value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.BoneWeight Read(global::Lime.BoneWeight value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.BoneArray value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.BoneArray Read(global::Lime.BoneArray value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.BoneArray.Entry value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.BoneArray.Entry Read(global::Lime.BoneArray.Entry value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.SkinningWeights value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.SkinningWeights Read(global::Lime.SkinningWeights value, ProtoReader source) => ReadEmpty(value, source);
+	private static void Write(global::Lime.Marker value, ProtoWriter dest) => WriteEmpty(value);
+	private static global::Lime.Marker Read(global::Lime.Marker value, ProtoReader source) => ReadEmpty(value, source);
 }

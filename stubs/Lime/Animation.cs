@@ -24,5 +24,6 @@ namespace Lime
 		public T Value;
 	}
 
-	public enum KeyFunction { Constant, Linear, Spline, ThreeDSpline, Step, ClosedSpline }
+	// Linear first: both keyframe wire tables hold it (see Types.cs).
+	public enum KeyFunction { Linear, Spline, Constant, ThreeDSpline, Step, ClosedSpline }
 }
