@@ -646,11 +646,11 @@ public sealed partial class Serializer: TypeModel {
 	}
 
 	// The Serializer names no member of these types: only the exact type is written, and every field read is skipped.
-	internal static void WriteEmpty<T>(T value) {
+	private static void WriteEmpty<T>(T value) {
 		if (value.GetType() != typeof(T)) { TypeModel.ThrowUnexpectedSubtype(typeof(T), value.GetType()); }
 	}
 
-	internal static T ReadEmpty<T>(T value, ProtoReader source) where T : new() {
+	private static T ReadEmpty<T>(T value, ProtoReader source) where T : new() {
 		if (value == null) { value = new T(); ProtoReader.NoteObject(value, source); }
 		while (source.ReadFieldHeader() > 0) source.SkipField();
 		return value;
