@@ -506,161 +506,29 @@ private static global::Match.ExchangeDialog.Resource Read(global::Match.Exchange
                 default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), tmp1); return default;
             }
         }
-// The Serializer names no member of the following types: they are written as empty messages.
-private static void Write(global::Match.GameProgress value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.GameProgress)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GameProgress), value.GetType());
-        }
-private static global::Match.GameProgress Read(global::Match.GameProgress value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.GameProgress(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.GameProgress(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.GameProgressExtraData value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.GameProgressExtraData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GameProgressExtraData), value.GetType());
-        }
-private static global::Match.GameProgressExtraData Read(global::Match.GameProgressExtraData value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.GameProgressExtraData(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.GameProgressExtraData(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.Facebook.FacebookUser value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.Facebook.FacebookUser)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FacebookUser), value.GetType());
-        }
-private static global::Match.Facebook.FacebookUser Read(global::Match.Facebook.FacebookUser value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.Facebook.FacebookUser(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.Facebook.FacebookUser(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.Facebook.FacebookRequest value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.Facebook.FacebookRequest)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FacebookRequest), value.GetType());
-        }
-private static global::Match.Facebook.FacebookRequest Read(global::Match.Facebook.FacebookRequest value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.Facebook.FacebookRequest(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.Facebook.FacebookRequest(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.Facebook.FBUserEvent value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.Facebook.FBUserEvent)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.Facebook.FBUserEvent), value.GetType());
-        }
-private static global::Match.Facebook.FBUserEvent Read(global::Match.Facebook.FBUserEvent value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.Facebook.FBUserEvent(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.Facebook.FBUserEvent(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.CityData value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.CityData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.CityData), value.GetType());
-        }
-private static global::Match.CityData Read(global::Match.CityData value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.CityData(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.CityData(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.ChestData value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.ChestData)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ChestData), value.GetType());
-        }
-private static global::Match.ChestData Read(global::Match.ChestData value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.ChestData(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.ChestData(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.GreenGemExchangeOffer value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.GreenGemExchangeOffer)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.GreenGemExchangeOffer), value.GetType());
-        }
-private static global::Match.GreenGemExchangeOffer Read(global::Match.GreenGemExchangeOffer value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.GreenGemExchangeOffer(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.GreenGemExchangeOffer(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.LevelStats value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.LevelStats)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.LevelStats), value.GetType());
-        }
-private static global::Match.LevelStats Read(global::Match.LevelStats value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.LevelStats(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.LevelStats(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.ResourceBuilding value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.ResourceBuilding)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ResourceBuilding), value.GetType());
-        }
-private static global::Match.ResourceBuilding Read(global::Match.ResourceBuilding value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.ResourceBuilding(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.ResourceBuilding(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
-private static void Write(global::Match.ResourceExchangeSellOffers value, pb::ProtoWriter dest)
-        {
-            if ((object)value.GetType() != typeof(global::Match.ResourceExchangeSellOffers)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ResourceExchangeSellOffers), value.GetType());
-        }
-private static global::Match.ResourceExchangeSellOffers Read(global::Match.ResourceExchangeSellOffers value, pb::ProtoReader source)
-        {
-            while (source.ReadFieldHeader() > 0)
-            {
-                if (value == null) { value = new global::Match.ResourceExchangeSellOffers(); pb::ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-            }
-            if (value == null) { value = new global::Match.ResourceExchangeSellOffers(); pb::ProtoReader.NoteObject(value, source); }
-            return value;
-        }
+// The Serializer names no member of these types: written as empty messages (WriteEmpty and ReadEmpty, Serializer.11.cs).
+private static void Write(global::Match.GameProgress value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.GameProgress Read(global::Match.GameProgress value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.GameProgressExtraData value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.GameProgressExtraData Read(global::Match.GameProgressExtraData value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.Facebook.FacebookUser value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.Facebook.FacebookUser Read(global::Match.Facebook.FacebookUser value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.Facebook.FacebookRequest value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.Facebook.FacebookRequest Read(global::Match.Facebook.FacebookRequest value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.Facebook.FBUserEvent value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.Facebook.FBUserEvent Read(global::Match.Facebook.FBUserEvent value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.CityData value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.CityData Read(global::Match.CityData value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.ChestData value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.ChestData Read(global::Match.ChestData value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.GreenGemExchangeOffer value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.GreenGemExchangeOffer Read(global::Match.GreenGemExchangeOffer value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.LevelStats value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.LevelStats Read(global::Match.LevelStats value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.ResourceBuilding value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.ResourceBuilding Read(global::Match.ResourceBuilding value, pb::ProtoReader source) => ReadEmpty(value, source);
+private static void Write(global::Match.ResourceExchangeSellOffers value, pb::ProtoWriter dest) => WriteEmpty(value);
+private static global::Match.ResourceExchangeSellOffers Read(global::Match.ResourceExchangeSellOffers value, pb::ProtoReader source) => ReadEmpty(value, source);
 // City names no member: written as its raw number, as Lime.EmissionType.
 private static void Write(global::Match.City value, pb::ProtoWriter dest)
         {
