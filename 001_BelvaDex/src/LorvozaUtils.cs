@@ -97,7 +97,7 @@ namespace BelvaDex
 
 		static IntPtr id_getAppDisplayName;
 		public static string AppDisplayName {
-			[global::Android.Runtime.Register ("getAppDisplayName", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getAppDisplayName", "()Ljava/lang/String;", "GetGetAppDisplayNameHandler")]
 			get {
 				if (id_getAppDisplayName == IntPtr.Zero)
 					id_getAppDisplayName = JNIEnv.GetStaticMethodID (class_ref, "getAppDisplayName", "()Ljava/lang/String;");
@@ -114,7 +114,7 @@ namespace BelvaDex
 
 		static IntPtr id_getAppIdentifier;
 		public static string AppIdentifier {
-			[global::Android.Runtime.Register ("getAppIdentifier", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getAppIdentifier", "()Ljava/lang/String;", "GetGetAppIdentifierHandler")]
 			get {
 				if (id_getAppIdentifier == IntPtr.Zero)
 					id_getAppIdentifier = JNIEnv.GetStaticMethodID (class_ref, "getAppIdentifier", "()Ljava/lang/String;");
@@ -127,7 +127,7 @@ namespace BelvaDex
 
 		static IntPtr id_getAppName;
 		public static string AppName {
-			[global::Android.Runtime.Register ("getAppName", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getAppName", "()Ljava/lang/String;", "GetGetAppNameHandler")]
 			get {
 				if (id_getAppName == IntPtr.Zero)
 					id_getAppName = JNIEnv.GetStaticMethodID (class_ref, "getAppName", "()Ljava/lang/String;");
@@ -140,7 +140,7 @@ namespace BelvaDex
 
 		static IntPtr id_getAppVersion;
 		public static string AppVersion {
-			[global::Android.Runtime.Register ("getAppVersion", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getAppVersion", "()Ljava/lang/String;", "GetGetAppVersionHandler")]
 			get {
 				if (id_getAppVersion == IntPtr.Zero)
 					id_getAppVersion = JNIEnv.GetStaticMethodID (class_ref, "getAppVersion", "()Ljava/lang/String;");
@@ -233,7 +233,7 @@ namespace BelvaDex
 
 		static IntPtr id_getDeviceCarrier;
 		public static string DeviceCarrier {
-			[global::Android.Runtime.Register ("getDeviceCarrier", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getDeviceCarrier", "()Ljava/lang/String;", "GetGetDeviceCarrierHandler")]
 			get {
 				if (id_getDeviceCarrier == IntPtr.Zero)
 					id_getDeviceCarrier = JNIEnv.GetStaticMethodID (class_ref, "getDeviceCarrier", "()Ljava/lang/String;");
@@ -246,7 +246,7 @@ namespace BelvaDex
 
 		static IntPtr id_getDeviceOrientation;
 		public static int DeviceOrientation {
-			[global::Android.Runtime.Register ("getDeviceOrientation", "()I", "")]
+			[global::Android.Runtime.Register ("getDeviceOrientation", "()I", "GetGetDeviceOrientationHandler")]
 			get {
 				if (id_getDeviceOrientation == IntPtr.Zero)
 					id_getDeviceOrientation = JNIEnv.GetStaticMethodID (class_ref, "getDeviceOrientation", "()I");
@@ -261,7 +261,7 @@ namespace BelvaDex
 
 		static IntPtr id_getExternalCachePath;
 		public static string ExternalCachePath {
-			[global::Android.Runtime.Register ("getExternalCachePath", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getExternalCachePath", "()Ljava/lang/String;", "GetGetExternalCachePathHandler")]
 			get {
 				if (id_getExternalCachePath == IntPtr.Zero)
 					id_getExternalCachePath = JNIEnv.GetStaticMethodID (class_ref, "getExternalCachePath", "()Ljava/lang/String;");
@@ -306,7 +306,7 @@ namespace BelvaDex
 
 		static IntPtr id_getMACAddress;
 		public static string MACAddress {
-			[global::Android.Runtime.Register ("getMACAddress", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getMACAddress", "()Ljava/lang/String;", "GetGetMACAddressHandler")]
 			get {
 				if (id_getMACAddress == IntPtr.Zero)
 					id_getMACAddress = JNIEnv.GetStaticMethodID (class_ref, "getMACAddress", "()Ljava/lang/String;");
@@ -416,7 +416,7 @@ namespace BelvaDex
 
 		static IntPtr id_getUniqueIdentifier;
 		public static string UniqueIdentifier {
-			[global::Android.Runtime.Register ("getUniqueIdentifier", "()Ljava/lang/String;", "")]
+			[global::Android.Runtime.Register ("getUniqueIdentifier", "()Ljava/lang/String;", "GetGetUniqueIdentifierHandler")]
 			get {
 				if (id_getUniqueIdentifier == IntPtr.Zero)
 					id_getUniqueIdentifier = JNIEnv.GetStaticMethodID (class_ref, "getUniqueIdentifier", "()Ljava/lang/String;");

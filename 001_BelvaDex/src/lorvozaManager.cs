@@ -140,7 +140,7 @@ namespace BelvaDex
         }
 
         public static global::Android.Content.Context BaseContext {
-            [Register ("getBaseContext", "()Landroid/content/Context;", "")]
+            [Register ("getBaseContext", "()Landroid/content/Context;", "GetGetBaseContextHandler")]
             get {
                 if (id_getBaseContext == IntPtr.Zero)
                     id_getBaseContext = JNIEnv.GetStaticMethodID (class_ref, "getBaseContext", "()Landroid/content/Context;");
@@ -201,7 +201,7 @@ namespace BelvaDex
         /// SharedInstance has been fetched.
         /// </summary>
         public static bool IsInitialized {
-            [Register ("isInitialized", "()Z", "")]
+            [Register ("isInitialized", "()Z", "GetIsInitializedHandler")]
             get {
                 if (id_isInitialized == IntPtr.Zero)
                     id_isInitialized = JNIEnv.GetStaticMethodID (class_ref, "isInitialized", "()Z");
@@ -213,7 +213,7 @@ namespace BelvaDex
         }
 
         public static global::Android.App.Activity ParentViewController {
-            [Register ("getParentViewController", "()Landroid/app/Activity;", "")]
+            [Register ("getParentViewController", "()Landroid/app/Activity;", "GetGetParentViewControllerHandler")]
             get {
                 if (id_getParentViewController == IntPtr.Zero)
                     id_getParentViewController = JNIEnv.GetStaticMethodID (class_ref, "getParentViewController", "()Landroid/app/Activity;");
