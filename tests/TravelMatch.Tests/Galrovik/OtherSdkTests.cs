@@ -1,4 +1,4 @@
-// The other SDKs of 002 (Alipay, Soltevik account, Unicom loader, Tenpay, Samsung IAP, Selmelin),
+// The other SDKs of 002 (Alipay, Soltevik account, Unicom loader, Samsung IAP, Selmelin),
 // each joined through its bindings to the stand-in device.
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,6 @@ using Com.Alipay.Sdk.Protocol;
 using Com.Sec.Android.Iap;
 using Com.Selmelin.Omp.Security;
 using Com.Soltevik.Account;
-using Com.Tenpay.Paybyqq;
 using Com.Unicom.DcLoader;
 using Xunit;
 
@@ -151,15 +150,6 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.True (utils.IsInit);
 			utils.Pay (Ctx, "001", l);
 			Assert.Equal ("001 " + Utils.Failed, l.Result);
-		}
-
-		[Fact]
-		public void TenpayFindsNoMobileQQAndHandsOnThePayToken ()
-		{
-			Assert.False (Tenpay.CheckMobileQQ (Ctx));
-			Tenpay.StartQQPay (Ctx, "token");
-			var pay = Device.Calls ("startQQPay").Last ();
-			Assert.Equal (("com/tenpay/paybyqq/Tenpay", (object) Ctx.Handle, "token"), (pay.Class, pay.Args [0], pay.StringArg (1)));
 		}
 
 		class IapCallback : Java.Lang.Object, IAPServiceCallback

@@ -61,47 +61,5 @@ namespace Com.Tenpay.Paybyqq
 			} finally {
 			}
 		}
-
-		[global::Android.Runtime.Register ("checkMobileQQ", "(Landroid/content/Context;)Z", "")]
-		public static unsafe bool CheckMobileQQ (global::Android.Content.Context p0)
-		{
-			if (id_checkMobileQQ_Landroid_content_Context_ == IntPtr.Zero)
-				id_checkMobileQQ_Landroid_content_Context_ = global::Android.Runtime.JNIEnv.GetStaticMethodID (class_ref, "checkMobileQQ", "(Landroid/content/Context;)Z");
-			try {
-				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-				__args [0] = new global::Android.Runtime.JValue (p0);
-				return global::Android.Runtime.JNIEnv.CallStaticBooleanMethod  (class_ref, id_checkMobileQQ_Landroid_content_Context_, __args);
-			} finally {
-			}
-		}
-
-		[global::Android.Runtime.Register ("getMobileQQVersion", "(Landroid/content/Context;)Ljava/lang/String;", "")]
-		public static unsafe string GetMobileQQVersion (global::Android.Content.Context p0)
-		{
-			if (id_getMobileQQVersion_Landroid_content_Context_ == IntPtr.Zero)
-				id_getMobileQQVersion_Landroid_content_Context_ = global::Android.Runtime.JNIEnv.GetStaticMethodID (class_ref, "getMobileQQVersion", "(Landroid/content/Context;)Ljava/lang/String;");
-			try {
-				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-				__args [0] = new global::Android.Runtime.JValue (p0);
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallStaticObjectMethod  (class_ref, id_getMobileQQVersion_Landroid_content_Context_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-
-		[global::Android.Runtime.Register ("startQQPay", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
-		public static unsafe void StartQQPay (global::Android.Content.Context p0, string p1)
-		{
-			if (id_startQQPay_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
-				id_startQQPay_Landroid_content_Context_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetStaticMethodID (class_ref, "startQQPay", "(Landroid/content/Context;Ljava/lang/String;)V");
-			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
-			try {
-				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
-				__args [0] = new global::Android.Runtime.JValue (p0);
-				__args [1] = new global::Android.Runtime.JValue (native_p1);
-				global::Android.Runtime.JNIEnv.CallStaticVoidMethod  (class_ref, id_startQQPay_Landroid_content_Context_Ljava_lang_String_, __args);
-			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
-			}
-		}
 	}
 }
