@@ -58,8 +58,6 @@ namespace Android.Runtime
 		[System.Runtime.InteropServices.FieldOffset (0)] internal double d;
 		[System.Runtime.InteropServices.FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero => default;
-
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
 		public JValue (char value) : this () { c = value; }

@@ -9,8 +9,6 @@ namespace Android.Runtime
 {
 	public static partial class JNIEnv
 	{
-		public static IntPtr Handle => Device.Env;
-
 		public static IntPtr FindClass (string classname)
 		{
 			return Device.FindClass (classname).Handle;
@@ -21,11 +19,6 @@ namespace Android.Runtime
 			if (cachedJniClassHandle == IntPtr.Zero)
 				cachedJniClassHandle = FindClass (classname);
 			return cachedJniClassHandle;
-		}
-
-		public static IntPtr FindClass (Type type)
-		{
-			return Device.ClassOf (type).Handle;
 		}
 
 		static Device.JClass Class (IntPtr jclass)
@@ -138,18 +131,9 @@ namespace Android.Runtime
 		{
 		}
 
-		public static void DeleteWeakGlobalRef (IntPtr jobject)
-		{
-		}
-
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;
-		}
-
-		public static IntPtr ToJniHandle (IJavaObject value)
-		{
-			return ToLocalJniHandle (value);
 		}
 
 		// ---- strings ----
@@ -224,16 +208,6 @@ namespace Android.Runtime
 			return Device.NewArrayObject (payload, Descriptor (elementType));
 		}
 
-		public static IntPtr NewObjectArray<T> (params T[] values)
-		{
-			return NewArray (values, typeof (T));
-		}
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			return Device.GetArrayPayload (array_ptr)?.Length ?? 0;
-		}
-
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null)
 		{
 			var payload = Device.GetArrayPayload (array_ptr);
@@ -265,22 +239,6 @@ namespace Android.Runtime
 				return;
 			for (int i = 0; i < Math.Min (src.Length, payload.Length); i++)
 				payload.SetValue (IsReference (typeof (T)) ? ToJava (src [i]) : Convert.ChangeType (src [i], payload.GetType ().GetElementType ()), i);
-		}
-
-		public static void CopyArray (IntPtr src, Array dest, Type elementType = null)
-		{
-			var values = GetArray (src, JniHandleOwnership.DoNotTransfer, elementType ?? dest.GetType ().GetElementType ());
-			if (values != null)
-				Array.Copy (values, dest, Math.Min (values.Length, dest.Length));
-		}
-
-		public static void CopyArray (Array src, Type elementType, IntPtr dest)
-		{
-			var payload = Device.GetArrayPayload (dest);
-			if (payload == null || src == null)
-				return;
-			for (int i = 0; i < Math.Min (src.Length, payload.Length); i++)
-				payload.SetValue (IsReference (elementType) ? ToJava (src.GetValue (i)) : Convert.ChangeType (src.GetValue (i), payload.GetType ().GetElementType ()), i);
 		}
 	}
 }

@@ -31,7 +31,6 @@ namespace Java.Lang
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name => Device.ClassOfHandle (Handle)?.Name.Replace ('/', '.');
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
