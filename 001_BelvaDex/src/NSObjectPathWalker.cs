@@ -67,7 +67,41 @@ namespace BelvaDex
 			}
 		}
 
+		static Delegate cb_initWithDictionary_Ljava_util_Hashtable_;
 		static IntPtr id_initWithDictionary_Ljava_util_Hashtable_;
+		static Delegate GetInitWithDictionary_Ljava_util_Hashtable_Handler ()
+		{
+			if (cb_initWithDictionary_Ljava_util_Hashtable_ == null)
+				cb_initWithDictionary_Ljava_util_Hashtable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_InitWithDictionary_Ljava_util_Hashtable_);
+			return cb_initWithDictionary_Ljava_util_Hashtable_;
+		}
+
+		static void n_InitWithDictionary_Ljava_util_Hashtable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			NSObjectPathWalker __this = global::Java.Lang.Object.GetObject<NSObjectPathWalker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Util.Hashtable p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Hashtable> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.InitWithDictionary (p0);
+		}
+
+		/// <java-name>
+		/// initWithDictionary
+		/// </java-name>
+		[Register ("initWithDictionary", "(Ljava/util/Hashtable;)V", "GetInitWithDictionary_Ljava_util_Hashtable_Handler")]
+		public virtual unsafe void InitWithDictionary (global::Java.Util.Hashtable p0)
+		{
+			if (id_initWithDictionary_Ljava_util_Hashtable_ == IntPtr.Zero)
+				id_initWithDictionary_Ljava_util_Hashtable_ = JNIEnv.GetMethodID (class_ref, "initWithDictionary", "(Ljava/util/Hashtable;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_initWithDictionary_Ljava_util_Hashtable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initWithDictionary", "(Ljava/util/Hashtable;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_objectFromPath_Ljava_lang_String_;
 		static IntPtr id_objectFromPath_Ljava_lang_String_;
 		static Delegate GetObjectFromPath_Ljava_lang_String_Handler ()

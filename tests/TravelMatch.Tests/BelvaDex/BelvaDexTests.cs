@@ -160,7 +160,7 @@ namespace BelvaDexTests
 			var progress = Device.NewMap (new [] { new KeyValuePair<IntPtr, IntPtr> (Device.NewString ("level"), level.Handle) });
 			Device.GetMap (root.Handle).Add (new KeyValuePair<IntPtr, IntPtr> (Device.NewString ("progress"), progress));
 			var w = new NSObjectPathWalker ();
-			Device.Call (w.Handle, "initWithDictionary", "(Ljava/util/Hashtable;)V", root.Handle);
+			w.InitWithDictionary (root);
 			Assert.Same (level, w.ObjectFromPath ("progress/level"));
 			Assert.Equal ((7, 0), (w.ObjectFromPathAsInteger ("progress/level"), w.ObjectFromPathAsInteger ("progress")));
 			Assert.Null (w.ObjectFromPath ("progress/missing/level"));
