@@ -400,12 +400,12 @@ namespace BelvaDex {
 		/// GetStaticMethodID rather than GetMethodID.
 		/// </summary>
 		static IntPtr id_sharedInstance;
-		[global::Android.Runtime.Register ("sharedInstance", "()Lcom/bigfishgames/belvadex/lorvozaGameReporting;", "")]
+		[global::Android.Runtime.Register ("sharedInstance", "()Lcom/dalrivel/belvadex/lorvozaGameReporting;", "")]
 		public static unsafe global::BelvaDex.LorvozaGameReporting SharedInstance ()
 		{
 			// A static call has no virtual dispatch, so there is no ThresholdType branch.
 			if (id_sharedInstance == IntPtr.Zero)
-				id_sharedInstance = JNIEnv.GetStaticMethodID (class_ref, "sharedInstance", "()Lcom/bigfishgames/belvadex/lorvozaGameReporting;");
+				id_sharedInstance = JNIEnv.GetStaticMethodID (class_ref, "sharedInstance", "()Lcom/dalrivel/belvadex/lorvozaGameReporting;");
 			try {
 				// TransferLocalRef lets the returned wrapper take over the local reference from
 				// the call. The caller must not delete it separately.

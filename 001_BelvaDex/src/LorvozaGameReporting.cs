@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace BelvaDex {
-	[global::Android.Runtime.Register ("com/bigfishgames/belvadex/lorvozaGameReporting", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/dalrivel/belvadex/lorvozaGameReporting", DoNotGenerateAcw=true)]
 	public partial class LorvozaGameReporting : global::Java.Lang.Object {
 		/// <summary>
 		/// These values must equal the Java constants registered by name; the managed side keeps
@@ -63,7 +63,7 @@ namespace BelvaDex {
 		/// </summary>
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/bigfishgames/belvadex/lorvozaGameReporting", ref java_class_handle);
+				return JNIEnv.FindClass ("com/dalrivel/belvadex/lorvozaGameReporting", ref java_class_handle);
 			}
 		}
 

@@ -1,9 +1,10 @@
 // Stand-in for the Java side of the game-services SDK (com/dalrivel/belvadex) on the device: the
 // manager keeps the activity it was initialised with; the notification center keeps its observers
 // and on post calls each observer's selector method; reachability posts its change notification
-// when a broadcast reaches a started notifier; reporting keeps the data it is given; the object path
-// walker walks its dictionary; the purchase manager is a billing stand-in that records init and
-// answers unpaid (nothing is ever purchased). Every other call is only logged.
+// when a broadcast reaches a started notifier; reporting keeps the data it is given; game reporting
+// has one shared instance; the object path walker walks its dictionary; the purchase manager is a
+// billing stand-in that records init and answers unpaid (nothing is ever purchased). Every other
+// call is only logged.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -204,6 +205,14 @@ namespace Jars
 
 		[Java ("getEventData")]
 		static object GetEventData (JavaCall c) => Device.GetField (c.This, "data" + c.Args [0]);
+	}
+
+	// Game reporting's events are only logged; it has one shared instance.
+	[Jar (BelvaDexJar.P + "lorvozaGameReporting")]
+	static class BelvaDexGameReporting
+	{
+		[Java ("sharedInstance")]
+		static object SharedInstance (JavaCall c) => BelvaDexJar.Shared (c);
 	}
 
 	// What the device knows are the class's statics and the shared instance's fields, as the bean getters read them.

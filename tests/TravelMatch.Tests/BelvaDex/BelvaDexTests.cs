@@ -92,7 +92,7 @@ namespace BelvaDexTests
 		[Fact]
 		public void GameReporting_SendsItsEvents ()
 		{
-			var g = new LorvozaGameReporting ();
+			var g = LorvozaGameReporting.SharedInstance ();
 			var extra = new Java.Util.Hashtable ();
 			g.LogCustomEvent ("boss", new Java.Lang.Integer (3), null, "a", null, "c", extra);
 			g.LogIAPButtonTapped (LorvozaGameReporting.LorvozaPurchaseButtonRestore);
