@@ -1,12 +1,14 @@
 // Stand-in for the Java side of the game-services SDK (com/dalrivel/belvadex) on the device: the
-// manager keeps the activity it was initialised with; the notification center keeps its observers
-// and on post calls each observer's selector method; reachability posts its change notification
-// when a broadcast reaches a started notifier; reporting keeps the data it is given; game reporting
-// has one shared instance; the object path walker walks its dictionary; the purchase manager is a
+// manager keeps the activity it was initialised with and checks the connection by reachability's
+// status; the notification center keeps its observers and on post calls each observer's selector
+// method; reachability posts its change notification when a broadcast reaches a started notifier;
+// reporting keeps the data it is given; game reporting has one shared instance; utils answer from
+// what the device holds; the object path walker walks its dictionary; the purchase manager is a
 // billing stand-in that records init and answers unpaid (nothing is ever purchased). Every other
 // call is only logged.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Android.Runtime;
 
@@ -62,6 +64,10 @@ namespace Jars
 			Device.SetStaticField (c.Class, "initialized", false);
 			return null;
 		}
+
+		// The device is online when reachability reports it reachable.
+		[Java ("checkForInternetConnection")]
+		static object CheckForInternetConnection (JavaCall c) => BelvaDexReachability.Status () != 0;
 
 		// setUserID(J) is a bean setter; userID() reads it back.
 		[Java ("userID")]
@@ -158,7 +164,9 @@ namespace Jars
 		static object Create (JavaCall c) => Device.AllocObject (c.Class);
 
 		[Java ("currentReachabilityStatus")]
-		static object Status (JavaCall c) => Device.GetStaticField (BelvaDexJar.P + "lorvozaReachability", "status") ?? 0;
+		static object Status (JavaCall c) => Status ();
+
+		internal static int Status () => Device.GetStaticField (BelvaDexJar.P + "lorvozaReachability", "status") as int? ?? 0;
 
 		[Java ("startNotifier")]
 		static object StartNotifier (JavaCall c)
@@ -189,7 +197,8 @@ namespace Jars
 		}
 	}
 
-	// Analytics records: every call is in the log; logData keeps each slot's value for getEventData.
+	// Analytics records: every call is in the log; logData keeps each slot's value for getEventData,
+	// logDataAppend adds to its text, logDataAppendUnique only text not yet there, logDataIncrement adds one.
 	[Jar (BelvaDexJar.P + "lorvozaReporting")]
 	static class BelvaDexReporting
 	{
@@ -200,6 +209,21 @@ namespace Jars
 		static object LogData (JavaCall c)
 		{
 			Device.SetField (c.This, "data" + c.Args [0], c.Args [1]);
+			return null;
+		}
+
+		[Java ("logDataAppend")]
+		static object LogDataAppend (JavaCall c) => Update (c, text => text + c.StringArg (1));
+
+		[Java ("logDataAppendUnique")]
+		static object LogDataAppendUnique (JavaCall c) => Update (c, text => text != null && text.Contains (c.StringArg (1)) ? text : text + c.StringArg (1));
+
+		[Java ("logDataIncrement")]
+		static object LogDataIncrement (JavaCall c) => Update (c, text => (long.Parse (text ?? "0") + 1).ToString ());
+
+		static object Update (JavaCall c, Func<string, string> change)
+		{
+			Device.SetField (c.This, "data" + c.Args [0], Device.NewString (change (Device.GetString (BelvaDexJar.Field (c.This, "data" + c.Args [0])))));
 			return null;
 		}
 
@@ -215,7 +239,9 @@ namespace Jars
 		static object SharedInstance (JavaCall c) => BelvaDexJar.Shared (c);
 	}
 
-	// What the device knows are the class's statics and the shared instance's fields, as the bean getters read them.
+	// What the device knows are the class's statics and the shared instance's fields, as the bean getters
+	// read them: its device id (uniqueIdentifier) and bundle identifier (appIdentifier); its locale and
+	// clock are the host's. No account is signed in, so googleGmailID answers null.
 	[Jar (BelvaDexJar.P + "lorvozaUtils")]
 	static class BelvaDexUtils
 	{
@@ -224,6 +250,22 @@ namespace Jars
 
 		[Java ("deviceAppropriateFormats")]
 		static object DeviceAppropriateFormats (JavaCall c) => Device.GetStaticField (c.Class, "deviceAppropriateFormats");
+
+		[Java ("lorvozaUDID")]
+		static object LorvozaUDID (JavaCall c) => Device.GetStaticField (c.Class, "uniqueIdentifier");
+
+		[Java ("lastPartOfBundleIdentifier")]
+		static object LastPartOfBundleIdentifier (JavaCall c) => Device.GetString (Device.GetStaticField (c.Class, "appIdentifier") as IntPtr? ?? IntPtr.Zero)?.Split ('.').Last ();
+
+		[Java ("userPreferredLanguage")]
+		static object UserPreferredLanguage (JavaCall c) => CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
+
+		// The language as Java's Locale writes it, with its country: "en_US".
+		[Java ("lookupMappedLanguage")]
+		static object LookupMappedLanguage (JavaCall c) => CultureInfo.CurrentCulture.Name.Replace ('-', '_');
+
+		[Java ("standardizedLocalTime")]
+		static object StandardizedLocalTime (JavaCall c) => DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 	}
 
 	// initWithDictionary keeps the dictionary; objectFromPath walks it one "/"-separated key at a time.
