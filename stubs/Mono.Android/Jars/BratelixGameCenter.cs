@@ -31,18 +31,17 @@ namespace Jars
 		static object CardPay (JavaCall call) => BratelixErrorCode.PayForCardFailed;
 	}
 
-	// Its login and pay methods are not bound (only their ids are declared), so any signature is taken;
-	// the listener is the last argument.
+	// Login and the pay flows answer through their listener, the last argument.
 	[Jar ("com/bratelix/gamecenter/sdk/MiCommplatform")]
 	static class BratelixMiCommplatform
 	{
-		[Java ("miLogin")]
+		[Java ("miLogin", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/OnLoginProcessListener;)V")]
 		static object Login (JavaCall call)
 			=> Device.Call ((IntPtr) call.Args [call.Args.Length - 1], "finishLoginProcess", "(ILcom/bratelix/gamecenter/sdk/entry/MiAccountInfo;)V", BratelixErrorCode.LoginFail, IntPtr.Zero);
 
-		[Java ("miSolteVik")]
-		[Java ("miSolteVikOnline")]
-		[Java ("miSolteVikOffline")]
+		[Java ("miSolteVik", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfo;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V")]
+		[Java ("miSolteVikOnline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOnline;Landroid/os/Bundle;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V")]
+		[Java ("miSolteVikOffline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V")]
 		static object Pay (JavaCall call) => Device.Call ((IntPtr) call.Args [call.Args.Length - 1], "finishPayProcess", "(I)V", BratelixErrorCode.PayFailure);
 	}
 

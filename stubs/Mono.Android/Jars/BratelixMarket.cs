@@ -1,6 +1,5 @@
 // Stand-in for the Java side of the market SDK (com.bratelix.market.sdk) on the device: the update check
-// answers "no update" (STATUS_NO_UPDATE, no response) through the listener set on the agent. update is
-// not bound (only its id is declared), so any signature is taken.
+// answers "no update" (STATUS_NO_UPDATE, no response) through the listener set on the agent.
 using System;
 using Android.Runtime;
 
@@ -11,7 +10,7 @@ namespace Jars
 	{
 		const int StatusNoUpdate = 1; // UpdateStatus.STATUS_NO_UPDATE
 
-		[Java ("update")]
+		[Java ("update", "(Landroid/content/Context;)V")]
 		static object Update (JavaCall call)
 		{
 			var listener = Device.GetField (call.This, "updateListener") as IntPtr? ?? IntPtr.Zero;

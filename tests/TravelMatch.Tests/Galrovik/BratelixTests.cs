@@ -61,7 +61,7 @@ namespace TravelMatch.Tests.Galrovik
 		public void LoginAnswersNotSignedIn ()
 		{
 			var listener = new Listener ();
-			Device.Call (MiCommplatform.Instance.Handle, "miLogin", "(Landroid/app/Activity;L" + Sdk + "OnLoginProcessListener;)V", new Activity (), listener);
+			MiCommplatform.Instance.MiLogin (new Activity (), listener);
 			Assert.Equal ((E.MiBratelixGamecenterErrorLoginFail, null), (listener.Code, listener.Account));
 
 			var service = Service ();
@@ -84,8 +84,7 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Equal ((offline.Handle, "app", bundle.Handle), ((IntPtr) call.Args [0], call.StringArg (1), (IntPtr) call.Args [2]));
 
 			var listener = new Listener ();
-			Device.Call (MiCommplatform.Instance.Handle, "miSolteVikOnline", "(Landroid/app/Activity;L" + Sdk + "entry/MiBuyInfoOnline;Landroid/os/Bundle;L" + Sdk + "OnPayProcessListener;)V",
-				new Activity (), online, bundle, listener);
+			MiCommplatform.Instance.MiSolteVikOnline (new Activity (), online, bundle, listener);
 			Assert.Equal (E.MiBratelixPaymentErrorPayFailure, listener.Code);
 		}
 
@@ -172,7 +171,7 @@ namespace TravelMatch.Tests.Galrovik
 			EventHandler<BratelixUpdateEventArgs> first = (s, e) => status = e.P0, second = (s, e) => other = e.P0;
 			agent.UpdateEvent += first;
 			agent.UpdateEvent += second;
-			Device.Call (agent.Handle, "update", "(Landroid/content/Context;)V", IntPtr.Zero);
+			agent.Update (new Activity ());
 			Assert.Equal ((UpdateStatus.StatusNoUpdate, UpdateStatus.StatusNoUpdate), (status, other));
 			agent.UpdateEvent -= first;
 			Assert.Single (Device.Calls ("setUpdateListener"), c => c.This == agent.Handle);

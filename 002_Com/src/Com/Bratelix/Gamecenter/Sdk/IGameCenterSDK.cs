@@ -13,12 +13,16 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 	public interface IGameCenterSDK : global::Android.OS.IInterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='getUnionList' and count(parameter)=0]"
-		[Register ("getUnionList", "()Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetUnionListHandler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse UnionList { get; }
+		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse UnionList {
+			[Register ("getUnionList", "()Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetUnionListHandler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+			get;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='getVipList' and count(parameter)=0]"
-		[Register ("getVipList", "()Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetVipListHandler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
-		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse VipList { get; }
+		global::Com.Bratelix.Gamecenter.Sdk.Gam.MiGamMessageResponse VipList {
+			[Register ("getVipList", "()Lcom/bratelix/gamecenter/sdk/gam/MiGamMessageResponse;", "GetGetVipListHandler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]
+			get;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/interface[@name='IGameCenterSDK']/method[@name='ConnService' and count(parameter)=2 and parameter[1][@type='com.bratelix.gamecenter.sdk.entry.MiAppInfo'] and parameter[2][@type='java.lang.String']]"
 		[Register ("ConnService", "(Lcom/bratelix/gamecenter/sdk/entry/MiAppInfo;Ljava/lang/String;)Z", "GetConnService_Lcom_bratelix_gamecenter_sdk_entry_MiAppInfo_Ljava_lang_String_Handler:Com.Bratelix.Gamecenter.Sdk.IGameCenterSDKInvoker, Galrovik", ApiSince=1, NoAcw=true)]

@@ -219,16 +219,52 @@ namespace Com.Bratelix.Gamecenter.Sdk
  
  
 		static IntPtr id_miLogin_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_OnLoginProcessListener_;
- 
+		[global::Android.Runtime.Register ("miLogin", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/OnLoginProcessListener;)V", "")]
+		public unsafe void MiLogin (global::Android.App.Activity p0, global::Com.Bratelix.Gamecenter.Sdk.IOnLoginProcessListener p1)
+		{
+			if (id_miLogin_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_OnLoginProcessListener_ == IntPtr.Zero)
+				id_miLogin_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_OnLoginProcessListener_ = JNIEnv.GetMethodID (class_ref, "miLogin", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/OnLoginProcessListener;)V");
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_miLogin_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_OnLoginProcessListener_, new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
  
 		static IntPtr id_miSolteVik_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfo_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_;
- 
+		[global::Android.Runtime.Register ("miSolteVik", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfo;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V", "")]
+		public unsafe void MiSolteVik (global::Android.App.Activity p0, global::Com.Bratelix.Gamecenter.Sdk.Entry.MiBuyInfo p1, global::Com.Bratelix.Gamecenter.Sdk.IOnPayProcessListener p2)
+		{
+			if (id_miSolteVik_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfo_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ == IntPtr.Zero)
+				id_miSolteVik_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfo_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ = JNIEnv.GetMethodID (class_ref, "miSolteVik", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfo;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V");
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_miSolteVik_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfo_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+			} finally {
+			}
+		}
  
 		static IntPtr id_miSolteVikOffline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_;
- 
+		[global::Android.Runtime.Register ("miSolteVikOffline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V", "")]
+		public unsafe void MiSolteVikOffline (global::Android.App.Activity p0, global::Com.Bratelix.Gamecenter.Sdk.Entry.MiBuyInfoOffline p1, global::Com.Bratelix.Gamecenter.Sdk.IOnPayProcessListener p2)
+		{
+			if (id_miSolteVikOffline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ == IntPtr.Zero)
+				id_miSolteVikOffline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ = JNIEnv.GetMethodID (class_ref, "miSolteVikOffline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V");
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_miSolteVikOffline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+			} finally {
+			}
+		}
  
 		static IntPtr id_miSolteVikOnline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOnline_Landroid_os_Bundle_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_;
- 
+		[global::Android.Runtime.Register ("miSolteVikOnline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOnline;Landroid/os/Bundle;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V", "")]
+		public unsafe void MiSolteVikOnline (global::Android.App.Activity p0, global::Com.Bratelix.Gamecenter.Sdk.Entry.MiBuyInfoOnline p1, global::Android.OS.Bundle p2, global::Com.Bratelix.Gamecenter.Sdk.IOnPayProcessListener p3)
+		{
+			if (id_miSolteVikOnline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOnline_Landroid_os_Bundle_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ == IntPtr.Zero)
+				id_miSolteVikOnline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOnline_Landroid_os_Bundle_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_ = JNIEnv.GetMethodID (class_ref, "miSolteVikOnline", "(Landroid/app/Activity;Lcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOnline;Landroid/os/Bundle;Lcom/bratelix/gamecenter/sdk/OnPayProcessListener;)V");
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_miSolteVikOnline_Landroid_app_Activity_Lcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOnline_Landroid_os_Bundle_Lcom_bratelix_gamecenter_sdk_OnPayProcessListener_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+			}
+		}
  
 		static IntPtr id_newSDKInstalled_Landroid_app_Activity_;
  

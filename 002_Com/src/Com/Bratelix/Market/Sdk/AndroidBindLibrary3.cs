@@ -81,6 +81,13 @@ namespace Com.Bratelix.Market.Sdk
         }
 
         static IntPtr id_update_Landroid_content_Context_;
+        [global::Android.Runtime.Register ("update", "(Landroid/content/Context;)V", "")]
+        public unsafe void Update (global::Android.Content.Context p0)
+        {
+            if (id_update_Landroid_content_Context_ == IntPtr.Zero)
+                id_update_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "update", "(Landroid/content/Context;)V");
+            JNIEnv.CallVoidMethod (Handle, id_update_Landroid_content_Context_, new JValue (p0));
+        }
 
         public event EventHandler<BratelixUpdateEventArgs> UpdateEvent {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.bratelix.market.sdk']/interface[@name='BratelixUpdateListener']/method[@name='onUpdate' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.bratelix.market.sdk.UpdateResponse']]"

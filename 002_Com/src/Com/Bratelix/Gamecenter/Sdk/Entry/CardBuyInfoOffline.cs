@@ -21,6 +21,36 @@ namespace Com.Bratelix.Gamecenter.Sdk.Entry {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.bratelix.gamecenter.sdk.entry']/class[@name='CardBuyInfoOffline']/constructor[@name='CardBuyInfoOffline' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.bratelix.gamecenter.sdk.entry.CardType'] and parameter[4][@type='int'] and parameter[5][@type='com.bratelix.gamecenter.sdk.entry.MiBuyInfoOffline']]"
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_Lcom_bratelix_gamecenter_sdk_entry_CardType_ILcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_;
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Lcom/bratelix/gamecenter/sdk/entry/CardType;ILcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V", "")]
+		public unsafe CardBuyInfoOffline (string p0, string p1, global::Com.Bratelix.Gamecenter.Sdk.Entry.CardType p2, int p3, global::Com.Bratelix.Gamecenter.Sdk.Entry.MiBuyInfoOffline p4)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () != typeof (CardBuyInfoOffline)) {
+					SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;Lcom/bratelix/gamecenter/sdk/entry/CardType;ILcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V", new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3), new JValue (p4)),
+						JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;Lcom/bratelix/gamecenter/sdk/entry/CardType;ILcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V", new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3), new JValue (p4));
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_Ljava_lang_String_Lcom_bratelix_gamecenter_sdk_entry_CardType_ILcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_Ljava_lang_String_Lcom_bratelix_gamecenter_sdk_entry_CardType_ILcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/lang/String;Lcom/bratelix/gamecenter/sdk/entry/CardType;ILcom/bratelix/gamecenter/sdk/entry/MiBuyInfoOffline;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Lcom_bratelix_gamecenter_sdk_entry_CardType_ILcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3), new JValue (p4)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Lcom_bratelix_gamecenter_sdk_entry_CardType_ILcom_bratelix_gamecenter_sdk_entry_MiBuyInfoOffline_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.gamecenter.sdk.entry']/class[@name='CardBuyInfoOffline']/field[@name='CREATOR']"
 		[Register ("CREATOR")]
 		public static Android.OS.IParcelableCreator Creator {
