@@ -25,7 +25,7 @@ namespace TravelMatch.Tests.Galrovik
 
 		class PurchaseListener : Java.Lang.Object, IOnPurchaseListener
 		{
-			public int Init = int.MinValue, Billing = int.MinValue;
+			public int Init = int.MinValue, Billing = int.MinValue, Query = int.MinValue, Unsubscribe = int.MinValue;
 			public IDictionary Result;
 			public void OnInitFinish (int p0) => Init = p0;
 			public void OnBillingFinish (int p0, IDictionary p1) => (Billing, Result) = (p0, p1);
@@ -33,8 +33,8 @@ namespace TravelMatch.Tests.Galrovik
 			public void OnAfterDownload () { }
 			public void OnBeforeApply () { }
 			public void OnBeforeDownload () { }
-			public void OnQueryFinish (int p0, IDictionary p1) { }
-			public void OnUnsubscribeFinish (int p0) { }
+			public void OnQueryFinish (int p0, IDictionary p1) => (Query, Result) = (p0, p1);
+			public void OnUnsubscribeFinish (int p0) => Unsubscribe = p0;
 		}
 
 		[Fact]
@@ -50,6 +50,11 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Equal ("30000812345601", listener.Result [OnPurchaseListener.Paycode]);
 			Assert.Null (listener.Result [OnPurchaseListener.Tradeid]);
 			Assert.Equal (2, Device.Calls ("order").Last ().Args [2]);
+
+			purchase.Query (Context, "30000812345602", listener);
+			purchase.Unsubscribe (Context, "30000812345602", listener);
+			Assert.Equal ((CarrierBilling.NotPaid, CarrierBilling.NotPaid), (listener.Query, listener.Unsubscribe));
+			Assert.Equal ("30000812345602", listener.Result [OnPurchaseListener.Paycode]);
 		}
 
 		[Fact]
@@ -102,12 +107,13 @@ namespace TravelMatch.Tests.Galrovik
 			var answer = Device.Calls ("onFinishDownload").Last ();
 			Assert.Equal ((callback, "iap", (object) SAFFramework.ResultCodePluginNotExist), (answer.This, answer.StringArg (0), answer.Args [1]));
 
-			var framework = FromJava<SAFFramework> ("safiap/framework/sdk/SAFFramework");
+			var framework = new SAFFramework (Context);
 			var listener = new FrameworkListener ();
 			framework.Init (listener, "app-id");
 			Assert.Equal (SAFFramework.StatusInitSuccess, listener.Init);
 			framework.DownloadPlugin (listener, "iap");
 			Assert.Equal (SAFFramework.ResultCodePluginNotExist, listener.Download);
+			Assert.Equal (SAFFramework.ResultCodePluginNotExist, framework.GetPluginInfo ("iap"));
 		}
 
 		class EgameListener : Java.Lang.Object, IEgamePayListener
@@ -148,8 +154,20 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Equal ((service.Handle, "game-key"), ((IntPtr) init.Args [0], init.StringArg (1)));
 
 			var callback = new ExitCallBack ();
-			Device.Call (callback.Handle, "exit", "()V");
+			CheckTool.Exit (Context, callback);
 			Assert.Equal ("exit", callback.Chosen);
+		}
+
+		[Fact]
+		public void PadSdkBase64RoundTripsThroughTheStreamsItIsGiven ()
+		{
+			var encoder = new Com.Minetix.Mmwlan.Util.Base64Encoder ();
+			var data = new byte [] { 0, 1, 254, 255, 7 };
+			var encoded = new System.IO.MemoryStream ();
+			Assert.Equal (8, encoder.Encode (data, 0, data.Length, encoded));
+			var decoded = new System.IO.MemoryStream ();
+			Assert.Equal (data.Length, encoder.Decode (System.Text.Encoding.ASCII.GetString (encoded.ToArray ()), decoded));
+			Assert.Equal (data, decoded.ToArray ());
 		}
 
 		class ConfigureListener : Java.Lang.Object, IMMOnlineConfigureListener

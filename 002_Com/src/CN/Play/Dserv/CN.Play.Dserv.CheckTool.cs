@@ -54,6 +54,17 @@ namespace CN.Play.Dserv {
 		static IntPtr id_Cm_Ljava_lang_String_Ljava_lang_String_Landroid_content_Context_ZZZ;
 		static IntPtr id_e_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Exception_;
 		static IntPtr id_exit_Landroid_content_Context_Lcn_play_dserv_ExitCallBack_;
+		[Register ("exit", "(Landroid/content/Context;Lcn/play/dserv/ExitCallBack;)V", "")]
+		public static void Exit (global::Android.Content.Context p0, global::CN.Play.Dserv.IExitCallBack p1)
+		{
+			if (id_exit_Landroid_content_Context_Lcn_play_dserv_ExitCallBack_ == IntPtr.Zero)
+				id_exit_Landroid_content_Context_Lcn_play_dserv_ExitCallBack_ = JNIEnv.GetStaticMethodID (class_ref, "exit", "(Landroid/content/Context;Lcn/play/dserv/ExitCallBack;)V");
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_exit_Landroid_content_Context_Lcn_play_dserv_ExitCallBack_, new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
+
 		static IntPtr id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_isInit_Landroid_content_Context_;
 		static IntPtr id_isNetOk_Landroid_content_Context_;

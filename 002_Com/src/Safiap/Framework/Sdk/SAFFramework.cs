@@ -43,6 +43,32 @@ namespace Safiap.Framework.Sdk
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SAFFramework (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (((object) this).GetType () != typeof (SAFFramework)) {
+					SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;)V", new JValue (p0)),
+						JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (p0));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getFrameworkVersion;
 		/// <summary>
 		/// Method IDs are looked up lazily and kept for the life of the process; IntPtr.Zero means

@@ -118,5 +118,18 @@ namespace Safiap.Framework.Util {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
+
+		[Register ("getLogger", "(Ljava/lang/String;)Lsafiap/framework/util/MyLogger;", "")]
+		public static MyLogger GetLogger (string p0)
+		{
+			if (id_getLogger_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLogger_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getLogger", "(Ljava/lang/String;)Lsafiap/framework/util/MyLogger;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<MyLogger> (JNIEnv.CallStaticObjectMethod (class_ref, id_getLogger_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }
