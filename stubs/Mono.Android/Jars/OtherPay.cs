@@ -1,8 +1,9 @@
 // Stand-ins for the Java side of the other pay SDKs, billing services that are not rebuilt here:
 // the Unicom loader (com/unicom/dcLoader/Utils) keeps that it was initialised and answers every
-// payment "failed" through the listener it is handed; the Samsung IAP service
-// (com/sec/android/iap/IAPConnector) answers every command "payment canceled" through its callback;
-// the Selmelin security preferences (com/selmelin/omp/security) forget what they hold on clearAllData.
+// payment (pay, payOnline, payOnlineWithWostre) "failed" through the listener it is handed, the last
+// argument; the Samsung IAP service (com/sec/android/iap/IAPConnector) answers every command "payment
+// canceled" through its callback; the Selmelin security preferences (com/selmelin/omp/security)
+// forget what they hold on clearAllData.
 using System;
 using System.Linq;
 using Android.Runtime;
@@ -21,8 +22,11 @@ namespace Jars
 			return null;
 		}
 
-		[Java ("pay", "(Landroid/content/Context;Ljava/lang/String;Lcom/unicom/dcLoader/Utils$SoltevikPayResultListener;)V")]
-		static object Pay (JavaCall c) => Device.Call ((IntPtr) c.Args [2], "PayResult", "(Ljava/lang/String;IILjava/lang/String;)V", c.StringArg (1), Failed, 0, null);
+		[Java ("pay")]
+		[Java ("payOnline")]
+		[Java ("payOnlineWithWostre")]
+		static object Pay (JavaCall c)
+			=> Device.Call ((IntPtr) c.Args [c.Args.Length - 1], "PayResult", "(Ljava/lang/String;IILjava/lang/String;)V", c.StringArg (1), Failed, 0, null);
 	}
 
 	[Jar ("com/sec/android/iap/IAPConnector")]
