@@ -1,8 +1,9 @@
 // Stand-in for the Java side of the carrier billing SDKs and their servers (the MM purchase SDK, the pad
 // SDK, the SAF plugin framework, the Egame pay SDK, the DServ exit prompt): nothing is rebuilt and no
 // server is called. Init finishes, every order, query and unsubscribe answers unpaid, the pay plugin is
-// not there, and device-auth, certificate and device-name requests answer with no certificate; each
-// answer goes back through the listener the binding handed in. The exit prompt answers exit. The pad
+// not there, the framework's logger is made for the tag it is asked for, and device-auth, certificate
+// and device-name requests answer with no certificate; each answer goes back through the listener the
+// binding handed in. The exit prompt answers exit. The pad
 // SDK's Base64 and MD5 hand on to System.Convert and System.Security.Cryptography.
 using System;
 using System.Linq;
@@ -117,6 +118,19 @@ namespace Jars
 
 		[Java ("getPluginInfo", "(Ljava/lang/String;)I")]
 		static object GetPluginInfo (JavaCall c) => PluginNotExist;
+	}
+
+	// A logger for the tag it is asked for; what it is given to write is in the call log.
+	[Jar ("safiap/framework/util/MyLogger")]
+	static class CarrierPluginLogger
+	{
+		[Java ("getLogger", "(Ljava/lang/String;)Lsafiap/framework/util/MyLogger;")]
+		static object GetLogger (JavaCall c)
+		{
+			var logger = Device.AllocObject (c.Class);
+			Device.SetField (logger, "tag", (IntPtr) c.Args [0]);
+			return logger;
+		}
 	}
 
 	[Jar ("cn/play/dserv/CheckTool")]

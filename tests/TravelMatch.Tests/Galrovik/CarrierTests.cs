@@ -114,6 +114,8 @@ namespace TravelMatch.Tests.Galrovik
 			framework.DownloadPlugin (listener, "iap");
 			Assert.Equal (SAFFramework.ResultCodePluginNotExist, listener.Download);
 			Assert.Equal (SAFFramework.ResultCodePluginNotExist, framework.GetPluginInfo ("iap"));
+			Safiap.Framework.Util.MyLogger.GetLogger ("iap").D ("no plugin");
+			Assert.Equal ("no plugin", Device.Calls ("d").Last ().StringArg (0));
 		}
 
 		class EgameListener : Java.Lang.Object, IEgamePayListener
