@@ -3,8 +3,8 @@
 // server is called. Init finishes, every order, query and unsubscribe answers unpaid, the pay plugin is
 // not there, the framework's logger is made for the tag it is asked for, and device-auth, certificate
 // and device-name requests answer with no certificate; each answer goes back through the listener the
-// binding handed in. The exit prompt answers exit. The pad
-// SDK's Base64 and MD5 hand on to System.Convert and System.Security.Cryptography.
+// binding handed in. The exit prompt answers exit. The pad SDK's Base64 and MD5 hand on to
+// System.Convert and System.Security.Cryptography.
 using System;
 using System.Linq;
 using System.Collections.Generic;
