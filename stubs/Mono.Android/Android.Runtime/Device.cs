@@ -2,7 +2,8 @@
 // objects, classes, strings and arrays, stores fields, and dispatches Java method calls to a
 // managed override (through its [Register] connector), else to a Java-side stand-in (a [Jar]
 // class in this assembly), else to bean get/set/is on the object's fields, else to the Java
-// default. Every Java call is logged like logcat.
+// default. A Java enum's constants and values() come from its binding. Every Java call is logged
+// like logcat.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -306,6 +307,24 @@ namespace Android.Runtime
 			c.Super = FindClassLocked (super ?? "java/lang/Object");
 			if (jar.type != null)
 				AddJar (c, jar.type);
+			if (Bindings ().TryGetValue (c.Name, out var type) && type.IsSubclassOf (typeof (Java.Lang.Enum)))
+				AddEnumConstants (c, type);
+		}
+
+		// A Java enum: each bound static field of its own type holds one constant object, with its
+		// name and its ordinal in declaration order; values() answers them in order.
+		static void AddEnumConstants (JClass c, Type type)
+		{
+			var constants = new List<IntPtr> ();
+			foreach (var p in type.GetProperties (BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly)) {
+				var name = p.GetCustomAttribute<RegisterAttribute> ()?.Name;
+				if (p.PropertyType != type || name == null)
+					continue;
+				var constant = Add (new JObject { Class = c, Fields = { ["name"] = NewString (name), ["ordinal"] = constants.Count } });
+				c.Statics [name] = constant;
+				constants.Add (constant);
+			}
+			c.Jar ["values ()[L" + c.Name + ";"] = call => NewArrayObject (constants.ToArray (), "L" + c.Name + ";");
 		}
 
 		static void AddJar (JClass c, Type type)
