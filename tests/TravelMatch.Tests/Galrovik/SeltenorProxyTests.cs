@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Runtime;
@@ -46,7 +47,7 @@ namespace TravelMatch.Tests.Galrovik
 		}
 
 		[Fact]
-		public void LoginAnswersNotSignedInAndTheSdkLogoutReachesTheLogoutEventUntilItIsRemoved ()
+		public void LoginAnswersNotSignedInAndTheSdkEventsReachTheirHandlersUntilRemoved ()
 		{
 			var proxy = SeltenorProxy.Instance;
 			var login = new Answer ();
@@ -62,7 +63,22 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.Same (proxy, sender);
 			proxy.Logout -= onLogout;
 			Assert.Null (proxy.LogoutListener);
+
+			var heard = new List<string> ();
+			EventHandler<Seltenor.PurchaseEventArgs> first = (s, e) => heard.Add ("first " + e.P1), second = (s, e) => heard.Add ("second " + e.P1);
+			var (one, two) = (new Seltenor (), new Seltenor ());
+			one.PurchaseSuccess += first;
+			two.PurchaseSuccess += second;
+			PurchaseSucceeds ("a");
+			one.PurchaseSuccess -= first;
+			PurchaseSucceeds ("b");
+			two.PurchaseSuccess -= second;
+			Assert.Equal (new [] { "first a", "second a", "second b" }, heard);
 		}
+
+		// The SDK calls the purchase-success listener that Seltenor.setPurchaseSuccessListener set.
+		static void PurchaseSucceeds (string message)
+			=> Device.Call ((IntPtr) Device.GetStaticField ("com/seltenor/platform/android/Seltenor", "purchaseSuccessListener"), "onComplete", "(ILjava/lang/String;)V", 0, message);
 
 		[Fact]
 		public void PurchaseThroughItsDialogAndSmsPayAnswerUnpaid ()

@@ -323,9 +323,9 @@ namespace Com.Seltenor.Platform.Android
 		}
 
 		/// <summary>
-		/// Subscribing the first handler creates one implementor and registers it with
-		/// SetPurchaseSuccessListener. Later handlers are added to that same implementor, which is
-		/// held only through a weak reference.
+		/// Subscribing the first handler, on any instance, creates one implementor and registers it
+		/// with SetPurchaseSuccessListener. Later handlers are added to that same implementor, which
+		/// is held only through a weak reference.
 		/// </summary>
 		public event EventHandler<Com.Seltenor.Platform.Android.Seltenor.PurchaseEventArgs> PurchaseSuccess {
 			add {
@@ -347,8 +347,8 @@ namespace Com.Seltenor.Platform.Android
 		}
 
 		/// <summary>
-		/// The implementor is given this instance so that events are raised with this object as
-		/// their sender.
+		/// The implementor is given the instance that subscribes first, and events are raised with
+		/// that object as their sender.
 		/// </summary>
 		global::Com.Seltenor.Platform.Android.Seltenor.IPurchaseListenerImplementor __CreateIPurchaseListenerImplementor ()
 		{

@@ -565,9 +565,10 @@ namespace Com.Seltenor.Platform.Android
 
 		static IntPtr id_weixinPurchase_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		/// <summary>
-		/// Held weakly so that this object does not keep the listener implementor alive.
+		/// One for the class, as the Java listener that SetPurchaseSuccessListener sets is; held
+		/// weakly so that the class does not keep the listener implementor alive.
 		/// </summary>
-		System.WeakReference weak_implementor_SetPurchaseSuccessListener;
+		static System.WeakReference weak_implementor_SetPurchaseSuccessListener;
 		static Action<Com.Seltenor.Platform.Android.Seltenor.IPurchaseListener> setPurchaseSuccessListenerAction;
 		static Func<Com.Seltenor.Platform.Android.Seltenor.IPurchaseListenerImplementor, bool> purchaseListenerImplementorEmpty;
 		static Action<Com.Seltenor.Platform.Android.Seltenor.IPurchaseListener> clearPurchaseSuccessListenerAction;
