@@ -49,19 +49,19 @@ namespace TravelMatch.Tests.Galrovik
 		}
 
 		[Fact]
-		public void DownloadInfoIsSavedAndFoundAgainByItsUrl ()
+		public void DownloadRecordsAreSavedFoundByUrlAndPackageUpdatedAndDeleted ()
 		{
-			var info = FromJava<DownloadInfo> ("com/seltenor/platform/android/download/DownloadInfo");
-			info.DownloadUrl = "game.apk";
-			info.TotalSize = 1L << 33;
-			info.CompeleteSize = 512;
-			info.IsSend = 1;
-			var db = FromJava<DownloadDBHelper> ("com/seltenor/platform/android/download/DownloadDBHelper");
-			db.SaveInfo (info);
+			var db = DownloadDBHelper.GetInstance (new Activity ());
+			db.SaveInfo (new DownloadInfo ("Travel", "com.travel", "1.0", "1", "game.apk", 1L << 33, 512, 0, "u1", 1));
+			Assert.Equal ("game.apk", db.GetInfoByPackage ("com.travel").DownloadUrl);
 
-			var found = db.GetInfo ("game.apk");
-			Assert.Equal ((1L << 33, 512L, 1), (found.TotalSize, found.CompeleteSize, found.IsSend));
-			Assert.Null (db.GetInfo ("other.apk"));
+			db.UpdataInfos (1024, 7, "game.apk");
+			var found = DownloadDBHelper.GetInstance (new Activity ()).GetInfo ("game.apk");
+			Assert.Equal ((1L << 33, 1024L, 7L, 1), (found.TotalSize, found.CompeleteSize, found.LastModified, found.IsSend));
+
+			db.Delete ("game.apk");
+			Assert.Null (db.GetInfo ("game.apk"));
+			Assert.Null (db.GetInfoByPackage ("com.travel"));
 		}
 
 		class PurchaseFinished : global::Java.Lang.Object, IabHelper.IOnIabPurchaseFinishedListener
@@ -81,6 +81,28 @@ namespace TravelMatch.Tests.Galrovik
 			Assert.True (finished.Called);
 			Assert.NotNull (finished.Result);
 			Assert.Null (finished.Purchase);
+		}
+
+		class Billing : global::Java.Lang.Object, IabHelper.IOnIabSetupFinishedListener, IabHelper.IQueryInventoryFinishedListener
+		{
+			public IabResult Setup, Query;
+			public Inventory Inventory;
+			public void OnIabSetupFinished (IabResult p0) => Setup = p0;
+			public void OnQueryInventoryFinished (IabResult p0, Inventory p1) => (Query, Inventory) = (p0, p1);
+		}
+
+		[Fact]
+		public void BillingHelperSetupAndInventoryQueryAnswerBillingUnavailableWithAnInventory ()
+		{
+			var helper = new IabHelper (new Activity (), "key");
+			var billing = new Billing ();
+			helper.StartSetup (billing);
+			helper.QueryInventoryAsync (billing);
+
+			Assert.Equal (IabHelper.BillingResponseResultBillingUnavailable, Device.GetField (billing.Setup.Handle, "response"));
+			Assert.Equal (IabHelper.BillingResponseResultBillingUnavailable, Device.GetField (billing.Query.Handle, "response"));
+			Assert.NotNull (billing.Inventory);
+			Assert.NotNull (helper.QueryInventory (false, new List<string> { "gem_60" }));
 		}
 
 		[Fact]

@@ -207,6 +207,19 @@ namespace Com.Seltenor.Platform.Android.Download {
 			}
 		}
 
+		[Register ("getInstance", "(Landroid/content/Context;)Lcom/seltenor/platform/android/download/DownloadDBHelper;", "")]
+		public static unsafe global::Com.Seltenor.Platform.Android.Download.DownloadDBHelper GetInstance (global::Android.Content.Context p0)
+		{
+			if (id_getInstance_Landroid_content_Context_ == IntPtr.Zero)
+				id_getInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "(Landroid/content/Context;)Lcom/seltenor/platform/android/download/DownloadDBHelper;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Seltenor.Platform.Android.Download.DownloadDBHelper> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onCreate_Landroid_database_sqlite_SQLiteDatabase_;
 		static IntPtr id_onCreate_Landroid_database_sqlite_SQLiteDatabase_;
 		static Delegate GetOnCreate_Landroid_database_sqlite_SQLiteDatabase_Handler()
