@@ -50,6 +50,34 @@ namespace Com.Seltenor.Platform.Android {
 		/// </summary>
 		protected SelteNorLoginDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
+		public unsafe SelteNorLoginDialog (global::Android.Content.Context p0, string p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () != typeof (SelteNorLoginDialog)) {
+					SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;)V", new JValue (p0), new JValue (native_p1)),
+						JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;)V", new JValue (p0), new JValue (native_p1));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		/// <summary>
 		/// The field's type is the nested class SeltenorProgressDialog, hence the $ in the JNI
 		/// signature.
