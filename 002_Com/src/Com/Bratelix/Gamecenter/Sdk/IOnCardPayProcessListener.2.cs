@@ -7,7 +7,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 	/// change but the Java path cannot.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/OnCardPayProcessListener", "", "Com.Bratelix.Gamecenter.Sdk.IOnCardPayProcessListenerInvoker")]
-	public interface IOnCardPayProcessListener : IJavaObject {
+	public partial interface IOnCardPayProcessListener : IJavaObject {
 
 		/// <summary>
 		/// Card payment completion reports only an int.
