@@ -7,7 +7,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 	/// names must stay as registered.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/OnChargeProcessListener", "", "Com.Bratelix.Gamecenter.Sdk.IOnChargeProcessListenerInvoker")]
-	public interface IOnChargeProcessListener : IJavaObject {
+	public partial interface IOnChargeProcessListener : IJavaObject {
 
 		/// <summary>
 		/// The outcome is passed as a single int.

@@ -7,7 +7,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 	/// (ILcom/...).
 	/// </summary>
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/OnLoginProcessListener", "", "Com.Bratelix.Gamecenter.Sdk.IOnLoginProcessListenerInvoker")]
-	public interface IOnLoginProcessListener : IJavaObject {
+	public partial interface IOnLoginProcessListener : IJavaObject {
 
 		/// <summary>
 		/// Both the code and the account object come from Java. Their meaning is set by that side.

@@ -6,7 +6,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 	/// This is the generic payment listener, which gets a single int on completion.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/bratelix/gamecenter/sdk/OnPayProcessListener", "", "Com.Bratelix.Gamecenter.Sdk.IOnPayProcessListenerInvoker")]
-	public interface IOnPayProcessListener : IJavaObject {
+	public partial interface IOnPayProcessListener : IJavaObject {
 
 		/// <summary>
 		/// The signature (I)V means an int argument and no return value.
