@@ -506,7 +506,7 @@ private static global::Match.ExchangeDialog.Resource Read(global::Match.Exchange
                 default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), tmp1); return default;
             }
         }
-// The Serializer names no member of these types: written as empty messages (WriteEmpty and ReadEmpty, Serializer.11.cs).
+// The Serializer names no member of these types: written as empty messages (WriteEmpty and ReadEmpty, Serializer.ValueTypes.cs).
 private static void Write(global::Match.GameProgress value, pb::ProtoWriter dest) => WriteEmpty(value);
 private static global::Match.GameProgress Read(global::Match.GameProgress value, pb::ProtoReader source) => ReadEmpty(value, source);
 private static void Write(global::Match.GameProgressExtraData value, pb::ProtoWriter dest) => WriteEmpty(value);
