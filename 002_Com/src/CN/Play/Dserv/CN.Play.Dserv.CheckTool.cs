@@ -76,18 +76,18 @@ namespace CN.Play.Dserv {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.play.dserv']/class[@name='CheckTool']/field[@name='ACT_FEE_CANCEL']"
 		[Register ("ACT_FEE_CANCEL")]
-		public const int ActFeeCancel = (int) 34;
+		public const int ActFeeCancel = 34;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.play.dserv']/class[@name='CheckTool']/field[@name='ACT_FEE_FAIL']"
 		[Register ("ACT_FEE_FAIL")]
-		public const int ActFeeFail = (int) 33;
+		public const int ActFeeFail = 33;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.play.dserv']/class[@name='CheckTool']/field[@name='ACT_FEE_INIT']"
 		[Register ("ACT_FEE_INIT")]
-		public const int ActFeeInit = (int) 31;
+		public const int ActFeeInit = 31;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.play.dserv']/class[@name='CheckTool']/field[@name='ACT_FEE_OK']"
 		[Register ("ACT_FEE_OK")]
-		public const int ActFeeOk = (int) 32;
+		public const int ActFeeOk = 32;
 	}
 }

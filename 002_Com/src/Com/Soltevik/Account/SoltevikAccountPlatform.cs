@@ -1274,99 +1274,99 @@ namespace Com.Soltevik.Account {
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='API_VERSION']"
 			[Register ("API_VERSION")]
-			public const int ApiVersion = (int) 3;
+			public const int ApiVersion = 3;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_ANDROID_SDK_VERSION_TOOOLD']"
 			[Register ("CODE_ANDROID_SDK_VERSION_TOOOLD")]
-			public const int CodeAndroidSdkVersionTooold = (int) -7;
+			public const int CodeAndroidSdkVersionTooold = -7;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_BUSY']"
 			[Register ("CODE_BUSY")]
-			public const int CodeBusy = (int) -2;
+			public const int CodeBusy = -2;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_FAILURE']"
 			[Register ("CODE_FAILURE")]
-			public const int CodeFailure = (int) -1;
+			public const int CodeFailure = -1;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_INSUFFICIENT_FUNDS']"
 			[Register ("CODE_INSUFFICIENT_FUNDS")]
-			public const int CodeInsufficientFunds = (int) -105;
+			public const int CodeInsufficientFunds = -105;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_NOT_CORRECTLY_INITED']"
 			[Register ("CODE_NOT_CORRECTLY_INITED")]
-			public const int CodeNotCorrectlyInited = (int) -3;
+			public const int CodeNotCorrectlyInited = -3;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_NO_ACCOUNT']"
 			[Register ("CODE_NO_ACCOUNT")]
-			public const int CodeNoAccount = (int) -5;
+			public const int CodeNoAccount = -5;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_REFRESH_TOKEN_NOT_FOUND']"
 			[Register ("CODE_REFRESH_TOKEN_NOT_FOUND")]
-			public const int CodeRefreshTokenNotFound = (int) -101;
+			public const int CodeRefreshTokenNotFound = -101;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_SUCCESS']"
 			[Register ("CODE_SUCCESS")]
-			public const int CodeSuccess = (int) 0;
+			public const int CodeSuccess = 0;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_USER_CANCELED']"
 			[Register ("CODE_USER_CANCELED")]
-			public const int CodeUserCanceled = (int) -4;
+			public const int CodeUserCanceled = -4;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='CODE_USER_ORDER_BIZ_NOT_FOUND']"
 			[Register ("CODE_USER_ORDER_BIZ_NOT_FOUND")]
-			public const int CodeUserOrderBizNotFound = (int) -6;
+			public const int CodeUserOrderBizNotFound = -6;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_ACCOUNT_SWITCH_IND']"
 			[Register ("MSG_ACCOUNT_SWITCH_IND")]
-			public const int MsgAccountSwitchInd = (int) 10003;
+			public const int MsgAccountSwitchInd = 10003;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_ERROR_IND']"
 			[Register ("MSG_ERROR_IND")]
-			public const int MsgErrorInd = (int) 1008;
+			public const int MsgErrorInd = 1008;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_LOGIN_RESULT']"
 			[Register ("MSG_LOGIN_RESULT")]
-			public const int MsgLoginResult = (int) 10001;
+			public const int MsgLoginResult = 10001;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_LOGOUT_IND']"
 			[Register ("MSG_LOGOUT_IND")]
-			public const int MsgLogoutInd = (int) 10002;
+			public const int MsgLogoutInd = 10002;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_LOGOUT_RESULT']"
 			[Register ("MSG_LOGOUT_RESULT")]
-			public const int MsgLogoutResult = (int) 1007;
+			public const int MsgLogoutResult = 1007;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_REFRESH_ACCESS_TOKEN']"
 			[Register ("MSG_REFRESH_ACCESS_TOKEN")]
-			public const int MsgRefreshAccessToken = (int) 1004;
+			public const int MsgRefreshAccessToken = 1004;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_REFRESH_POINT']"
 			[Register ("MSG_REFRESH_POINT")]
-			public const int MsgRefreshPoint = (int) 1006;
+			public const int MsgRefreshPoint = 1006;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='MSG_WOPAYVERIFY_RESULT']"
 			[Register ("MSG_WOPAYVERIFY_RESULT")]
-			public const int MsgWopayverifyResult = (int) 1005;
+			public const int MsgWopayverifyResult = 1005;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='SCREEN_ORIENTATION_AUTO']"
 			[Register ("SCREEN_ORIENTATION_AUTO")]
-			public const int ScreenOrientationAuto = (int) 0;
+			public const int ScreenOrientationAuto = 0;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='SCREEN_ORIENTATION_LANDSCAPE']"
 			[Register ("SCREEN_ORIENTATION_LANDSCAPE")]
-			public const int ScreenOrientationLandscape = (int) 2;
+			public const int ScreenOrientationLandscape = 2;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='SCREEN_ORIENTATION_PORTRAIT']"
 			[Register ("SCREEN_ORIENTATION_PORTRAIT")]
-			public const int ScreenOrientationPortrait = (int) 1;
+			public const int ScreenOrientationPortrait = 1;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='SCREEN_ORIENTATION_SENSOR_LANDSCAPE']"
 			[Register ("SCREEN_ORIENTATION_SENSOR_LANDSCAPE")]
-			public const int ScreenOrientationSensorLandscape = (int) 4;
+			public const int ScreenOrientationSensorLandscape = 4;
 			
 			// Metadata.xml                    XPath field reference: path="/api/package[@name='com.soltevik.account']/interface[@name='SoltevikAccountPlatform.InterfaceConsts']/field[@name='SCREEN_ORIENTATION_SENSOR_PORTRAIT']"
 			[Register ("SCREEN_ORIENTATION_SENSOR_PORTRAIT")]
-			public const int ScreenOrientationSensorPortrait = (int) 3;
+			public const int ScreenOrientationSensorPortrait = 3;
 		}
 	
 	}

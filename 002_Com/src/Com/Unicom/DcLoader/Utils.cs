@@ -115,119 +115,119 @@ namespace Com.Unicom.DcLoader {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CALLED_ERROR']"
 		[Register ("CALLED_ERROR")]
-		public const int CalledError = (int) -2;
+		public const int CalledError = -2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL']"
 		[Register ("CANCEL")]
-		public const int Cancel = (int) 3;
+		public const int Cancel = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_CHANGECODE']"
 		[Register ("CANCEL_CHANGECODE")]
-		public const int CancelChangecode = (int) 29;
+		public const int CancelChangecode = 29;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_CHINAMOBILE']"
 		[Register ("CANCEL_CHINAMOBILE")]
-		public const int CancelChinamobile = (int) 31;
+		public const int CancelChinamobile = 31;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_FIRSTPAGE']"
 		[Register ("CANCEL_FIRSTPAGE")]
-		public const int CancelFirstpage = (int) 26;
+		public const int CancelFirstpage = 26;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_OTHERPAYPAGE']"
 		[Register ("CANCEL_OTHERPAYPAGE")]
-		public const int CancelOtherpaypage = (int) 28;
+		public const int CancelOtherpaypage = 28;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_VACPAYPAGE']"
 		[Register ("CANCEL_VACPAYPAGE")]
-		public const int CancelVacpaypage = (int) 27;
+		public const int CancelVacpaypage = 27;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='CANCEL_VACYZM']"
 		[Register ("CANCEL_VACYZM")]
-		public const int CancelVacyzm = (int) 30;
+		public const int CancelVacyzm = 30;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='DX_SMS_SEND']"
 		[Register ("DX_SMS_SEND")]
-		public const int DxSmsSend = (int) 13;
+		public const int DxSmsSend = 13;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='FAILED']"
 		[Register ("FAILED")]
-		public const int Failed = (int) 2;
+		public const int Failed = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='INITED']"
 		[Register ("INITED")]
-		public const int Inited = (int) -1;
+		public const int Inited = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='INIT_FIALD']"
 		[Register ("INIT_FIALD")]
-		public const int InitFiald = (int) 101010;
+		public const int InitFiald = 101010;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='INIT_ING']"
 		[Register ("INIT_ING")]
-		public const int InitIng = (int) 101011;
+		public const int InitIng = 101011;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='KEY_CURRENTLOADPATH']"
 		[Register ("KEY_CURRENTLOADPATH")]
-		public const string KeyCurrentloadpath = (string) "sdk_currentloadpath";
+		public const string KeyCurrentloadpath = "sdk_currentloadpath";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='KEY_LASTUPDATETIME']"
 		[Register ("KEY_LASTUPDATETIME")]
-		public const string KeyLastupdatetime = (string) "sdk_lastupdatetime";
+		public const string KeyLastupdatetime = "sdk_lastupdatetime";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='KEY_LOADPATH']"
 		[Register ("KEY_LOADPATH")]
-		public const string KeyLoadpath = (string) "sdk_loadpath";
+		public const string KeyLoadpath = "sdk_loadpath";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='KEY_REALOAD']"
 		[Register ("KEY_REALOAD")]
-		public const string KeyReaload = (string) "sdk_reinit";
+		public const string KeyReaload = "sdk_reinit";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='LOAD']"
 		[Register ("LOAD")]
-		public const string Load = (string) "sdk_load_info";
+		public const string Load = "sdk_load_info";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='MONTH_SEND']"
 		[Register ("MONTH_SEND")]
-		public const int MonthSend = (int) 11;
+		public const int MonthSend = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SMS_SEND']"
 		[Register ("SMS_SEND")]
-		public const int SmsSend = (int) 5;
+		public const int SmsSend = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUBCOMMIT_SZF']"
 		[Register ("SUBCOMMIT_SZF")]
-		public const int SubcommitSzf = (int) 24;
+		public const int SubcommitSzf = 24;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUBCOMMIT_VAC']"
 		[Register ("SUBCOMMIT_VAC")]
-		public const int SubcommitVac = (int) 20;
+		public const int SubcommitVac = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUBCOMMIT_WEBALIPAY']"
 		[Register ("SUBCOMMIT_WEBALIPAY")]
-		public const int SubcommitWebalipay = (int) 22;
+		public const int SubcommitWebalipay = 22;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUCCESS']"
 		[Register ("SUCCESS")]
-		public const int Success = (int) 1;
+		public const int Success = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUCCESS_EXCHANGECODE']"
 		[Register ("SUCCESS_EXCHANGECODE")]
-		public const int SuccessExchangecode = (int) 25;
+		public const int SuccessExchangecode = 25;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUCCESS_KALIPAY']"
 		[Register ("SUCCESS_KALIPAY")]
-		public const int SuccessKalipay = (int) 23;
+		public const int SuccessKalipay = 23;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='SUCCESS_SMS']"
 		[Register ("SUCCESS_SMS")]
-		public const int SuccessSms = (int) 21;
+		public const int SuccessSms = 21;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='UNMONTH_SEND']"
 		[Register ("UNMONTH_SEND")]
-		public const int UnmonthSend = (int) 12;
+		public const int UnmonthSend = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.unicom.dcLoader']/class[@name='Utils']/field[@name='VAC_SEND']"
 		[Register ("VAC_SEND")]
-		public const int VacSend = (int) 8;
+		public const int VacSend = 8;
 
 		static IntPtr id_getInstances;
 		/// <summary>

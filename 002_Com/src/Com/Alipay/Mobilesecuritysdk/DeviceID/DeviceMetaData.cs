@@ -9,19 +9,19 @@ namespace Com.Alipay.Mobilesecuritysdk.DeviceID {
 	public partial class DeviceMetaData : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alipay.mobilesecuritysdk.deviceID']/class[@name='DeviceMetaData']/field[@name='AUTH']"
 		[global::Android.Runtime.Register ("AUTH")]
-		public const string Auth = (string) "content://com.alipay.mobilesecuritysdk.deviceID.DeviceContentProvider";
+		public const string Auth = "content://com.alipay.mobilesecuritysdk.deviceID.DeviceContentProvider";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alipay.mobilesecuritysdk.deviceID']/class[@name='DeviceMetaData']/field[@name='DATABASE_NAME']"
 		[global::Android.Runtime.Register ("DATABASE_NAME")]
-		public const string DatabaseName = (string) "device.db";
+		public const string DatabaseName = "device.db";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alipay.mobilesecuritysdk.deviceID']/class[@name='DeviceMetaData']/field[@name='DATABASE_VER']"
 		[global::Android.Runtime.Register ("DATABASE_VER")]
-		public const int DatabaseVer = (int) 1;
+		public const int DatabaseVer = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alipay.mobilesecuritysdk.deviceID']/class[@name='DeviceMetaData']/field[@name='DEVICE_TABLE_NAME']"
 		[global::Android.Runtime.Register ("DEVICE_TABLE_NAME")]
-		public const string DeviceTableName = (string) "devices";
+		public const string DeviceTableName = "devices";
 
 		/// <summary>
 		/// Cached global reference to the Java class, filled lazily by JNIEnv.FindClass through

@@ -10,7 +10,7 @@ namespace Com.Bratelix.Gamecenter.Sdk
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.gamecenter.sdk']/class[@name='MiSdkAction']/field[@name='SDK_ACTION_ENTRANCE']"
 		[global::Android.Runtime.Register ("SDK_ACTION_ENTRANCE")]
-		public const string SdkActionEntrance = (string) "com.bratelix.sdk.window.SHOW_ACTIVITY";
+		public const string SdkActionEntrance = "com.bratelix.sdk.window.SHOW_ACTIVITY";
 		/// <summary>
 		/// Cached JNI global reference to the Java MiSdkAction class, filled lazily by class_ref.
 		/// SdkActionEntrance is a const string, so its value is compiled into callers and does not

@@ -10,27 +10,27 @@ namespace Com.Bratelix.Market.Sdk
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_FAILED']"
         [global::Android.Runtime.Register("STATUS_FAILED")]
-        public const int StatusFailed = (int) 4;
+        public const int StatusFailed = 4;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_LOCAL_APP_FAILED']"
         [global::Android.Runtime.Register("STATUS_LOCAL_APP_FAILED")]
-        public const int StatusLocalAppFailed = (int) 5;
+        public const int StatusLocalAppFailed = 5;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_NO_NET']"
         [global::Android.Runtime.Register("STATUS_NO_NET")]
-        public const int StatusNoNet = (int) 3;
+        public const int StatusNoNet = 3;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_NO_UPDATE']"
         [global::Android.Runtime.Register("STATUS_NO_UPDATE")]
-        public const int StatusNoUpdate = (int) 1;
+        public const int StatusNoUpdate = 1;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_NO_WIFI']"
         [global::Android.Runtime.Register("STATUS_NO_WIFI")]
-        public const int StatusNoWifi = (int) 2;
+        public const int StatusNoWifi = 2;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.bratelix.market.sdk']/class[@name='UpdateStatus']/field[@name='STATUS_UPDATE']"
         [global::Android.Runtime.Register("STATUS_UPDATE")]
-        public const int StatusUpdate = (int) 0;
+        public const int StatusUpdate = 0;
 
         /// <summary>
         /// Wraps a Java reference handed over by the runtime.

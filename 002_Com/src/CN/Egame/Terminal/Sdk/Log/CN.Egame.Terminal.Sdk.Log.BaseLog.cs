@@ -26,11 +26,11 @@ namespace CN.Egame.Terminal.Sdk.Log {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.egame.terminal.sdk.log']/class[@name='BaseLog']/field[@name='POLICY_OFF_LINE']"
 		[Register ("POLICY_OFF_LINE")]
-		public const int PolicyOffLine = (int) 0;
+		public const int PolicyOffLine = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.egame.terminal.sdk.log']/class[@name='BaseLog']/field[@name='POLICY_ON_LINE']"
 		[Register ("POLICY_ON_LINE")]
-		public const int PolicyOnLine = (int) 1;
+		public const int PolicyOnLine = 1;
 
 		/// <summary>
 		/// Cached method IDs; each stays zero until its method is first called.
