@@ -180,7 +180,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// GetObject with DoNotTransfer wraps the existing Java object and leaves its reference
 			// with the caller. A null handle gives a null MiAppInfo, which is passed on unchanged.
-			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = (global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// JNIEnv.GetString copies the Java string into a managed string, so the handler gets
 			// its own value. A null Java string becomes null.
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
@@ -784,7 +784,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		static void n_OpenAppReport_Lcom_bratelix_gamecenter_sdk_entry_MiAppInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = (global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OpenAppReport (p0, p1);
 		}
@@ -809,7 +809,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		static void n_OpenAppReportForInit_Lcom_bratelix_gamecenter_sdk_entry_MiAppInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = (global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Entry.MiAppInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OpenAppReportForInit (p0, p1);
 		}
@@ -933,7 +933,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			// The array is copied in and written back after the call. The MiliaoInfo on the next
 			// line is a wrapped reference and is not copied.
 			global::Com.Bratelix.Gamecenter.Sdk.Gam.GamMetaInfo[] p3 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.GamMetaInfo[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Bratelix.Gamecenter.Sdk.Gam.GamMetaInfo));
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p4 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p4, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p4 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p4, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SendInviteMessage (p0, p1, p2, p3, p4));
 			// Write-back runs only when a Java array was passed. A null stays null on both sides.
 			if (p3 != null)
@@ -964,7 +964,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p3 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p3 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p3, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SendInviteMessageNew (p0, p1, p2, p3));
 			return __ret;
 		}
@@ -1038,7 +1038,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p4 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p4, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p4 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p4, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ShareToMiTalkForImgAndUrl (p0, p1, p2, p3, p4));
 			return __ret;
 		}
@@ -1063,7 +1063,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		static IntPtr n_ShareToMiliao_Lcom_bratelix_gamecenter_sdk_gam_MiliaoInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p0 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p0 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
@@ -1092,7 +1092,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 			global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.GameCenterSDKStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p2 = (global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo) global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo p2 = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.Gam.MiliaoInfo> (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ShareToMiliaoForLargeImg (p0, p1, p2));
 			return __ret;
 		}

@@ -2073,8 +2073,7 @@ namespace Com.Bratelix.Gamecenter.Sdk {
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bratelix.Gamecenter.Sdk.IGameCenterSDK __this = global::Java.Lang.Object.GetObject<global::Com.Bratelix.Gamecenter.Sdk.IGameCenterSDK> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The cast selects the IInterface member explicitly.
-			return JNIEnv.ToLocalJniHandle (((global::Android.OS.IInterface) __this).AsBinder ());
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
 	}
 
