@@ -118,7 +118,7 @@ namespace Match
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
-			SeltenorProxy.Instance.OnActivityResult(this, (int)requestCode, (int)resultCode, data);
+			SeltenorProxy.Instance.OnActivityResult(this, requestCode, (int)resultCode, data);
 			Lime.ActivityDelegate.Instance.OnActivityResult (requestCode, resultCode, data);
         }
 	}
