@@ -8,828 +8,813 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     /// load values into the wrong members or lose them. Numbers 3 to 8, 10, 17 and 19 are never
     /// written here.
     /// </summary>
-    private static void Write(Match.ApplicationData a, ProtoBuf.ProtoWriter b)
+    private static void Write(Match.ApplicationData value, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted; a subclass instance throws rather than being saved
         // without its extra members.
-        if ((object)a.GetType() != (object)typeof(Match.ApplicationData))
+        if ((object)value.GetType() != (object)typeof(Match.ApplicationData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.ApplicationData), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.ApplicationData), value.GetType());
         }
         // Floats go out as Fixed32, always four bytes, so a volume of 0.5 costs a one-byte header
         // plus four bytes even when it is a default value.
-        float musicVolume = a.MusicVolume;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
-        ProtoBuf.ProtoWriter.WriteSingle(musicVolume, b);
-        float effectsVolume = a.EffectsVolume;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
-        ProtoBuf.ProtoWriter.WriteSingle(effectsVolume, b);
+        float musicVolume = value.MusicVolume;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(musicVolume, writer);
+        float effectsVolume = value.EffectsVolume;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(effectsVolume, writer);
         // A null Progress writes nothing at all, so on reading field 9 is absent and whatever
         // Progress the target already holds is kept.
-        Match.GameProgress progress = a.Progress;
+        Match.GameProgress progress = value.Progress;
         if (progress != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(progress, b);
-            Serializer.Write(progress, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(progress, writer);
+            Serializer.Write(progress, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Non-nullable DateTime fields are always written, even at their default value; BclHelpers
         // encodes them as a nested message, hence the String (length-delimited) wire type.
-        System.DateTime lastLifeCheckTime = a._LastLifeCheckTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-        ProtoBuf.BclHelpers.WriteDateTime(lastLifeCheckTime, b);
-        int secondsUntilNextLife = a._SecondsUntilNextLife;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(secondsUntilNextLife, b);
-        int storePage = a.StorePage;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(storePage, b);
-        System.DateTime lastSharedLifeDate = a.LastSharedLifeDate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, b);
-        ProtoBuf.BclHelpers.WriteDateTime(lastSharedLifeDate, b);
-        int sharedLivesCounter = a.SharedLivesCounter;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(sharedLivesCounter, b);
-        bool playedResourceExchangeAnimation = a.PlayedResourceExchangeAnimation;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(playedResourceExchangeAnimation, b);
+        System.DateTime lastLifeCheckTime = value._LastLifeCheckTime;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+        ProtoBuf.BclHelpers.WriteDateTime(lastLifeCheckTime, writer);
+        int secondsUntilNextLife = value._SecondsUntilNextLife;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(secondsUntilNextLife, writer);
+        int storePage = value.StorePage;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(storePage, writer);
+        System.DateTime lastSharedLifeDate = value.LastSharedLifeDate;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+        ProtoBuf.BclHelpers.WriteDateTime(lastSharedLifeDate, writer);
+        int sharedLivesCounter = value.SharedLivesCounter;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(sharedLivesCounter, writer);
+        bool playedResourceExchangeAnimation = value.PlayedResourceExchangeAnimation;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(playedResourceExchangeAnimation, writer);
         // A nullable timestamp is written only when it has a value. A missing field 18 therefore
         // means "never used" and leaves the member untouched on reading rather than setting it to
         // null.
-        System.DateTime? lastWheelOfFortuneUseTime = a.LastWheelOfFortuneUseTime;
+        System.DateTime? lastWheelOfFortuneUseTime = value.LastWheelOfFortuneUseTime;
         if (lastWheelOfFortuneUseTime != null)
         {
             System.DateTime nullableValue = lastWheelOfFortuneUseTime.GetValueOrDefault();
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, b);
-            ProtoBuf.BclHelpers.WriteDateTime(nullableValue, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
+            ProtoBuf.BclHelpers.WriteDateTime(nullableValue, writer);
         }
-        System.DateTime helpStuckFriendsTimestamp = a.HelpStuckFriendsTimestamp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, b);
-        ProtoBuf.BclHelpers.WriteDateTime(helpStuckFriendsTimestamp, b);
-        int freeTurnsOnWheelCount = a.FreeTurnsOnWheelCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(freeTurnsOnWheelCount, b);
-        float voiceVolume = a.VoiceVolume;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed32, b);
-        ProtoBuf.ProtoWriter.WriteSingle(voiceVolume, b);
-        bool showTutorials = a.ShowTutorials;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(showTutorials, b);
-        bool showNotifications = a.ShowNotifications;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(showNotifications, b);
-        bool splashAndIntroShown = a.SplashAndIntroShown;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(splashAndIntroShown, b);
-        bool networkErrorMessageDisplayed = a.NetworkErrorMessageDisplayed;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(networkErrorMessageDisplayed, b);
-        // The same local is reused for ActivityTimestamp; it holds the second nullable value from
-        // here on and the wheel-of-fortune value is no longer needed.
-        lastWheelOfFortuneUseTime = a.ActivityTimestamp;
-        if (lastWheelOfFortuneUseTime != null)
+        System.DateTime helpStuckFriendsTimestamp = value.HelpStuckFriendsTimestamp;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
+        ProtoBuf.BclHelpers.WriteDateTime(helpStuckFriendsTimestamp, writer);
+        int freeTurnsOnWheelCount = value.FreeTurnsOnWheelCount;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(freeTurnsOnWheelCount, writer);
+        float voiceVolume = value.VoiceVolume;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(voiceVolume, writer);
+        bool showTutorials = value.ShowTutorials;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showTutorials, writer);
+        bool showNotifications = value.ShowNotifications;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showNotifications, writer);
+        bool splashAndIntroShown = value.SplashAndIntroShown;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(splashAndIntroShown, writer);
+        bool networkErrorMessageDisplayed = value.NetworkErrorMessageDisplayed;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(networkErrorMessageDisplayed, writer);
+        // ActivityTimestamp is nullable too and, like field 18, is written only when it has a value.
+        System.DateTime? activityTimestamp = value.ActivityTimestamp;
+        if (activityTimestamp != null)
         {
-            System.DateTime nullableValue = lastWheelOfFortuneUseTime.GetValueOrDefault();
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, b);
-            ProtoBuf.BclHelpers.WriteDateTime(nullableValue, b);
+            System.DateTime nullableValue = activityTimestamp.GetValueOrDefault();
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, writer);
+            ProtoBuf.BclHelpers.WriteDateTime(nullableValue, writer);
         }
-        string progressOwner = a.ProgressOwner;
+        string progressOwner = value.ProgressOwner;
         if (progressOwner != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(progressOwner, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(progressOwner, writer);
         }
         // A dictionary is stored as one field-29 entry per key/value pair, each a nested message.
         // A null dictionary and an empty one produce identical output: no field 29 at all. Entry
         // order follows the dictionary's own enumeration order.
-        System.Collections.Generic.Dictionary<string, Match.GameProgress> profilesDB = a.ProfilesDB;
+        System.Collections.Generic.Dictionary<string, Match.GameProgress> profilesDB = value.ProfilesDB;
         if (profilesDB != null)
         {
-            System.Collections.Generic.Dictionary<string, Match.GameProgress> hashSet = profilesDB;
-            using (System.Collections.Generic.Dictionary<string, Match.GameProgress>.Enumerator enumerator = hashSet.GetEnumerator())
+            using (System.Collections.Generic.Dictionary<string, Match.GameProgress>.Enumerator enumerator = profilesDB.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    System.Collections.Generic.KeyValuePair<string, Match.GameProgress> value = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, b);
+                    System.Collections.Generic.KeyValuePair<string, Match.GameProgress> pair = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, writer);
                     // Passing null instead of the pair means no reference tracking for the entry;
                     // a KeyValuePair is a struct and has no identity to track.
-                    ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Serializer.Write(value, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token0, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                    Serializer.Write(pair, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        bool askedForPushNotifications = a.AskedForPushNotifications;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(askedForPushNotifications, b);
-        int lorvoZaSignificantEventsCount = a.LORVOZASignificantEventsCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(lorvoZaSignificantEventsCount, b);
+        bool askedForPushNotifications = value.AskedForPushNotifications;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(askedForPushNotifications, writer);
+        int lorvozaSignificantEventsCount = value.LORVOZASignificantEventsCount;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(lorvozaSignificantEventsCount, writer);
         // Same layout as ProfilesDB, under field 32, one nested message per pair.
-        System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> extraProgressDataDB = a.ExtraProgressDataDB;
+        System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> extraProgressDataDB = value.ExtraProgressDataDB;
         if (extraProgressDataDB != null)
         {
-            System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> hashSet0 = extraProgressDataDB;
-            using (System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData>.Enumerator enumerator0 = hashSet0.GetEnumerator())
+            using (System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData>.Enumerator enumerator = extraProgressDataDB.GetEnumerator())
             {
-                while (enumerator0.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> value0 = enumerator0.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                    Serializer.Write(value0, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token1, b);
+                    System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> pair = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                    Serializer.Write(pair, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        System.DateTime connectCTASessionStartTime = a.ConnectCTASessionStartTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, b);
-        ProtoBuf.BclHelpers.WriteDateTime(connectCTASessionStartTime, b);
-        int connectCTAEventCounter = a.ConnectCTAEventCounter;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(connectCTAEventCounter, b);
-        int connectCTADisplays = a.ConnectCTADisplays;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(connectCTADisplays, b);
-        bool showBragPlane = a.ShowBragPlane;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteBoolean(showBragPlane, b);
+        System.DateTime connectCTASessionStartTime = value.ConnectCTASessionStartTime;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, writer);
+        ProtoBuf.BclHelpers.WriteDateTime(connectCTASessionStartTime, writer);
+        int connectCTAEventCounter = value.ConnectCTAEventCounter;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(connectCTAEventCounter, writer);
+        int connectCTADisplays = value.ConnectCTADisplays;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(connectCTADisplays, writer);
+        bool showBragPlane = value.ShowBragPlane;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(showBragPlane, writer);
     }
     
     /// <summary>
-    /// Merges fields from the reader into a, or into a fresh ApplicationData when a is null.
+    /// Merges fields from the reader into value, or into a fresh ApplicationData when value is null.
     /// Unknown field numbers are skipped, so a save written by a newer layout still loads. A field
     /// that appears more than once keeps its last value for scalars and adds entries for
     /// dictionaries.
     /// </summary>
-    private static Match.ApplicationData Read(Match.ApplicationData a, ProtoBuf.ProtoReader b)
+    private static Match.ApplicationData Read(Match.ApplicationData value, ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     // The object is created lazily on the first field; NoteObject registers it
                     // with the reader straight after creation, before members are filled in.
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA = new Match.ApplicationData();
-                        a = objA;
-                        ProtoBuf.ProtoReader.NoteObject(objA, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.MusicVolume = b.ReadSingle();
+                    value.MusicVolume = reader.ReadSingle();
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA0 = new Match.ApplicationData();
-                        a = objA0;
-                        ProtoBuf.ProtoReader.NoteObject(objA0, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.EffectsVolume = b.ReadSingle();
+                    value.EffectsVolume = reader.ReadSingle();
                     break;
                 }
                 case 9:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA1 = new Match.ApplicationData();
-                        a = objA1;
-                        ProtoBuf.ProtoReader.NoteObject(objA1, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
                     // An existing Progress is passed in and merged into instead of being replaced,
                     // so members absent from the stream keep their current values.
-                    Match.ApplicationData objTarget = a;
-                    Match.GameProgress obj = a.Progress;
-                    ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    Match.GameProgress disposable = Serializer.Read(obj, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token0, b);
+                    Match.GameProgress original = value.Progress;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Match.GameProgress progress = Serializer.Read(original, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // Progress is assigned only when the nested read produced an object; a reader
                     // that already held one keeps the same instance.
-                    if (disposable != null)
+                    if (progress != null)
                     {
-                        objTarget.Progress = disposable;
+                        value.Progress = progress;
                     }
                     break;
                 }
                 case 11:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA2 = new Match.ApplicationData();
-                        a = objA2;
-                        ProtoBuf.ProtoReader.NoteObject(objA2, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a._LastLifeCheckTime = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value._LastLifeCheckTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 12:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA3 = new Match.ApplicationData();
-                        a = objA3;
-                        ProtoBuf.ProtoReader.NoteObject(objA3, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a._SecondsUntilNextLife = b.ReadInt32();
+                    value._SecondsUntilNextLife = reader.ReadInt32();
                     break;
                 }
                 case 13:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA4 = new Match.ApplicationData();
-                        a = objA4;
-                        ProtoBuf.ProtoReader.NoteObject(objA4, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.StorePage = b.ReadInt32();
+                    value.StorePage = reader.ReadInt32();
                     break;
                 }
                 case 14:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA5 = new Match.ApplicationData();
-                        a = objA5;
-                        ProtoBuf.ProtoReader.NoteObject(objA5, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.LastSharedLifeDate = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.LastSharedLifeDate = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 15:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA6 = new Match.ApplicationData();
-                        a = objA6;
-                        ProtoBuf.ProtoReader.NoteObject(objA6, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.SharedLivesCounter = b.ReadInt32();
+                    value.SharedLivesCounter = reader.ReadInt32();
                     break;
                 }
                 case 16:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA7 = new Match.ApplicationData();
-                        a = objA7;
-                        ProtoBuf.ProtoReader.NoteObject(objA7, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.PlayedResourceExchangeAnimation = b.ReadBoolean();
+                    value.PlayedResourceExchangeAnimation = reader.ReadBoolean();
                     break;
                 }
                 case 18:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA8 = new Match.ApplicationData();
-                        a = objA8;
-                        ProtoBuf.ProtoReader.NoteObject(objA8, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
                     // The DateTime read here is implicitly wrapped into the nullable member, so a
                     // present field 18 always yields a value, never null.
-                    a.LastWheelOfFortuneUseTime = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.LastWheelOfFortuneUseTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 20:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA9 = new Match.ApplicationData();
-                        a = objA9;
-                        ProtoBuf.ProtoReader.NoteObject(objA9, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.HelpStuckFriendsTimestamp = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.HelpStuckFriendsTimestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 21:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA10 = new Match.ApplicationData();
-                        a = objA10;
-                        ProtoBuf.ProtoReader.NoteObject(objA10, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.FreeTurnsOnWheelCount = b.ReadInt32();
+                    value.FreeTurnsOnWheelCount = reader.ReadInt32();
                     break;
                 }
                 case 22:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA11 = new Match.ApplicationData();
-                        a = objA11;
-                        ProtoBuf.ProtoReader.NoteObject(objA11, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.VoiceVolume = b.ReadSingle();
+                    value.VoiceVolume = reader.ReadSingle();
                     break;
                 }
                 case 23:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA12 = new Match.ApplicationData();
-                        a = objA12;
-                        ProtoBuf.ProtoReader.NoteObject(objA12, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ShowTutorials = b.ReadBoolean();
+                    value.ShowTutorials = reader.ReadBoolean();
                     break;
                 }
                 case 24:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA13 = new Match.ApplicationData();
-                        a = objA13;
-                        ProtoBuf.ProtoReader.NoteObject(objA13, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ShowNotifications = b.ReadBoolean();
+                    value.ShowNotifications = reader.ReadBoolean();
                     break;
                 }
                 case 25:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA14 = new Match.ApplicationData();
-                        a = objA14;
-                        ProtoBuf.ProtoReader.NoteObject(objA14, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.SplashAndIntroShown = b.ReadBoolean();
+                    value.SplashAndIntroShown = reader.ReadBoolean();
                     break;
                 }
                 case 26:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA15 = new Match.ApplicationData();
-                        a = objA15;
-                        ProtoBuf.ProtoReader.NoteObject(objA15, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.NetworkErrorMessageDisplayed = b.ReadBoolean();
+                    value.NetworkErrorMessageDisplayed = reader.ReadBoolean();
                     break;
                 }
                 case 27:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA16 = new Match.ApplicationData();
-                        a = objA16;
-                        ProtoBuf.ProtoReader.NoteObject(objA16, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ActivityTimestamp = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.ActivityTimestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 28:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA17 = new Match.ApplicationData();
-                        a = objA17;
-                        ProtoBuf.ProtoReader.NoteObject(objA17, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.ApplicationData objTarget0 = a;
-                    string disposable0 = b.ReadString();
+                    string progressOwner = reader.ReadString();
                     // Guards against a null result from ReadString so ProgressOwner is not
                     // cleared; an empty string is still assigned.
-                    if (disposable0 != null)
+                    if (progressOwner != null)
                     {
-                        objTarget0.ProgressOwner = disposable0;
+                        value.ProgressOwner = progressOwner;
                     }
                     break;
                 }
                 case 29:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA18 = new Match.ApplicationData();
-                        a = objA18;
-                        ProtoBuf.ProtoReader.NoteObject(objA18, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.ApplicationData objTarget1 = a;
                     // New pairs are added into the existing dictionary when there is one; a fresh
                     // dictionary is made only when the member is null.
-                    System.Collections.Generic.Dictionary<string, Match.GameProgress> hashSet = objTarget1.ProfilesDB;
-                    System.Collections.Generic.Dictionary<string, Match.GameProgress> obj0 = hashSet;
-                    if (hashSet == null)
+                    System.Collections.Generic.Dictionary<string, Match.GameProgress> profilesDB = value.ProfilesDB;
+                    System.Collections.Generic.Dictionary<string, Match.GameProgress> original = profilesDB;
+                    if (profilesDB == null)
                     {
-                        hashSet = new System.Collections.Generic.Dictionary<string, Match.GameProgress>();
+                        profilesDB = new System.Collections.Generic.Dictionary<string, Match.GameProgress>();
                     }
                     // Remembers field 29 so the do/while keeps consuming consecutive field-29
                     // entries in one pass; TryReadFieldHeader stops at the first different field,
                     // which is then handled by the outer loop.
-                    int num0 = b.FieldNumber;
+                    int entryFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, Match.GameProgress>> objTarget2 = hashSet;
-                        System.Collections.Generic.KeyValuePair<string, Match.GameProgress> obj1 = new System.Collections.Generic.KeyValuePair<string, Match.GameProgress>();
-                        ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        System.Collections.Generic.KeyValuePair<string, Match.GameProgress> objTarget3 = Serializer.Read(obj1, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token0, b);
+                        System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, Match.GameProgress>> pairs = profilesDB;
+                        System.Collections.Generic.KeyValuePair<string, Match.GameProgress> emptyPair = new System.Collections.Generic.KeyValuePair<string, Match.GameProgress>();
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        System.Collections.Generic.KeyValuePair<string, Match.GameProgress> pair = Serializer.Read(emptyPair, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // Added through ICollection, which calls Dictionary.Add: a key already
                         // present, whether from an earlier entry in this stream or from the
                         // dictionary passed in, throws ArgumentException and aborts the load.
-                        objTarget2.Add(objTarget3);
+                        pairs.Add(pair);
                     }
-                    while (b.TryReadFieldHeader(num0));
+                    while (reader.TryReadFieldHeader(entryFieldNumber));
                     // The setter runs only when a new dictionary was created; when the existing
                     // one was filled in place, no assignment is needed.
-                    System.Collections.Generic.Dictionary<string, Match.GameProgress> _ = !((object)obj0 == hashSet) ? hashSet : null;
-                    if (_ != null)
+                    System.Collections.Generic.Dictionary<string, Match.GameProgress> replacement = !((object)original == profilesDB) ? profilesDB : null;
+                    if (replacement != null)
                     {
-                        objTarget1.ProfilesDB = _;
+                        value.ProfilesDB = replacement;
                     }
                     break;
                 }
                 case 30:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA19 = new Match.ApplicationData();
-                        a = objA19;
-                        ProtoBuf.ProtoReader.NoteObject(objA19, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.AskedForPushNotifications = b.ReadBoolean();
+                    value.AskedForPushNotifications = reader.ReadBoolean();
                     break;
                 }
                 case 31:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA20 = new Match.ApplicationData();
-                        a = objA20;
-                        ProtoBuf.ProtoReader.NoteObject(objA20, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.LORVOZASignificantEventsCount = b.ReadInt32();
+                    value.LORVOZASignificantEventsCount = reader.ReadInt32();
                     break;
                 }
                 case 32:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA21 = new Match.ApplicationData();
-                        a = objA21;
-                        ProtoBuf.ProtoReader.NoteObject(objA21, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.ApplicationData objTarget4 = a;
                     // Same merge rules as ProfilesDB: existing dictionary reused, duplicate keys
                     // throw.
-                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> hashSet0 = objTarget4.ExtraProgressDataDB;
-                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> obj2 = hashSet0;
-                    if (hashSet0 == null)
+                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> extraProgressDataDB = value.ExtraProgressDataDB;
+                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> original = extraProgressDataDB;
+                    if (extraProgressDataDB == null)
                     {
-                        hashSet0 = new System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData>();
+                        extraProgressDataDB = new System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData>();
                     }
-                    int num1 = b.FieldNumber;
+                    int entryFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData>> objTarget5 = hashSet0;
-                        System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> obj3 = new System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData>();
-                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> objTarget6 = Serializer.Read(obj3, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                        objTarget5.Add(objTarget6);
+                        System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData>> pairs = extraProgressDataDB;
+                        System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> emptyPair = new System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData>();
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        System.Collections.Generic.KeyValuePair<string, Match.GameProgressExtraData> pair = Serializer.Read(emptyPair, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        pairs.Add(pair);
                     }
-                    while (b.TryReadFieldHeader(num1));
-                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> _E0 = !((object)obj2 == hashSet0) ? hashSet0 : null;
-                    if (_E0 != null)
+                    while (reader.TryReadFieldHeader(entryFieldNumber));
+                    System.Collections.Generic.Dictionary<string, Match.GameProgressExtraData> replacement = !((object)original == extraProgressDataDB) ? extraProgressDataDB : null;
+                    if (replacement != null)
                     {
-                        objTarget4.ExtraProgressDataDB = _E0;
+                        value.ExtraProgressDataDB = replacement;
                     }
                     break;
                 }
                 case 33:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA22 = new Match.ApplicationData();
-                        a = objA22;
-                        ProtoBuf.ProtoReader.NoteObject(objA22, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ConnectCTASessionStartTime = ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.ConnectCTASessionStartTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 34:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA23 = new Match.ApplicationData();
-                        a = objA23;
-                        ProtoBuf.ProtoReader.NoteObject(objA23, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ConnectCTAEventCounter = b.ReadInt32();
+                    value.ConnectCTAEventCounter = reader.ReadInt32();
                     break;
                 }
                 case 35:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA24 = new Match.ApplicationData();
-                        a = objA24;
-                        ProtoBuf.ProtoReader.NoteObject(objA24, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ConnectCTADisplays = b.ReadInt32();
+                    value.ConnectCTADisplays = reader.ReadInt32();
                     break;
                 }
                 case 36:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA25 = new Match.ApplicationData();
-                        a = objA25;
-                        ProtoBuf.ProtoReader.NoteObject(objA25, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    a.ShowBragPlane = b.ReadBoolean();
+                    value.ShowBragPlane = reader.ReadBoolean();
                     break;
                 }
                 // Fields not listed above, including old numbers such as 3 to 8, are skipped
                 // rather than failing the load.
                 default:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.ApplicationData objA26 = new Match.ApplicationData();
-                        a = objA26;
-                        ProtoBuf.ProtoReader.NoteObject(objA26, b);
+                        Match.ApplicationData created = new Match.ApplicationData();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
                 }
             }
         }
         // An empty message still yields an object, so callers never receive null from a
         // zero-length input.
-        if (a == null)
+        if (value == null)
         {
-            Match.ApplicationData objA27 = new Match.ApplicationData();
-            a = objA27;
-            ProtoBuf.ProtoReader.NoteObject(objA27, b);
+            Match.ApplicationData created = new Match.ApplicationData();
+            value = created;
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return value;
     }
     
     /// <summary>
     /// Writes the social-network data. The access token is written as plain text under field 1
     /// whenever it is non-null.
     /// </summary>
-    private static void Write(Match.Facebook.FacebookDatabase a, ProtoBuf.ProtoWriter b)
+    private static void Write(Match.Facebook.FacebookDatabase value, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)a.GetType() != (object)typeof(Match.Facebook.FacebookDatabase))
+        if ((object)value.GetType() != (object)typeof(Match.Facebook.FacebookDatabase))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.Facebook.FacebookDatabase), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Match.Facebook.FacebookDatabase), value.GetType());
         }
-        string accessToken = a.AccessToken;
+        string accessToken = value.AccessToken;
         if (accessToken != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(accessToken, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(accessToken, writer);
         }
         // Each list element becomes its own field-2 nested message; a null list and an empty list
         // both produce no field 2. Element order is kept.
-        System.Collections.Generic.List<Match.Facebook.FacebookUser> users = a.Users;
+        System.Collections.Generic.List<Match.Facebook.FacebookUser> users = value.Users;
         if (users != null)
         {
-            System.Collections.Generic.List<Match.Facebook.FacebookUser> facebookUsers = users;
-            using (System.Collections.Generic.List<Match.Facebook.FacebookUser>.Enumerator enumerator = facebookUsers.GetEnumerator())
+            using (System.Collections.Generic.List<Match.Facebook.FacebookUser>.Enumerator enumerator = users.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    Match.Facebook.FacebookUser value = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+                    Match.Facebook.FacebookUser user = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                     // Unlike the dictionary entries, the element object is passed to StartSubItem,
                     // so the writer can track it by reference.
-                    ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem(value, b);
-                    Serializer.Write(value, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token0, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, writer);
+                    Serializer.Write(user, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        System.Collections.Generic.List<Match.Facebook.FacebookRequest> requests = a.Requests;
+        System.Collections.Generic.List<Match.Facebook.FacebookRequest> requests = value.Requests;
         if (requests != null)
         {
-            System.Collections.Generic.List<Match.Facebook.FacebookRequest> facebookRequests = requests;
-            using (System.Collections.Generic.List<Match.Facebook.FacebookRequest>.Enumerator enumerator0 = facebookRequests.GetEnumerator())
+            using (System.Collections.Generic.List<Match.Facebook.FacebookRequest>.Enumerator enumerator = requests.GetEnumerator())
             {
-                while (enumerator0.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Match.Facebook.FacebookRequest value0 = enumerator0.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(value0, b);
-                    Serializer.Write(value0, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token1, b);
+                    Match.Facebook.FacebookRequest request = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(request, writer);
+                    Serializer.Write(request, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
         // Me is written only when non-null; on reading, an absent field 4 leaves the existing Me
         // unchanged.
-        Match.Facebook.FacebookUser me = a.Me;
+        Match.Facebook.FacebookUser me = value.Me;
         if (me != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(me, b);
-            Serializer.Write(me, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(me, writer);
+            Serializer.Write(me, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        System.Collections.Generic.List<Match.Facebook.FBUserEvent> userEvents = a.UserEvents;
+        System.Collections.Generic.List<Match.Facebook.FBUserEvent> userEvents = value.UserEvents;
         if (userEvents != null)
         {
-            System.Collections.Generic.List<Match.Facebook.FBUserEvent> facebookUserEvents = userEvents;
-            using (System.Collections.Generic.List<Match.Facebook.FBUserEvent>.Enumerator enumerator1 = facebookUserEvents.GetEnumerator())
+            using (System.Collections.Generic.List<Match.Facebook.FBUserEvent>.Enumerator enumerator = userEvents.GetEnumerator())
             {
-                while (enumerator1.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Match.Facebook.FBUserEvent value1 = enumerator1.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(value1, b);
-                    Serializer.Write(value1, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+                    Match.Facebook.FBUserEvent userEvent = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userEvent, writer);
+                    Serializer.Write(userEvent, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
     }
     
     /// <summary>
-    /// Merges into a, or a new FacebookDatabase when a is null, with the same skip-unknown and
+    /// Merges into value, or a new FacebookDatabase when value is null, with the same skip-unknown and
     /// last-value-wins rules as ApplicationData.
     /// </summary>
-    private static Match.Facebook.FacebookDatabase Read(Match.Facebook.FacebookDatabase a, ProtoBuf.ProtoReader b)
+    private static Match.Facebook.FacebookDatabase Read(Match.Facebook.FacebookDatabase value, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA = new Match.Facebook.FacebookDatabase();
-                        a = objA;
-                        ProtoBuf.ProtoReader.NoteObject(objA, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.Facebook.FacebookDatabase objTarget = a;
-                    string disposable = b.ReadString();
-                    if (disposable != null)
+                    string accessToken = reader.ReadString();
+                    if (accessToken != null)
                     {
-                        objTarget.AccessToken = disposable;
+                        value.AccessToken = accessToken;
                     }
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA0 = new Match.Facebook.FacebookDatabase();
-                        a = objA0;
-                        ProtoBuf.ProtoReader.NoteObject(objA0, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.Facebook.FacebookDatabase objTarget0 = a;
                     // Read users are appended to any list already on the target, so loading into a
                     // populated object grows it and may duplicate entries rather than replacing
                     // them.
-                    System.Collections.Generic.List<Match.Facebook.FacebookUser> users = objTarget0.Users;
-                    System.Collections.Generic.List<Match.Facebook.FacebookUser> obj = users;
+                    System.Collections.Generic.List<Match.Facebook.FacebookUser> users = value.Users;
+                    System.Collections.Generic.List<Match.Facebook.FacebookUser> original = users;
                     if (users == null)
                     {
                         users = new System.Collections.Generic.List<Match.Facebook.FacebookUser>();
                     }
-                    int num0 = b.FieldNumber;
+                    int entryFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Match.Facebook.FacebookUser> objTarget1 = users;
-                        ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        System.Collections.Generic.List<Match.Facebook.FacebookUser> target = users;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each element is read with null as its starting object, so every entry is
                         // a newly created FacebookUser.
-                        Match.Facebook.FacebookUser objTarget2 = Serializer.Read((Match.Facebook.FacebookUser)null, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                        objTarget1.Add(objTarget2);
+                        Match.Facebook.FacebookUser user = Serializer.Read((Match.Facebook.FacebookUser)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        target.Add(user);
                     }
-                    while (b.TryReadFieldHeader(num0));
+                    while (reader.TryReadFieldHeader(entryFieldNumber));
                     // The setter is called only when the list was newly created here; an existing
                     // list has already been appended to in place.
-                    System.Collections.Generic.List<Match.Facebook.FacebookUser> _ = !((object)obj == users) ? users : null;
-                    if (_ != null)
+                    System.Collections.Generic.List<Match.Facebook.FacebookUser> replacement = !((object)original == users) ? users : null;
+                    if (replacement != null)
                     {
-                        objTarget0.Users = _;
+                        value.Users = replacement;
                     }
                     break;
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA1 = new Match.Facebook.FacebookDatabase();
-                        a = objA1;
-                        ProtoBuf.ProtoReader.NoteObject(objA1, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.Facebook.FacebookDatabase objTarget3 = a;
                     // Same append-to-existing behaviour as Users, under field 3.
-                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> requests = objTarget3.Requests;
-                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> obj0 = requests;
+                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> requests = value.Requests;
+                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> original = requests;
                     if (requests == null)
                     {
                         requests = new System.Collections.Generic.List<Match.Facebook.FacebookRequest>();
                     }
-                    int num1 = b.FieldNumber;
+                    int entryFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Match.Facebook.FacebookRequest> objTarget4 = requests;
-                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Match.Facebook.FacebookRequest objTarget5 = Serializer.Read((Match.Facebook.FacebookRequest)null, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                        objTarget4.Add(objTarget5);
+                        System.Collections.Generic.List<Match.Facebook.FacebookRequest> target = requests;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Match.Facebook.FacebookRequest request = Serializer.Read((Match.Facebook.FacebookRequest)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        target.Add(request);
                     }
-                    while (b.TryReadFieldHeader(num1));
-                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> _E0 = !((object)obj0 == requests) ? requests : null;
-                    if (_E0 != null)
+                    while (reader.TryReadFieldHeader(entryFieldNumber));
+                    System.Collections.Generic.List<Match.Facebook.FacebookRequest> replacement = !((object)original == requests) ? requests : null;
+                    if (replacement != null)
                     {
-                        objTarget3.Requests = _E0;
+                        value.Requests = replacement;
                     }
                     break;
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA2 = new Match.Facebook.FacebookDatabase();
-                        a = objA2;
-                        ProtoBuf.ProtoReader.NoteObject(objA2, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.Facebook.FacebookDatabase objTarget6 = a;
                     // The current Me is merged into rather than replaced, unlike list elements,
                     // which always start from null.
-                    Match.Facebook.FacebookUser obj1 = a.Me;
-                    ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    Match.Facebook.FacebookUser disposable0 = Serializer.Read(obj1, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                    if (disposable0 != null)
+                    Match.Facebook.FacebookUser original = value.Me;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Match.Facebook.FacebookUser me = Serializer.Read(original, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (me != null)
                     {
-                        objTarget6.Me = disposable0;
+                        value.Me = me;
                     }
                     break;
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA3 = new Match.Facebook.FacebookDatabase();
-                        a = objA3;
-                        ProtoBuf.ProtoReader.NoteObject(objA3, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    Match.Facebook.FacebookDatabase objTarget7 = a;
                     // Same append-to-existing behaviour as Users, under field 5.
-                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> userEvents = objTarget7.UserEvents;
-                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> obj2 = userEvents;
+                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> userEvents = value.UserEvents;
+                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> original = userEvents;
                     if (userEvents == null)
                     {
                         userEvents = new System.Collections.Generic.List<Match.Facebook.FBUserEvent>();
                     }
-                    int num2 = b.FieldNumber;
+                    int entryFieldNumber = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Match.Facebook.FBUserEvent> objTarget8 = userEvents;
-                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Match.Facebook.FBUserEvent objTarget9 = Serializer.Read((Match.Facebook.FBUserEvent)null, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                        objTarget8.Add(objTarget9);
+                        System.Collections.Generic.List<Match.Facebook.FBUserEvent> target = userEvents;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Match.Facebook.FBUserEvent userEvent = Serializer.Read((Match.Facebook.FBUserEvent)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        target.Add(userEvent);
                     }
-                    while (b.TryReadFieldHeader(num2));
-                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> _E1 = !((object)obj2 == userEvents) ? userEvents : null;
-                    if (_E1 != null)
+                    while (reader.TryReadFieldHeader(entryFieldNumber));
+                    System.Collections.Generic.List<Match.Facebook.FBUserEvent> replacement = !((object)original == userEvents) ? userEvents : null;
+                    if (replacement != null)
                     {
-                        objTarget7.UserEvents = _E1;
+                        value.UserEvents = replacement;
                     }
                     break;
                 }
                 default:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
-                        Match.Facebook.FacebookDatabase objA4 = new Match.Facebook.FacebookDatabase();
-                        a = objA4;
-                        ProtoBuf.ProtoReader.NoteObject(objA4, b);
+                        Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+                        value = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                     break;
                 }
             }
         }
         // Empty input still returns a new, empty FacebookDatabase whose lists stay null, because
         // they are created only when their field appears.
-        if (a == null)
+        if (value == null)
         {
-            Match.Facebook.FacebookDatabase objA5 = new Match.Facebook.FacebookDatabase();
-            a = objA5;
-            ProtoBuf.ProtoReader.NoteObject(objA5, b);
+            Match.Facebook.FacebookDatabase created = new Match.Facebook.FacebookDatabase();
+            value = created;
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        return a;
+        return value;
     }
 }
 

@@ -9,14 +9,14 @@ public sealed partial class Serializer : pb::Meta.TypeModel
 private static void Write(global::Match.SecondaryLevel value, pb::ProtoWriter dest)
         {
             if ((object)value.GetType() != typeof(global::Match.SecondaryLevel)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.SecondaryLevel), value.GetType());
-            global::Match.SecondaryLevelStatus tmp1 = value.Status;
+            global::Match.SecondaryLevelStatus status = value.Status;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-            switch (tmp1)
+            switch (status)
             {
                 case global::Match.SecondaryLevelStatus.Error: pb::ProtoWriter.WriteInt32(0, dest); break;
                 case global::Match.SecondaryLevelStatus.New: pb::ProtoWriter.WriteInt32(1, dest); break;
                 case global::Match.SecondaryLevelStatus.Deciphered: pb::ProtoWriter.WriteInt32(2, dest); break;
-                default: pb::ProtoWriter.ThrowEnumException(dest, tmp1); break;
+                default: pb::ProtoWriter.ThrowEnumException(dest, status); break;
             }
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(value.CollectedTechResources, dest);
@@ -27,7 +27,7 @@ private static void Write(global::Match.SecondaryLevel value, pb::ProtoWriter de
         }
 private static global::Match.SecondaryLevel Read(global::Match.SecondaryLevel value, pb::ProtoReader source)
         {
-            global::Match.SecondaryLevelStatus tmp1;
+            global::Match.SecondaryLevelStatus status;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop.
             while (source.ReadFieldHeader() > 0)
@@ -38,22 +38,22 @@ private static global::Match.SecondaryLevel Read(global::Match.SecondaryLevel va
                         // at once. Reference tracking can then find it before any of its members
                         // are filled in.
                         if (value == null) { value = new global::Match.SecondaryLevel(); pb::ProtoReader.NoteObject(value, source); }
-                        int tmp2 = source.ReadInt32();
-                        switch (tmp2)
+                        int wireValue = source.ReadInt32();
+                        switch (wireValue)
                         {
                             // These numbers must match the standalone SecondaryLevelStatus mapping
                             // below. Change one and you must change both, or a status saved one
                             // way reads back differently or fails.
-                            case 0: tmp1 = global::Match.SecondaryLevelStatus.Error; break;
-                            case 1: tmp1 = global::Match.SecondaryLevelStatus.New; break;
-                            case 2: tmp1 = global::Match.SecondaryLevelStatus.Deciphered; break;
+                            case 0: status = global::Match.SecondaryLevelStatus.Error; break;
+                            case 1: status = global::Match.SecondaryLevelStatus.New; break;
+                            case 2: status = global::Match.SecondaryLevelStatus.Deciphered; break;
                             // ThrowEnumException throws. The assignment to default only satisfies
-                            // definite assignment of tmp1.
-                            default: source.ThrowEnumException(typeof(global::Match.SecondaryLevelStatus), tmp2); tmp1 = default; break;
+                            // definite assignment of status.
+                            default: source.ThrowEnumException(typeof(global::Match.SecondaryLevelStatus), wireValue); status = default; break;
                         }
                         // If field 1 never appears, Status is not set here and keeps its
                         // constructed value, which need not be Error.
-                        value.Status = tmp1;
+                        value.Status = status;
                         break;
                     case 2:
                         if (value == null) { value = new global::Match.SecondaryLevel(); pb::ProtoReader.NoteObject(value, source); }
@@ -84,25 +84,24 @@ private static void Write(global::Match.DailyEvent value, pb::ProtoWriter dest)
             // Only the exact type is accepted. A subclass would have members this method never
             // writes, so it is rejected instead of being saved in part.
             if ((object)value.GetType() != typeof(global::Match.DailyEvent)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.DailyEvent), value.GetType());
-            global::System.DateTime tmp1 = value.StartTime;
+            global::System.DateTime startTime = value.StartTime;
             // StartTime is always written, even when it holds the default DateTime. BclHelpers
             // writes it as a nested message, which is why the wire type is String.
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-            pb::BclHelpers.WriteDateTime(tmp1, dest);
-            string tmp2 = value.Word;
+            pb::BclHelpers.WriteDateTime(startTime, dest);
+            string word = value.Word;
             // A null Word writes nothing. On read the field is then absent and Word keeps its
             // constructed value.
-            if (tmp2 != null)
+            if (word != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
-                pb::ProtoWriter.WriteString(tmp2, dest);
+                pb::ProtoWriter.WriteString(word, dest);
             }
-            global::System.Collections.Generic.List<global::Match.DailyEventSymbol> tmp3 = value.Symbols;
+            global::System.Collections.Generic.List<global::Match.DailyEventSymbol> symbols = value.Symbols;
             // Null and empty lists both write no field 3 at all, so reading back cannot tell them
             // apart.
-            if (tmp3 != null)
+            if (symbols != null)
             {
-                global::System.Collections.Generic.List<global::Match.DailyEventSymbol> symbols = tmp3;
                 foreach (global::Match.DailyEventSymbol symbol in symbols)
                 {
                     // Each symbol is written as its own length-prefixed field 3 entry, not as one
@@ -113,13 +112,13 @@ private static void Write(global::Match.DailyEvent value, pb::ProtoWriter dest)
                     pb::ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            bool tmp4 = value.IsGoldFever;
+            bool isGoldFever = value.IsGoldFever;
             // IsGoldFever and Duration are always written, false and zero included.
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteBoolean(tmp4, dest);
-            int tmp5 = value.Duration;
+            pb::ProtoWriter.WriteBoolean(isGoldFever, dest);
+            int duration = value.Duration;
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteInt32(tmp5, dest);
+            pb::ProtoWriter.WriteInt32(duration, dest);
         }
 private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb::ProtoReader source)
         {
@@ -132,10 +131,10 @@ private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb:
                         break;
                     case 2:
                         if (value == null) { value = new global::Match.DailyEvent(); pb::ProtoReader.NoteObject(value, source); }
-                        string tmp1 = source.ReadString();
+                        string word = source.ReadString();
                         // Word is set only for a non-null string, so a constructed default is
                         // never overwritten with null.
-                        if (tmp1 != null) value.Word = tmp1;
+                        if (word != null) value.Word = word;
                         break;
                     case 3:
                         if (value == null) { value = new global::Match.DailyEvent(); pb::ProtoReader.NoteObject(value, source); }
@@ -150,7 +149,6 @@ private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb:
                         int field = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::Match.DailyEventSymbol> current = list;
                             // The sub-item token limits the nested read to this symbol's length
                             // prefix. EndSubItem must pair with it, or the outer read goes out of
                             // step.
@@ -159,13 +157,13 @@ private static global::Match.DailyEvent Read(global::Match.DailyEvent value, pb:
                             // in an existing one.
                             global::Match.DailyEventSymbol item = Read((global::Match.DailyEventSymbol)null, source);
                             pb::ProtoReader.EndSubItem(token, source);
-                            current.Add(item);
+                            list.Add(item);
                         } while (source.TryReadFieldHeader(field));
                         // Assign only when a new list was built here. If Symbols already held a
                         // list, the items went straight into it, and assigning it again would do
                         // nothing. So a list that already has items is appended to, not replaced.
-                        global::System.Collections.Generic.List<global::Match.DailyEventSymbol> tmp2 = (object)original == (object)list ? null : list;
-                        if (tmp2 != null) target.Symbols = tmp2;
+                        global::System.Collections.Generic.List<global::Match.DailyEventSymbol> replacement = (object)original == (object)list ? null : list;
+                        if (replacement != null) target.Symbols = replacement;
                         break;
                     case 4:
                         if (value == null) { value = new global::Match.DailyEvent(); pb::ProtoReader.NoteObject(value, source); }
@@ -209,8 +207,8 @@ private static void Write(global::Match.ResourceBuildingType value, pb::ProtoWri
         }
 private static global::Match.ResourceBuildingType Read(global::Match.ResourceBuildingType value, pb::ProtoReader source)
         {
-            int tmp1 = source.ReadInt32();
-            switch (tmp1)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 0: return global::Match.ResourceBuildingType.Gold;
                 case 1: return global::Match.ResourceBuildingType.Crystals;
@@ -221,7 +219,7 @@ private static global::Match.ResourceBuildingType Read(global::Match.ResourceBui
                 case 6: return global::Match.ResourceBuildingType.Sci;
                 // An unlisted number throws, so save data holding a member this build does not
                 // know fails to load instead of falling back to a default.
-                default: source.ThrowEnumException(typeof(global::Match.ResourceBuildingType), tmp1); return default;
+                default: source.ThrowEnumException(typeof(global::Match.ResourceBuildingType), wireValue); return default;
             }
         }
 private static void Write(global::Match.ResourceExchangeSellOffer value, pb::ProtoWriter dest)
@@ -229,37 +227,37 @@ private static void Write(global::Match.ResourceExchangeSellOffer value, pb::Pro
             if ((object)value.GetType() != typeof(global::Match.ResourceExchangeSellOffer)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ResourceExchangeSellOffer), value.GetType());
             // This mapping duplicates the standalone ExchangeDialog.Resource one further down.
             // Keep both in step.
-            global::Match.ExchangeDialog.Resource tmp1 = value.ResourceType;
+            global::Match.ExchangeDialog.Resource resourceType = value.ResourceType;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-            switch (tmp1)
+            switch (resourceType)
             {
                 case global::Match.ExchangeDialog.Resource.Gold: pb::ProtoWriter.WriteInt32(0, dest); break;
                 case global::Match.ExchangeDialog.Resource.Crystals: pb::ProtoWriter.WriteInt32(1, dest); break;
                 case global::Match.ExchangeDialog.Resource.Astronauts: pb::ProtoWriter.WriteInt32(2, dest); break;
-                default: pb::ProtoWriter.ThrowEnumException(dest, tmp1); break;
+                default: pb::ProtoWriter.ThrowEnumException(dest, resourceType); break;
             }
             // OffersGold is always written, zero included.
-            int tmp2 = value.OffersGold;
+            int offersGold = value.OffersGold;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteInt32(tmp2, dest);
+            pb::ProtoWriter.WriteInt32(offersGold, dest);
         }
 private static global::Match.ResourceExchangeSellOffer Read(global::Match.ResourceExchangeSellOffer value, pb::ProtoReader source)
         {
-            global::Match.ExchangeDialog.Resource tmp1;
+            global::Match.ExchangeDialog.Resource resourceType;
             while (source.ReadFieldHeader() > 0)
                 switch (source.FieldNumber)
                 {
                     case 1:
                         if (value == null) { value = new global::Match.ResourceExchangeSellOffer(); pb::ProtoReader.NoteObject(value, source); }
-                        int tmp2 = source.ReadInt32();
-                        switch (tmp2)
+                        int wireValue = source.ReadInt32();
+                        switch (wireValue)
                         {
-                            case 0: tmp1 = global::Match.ExchangeDialog.Resource.Gold; break;
-                            case 1: tmp1 = global::Match.ExchangeDialog.Resource.Crystals; break;
-                            case 2: tmp1 = global::Match.ExchangeDialog.Resource.Astronauts; break;
-                            default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), tmp2); tmp1 = default; break;
+                            case 0: resourceType = global::Match.ExchangeDialog.Resource.Gold; break;
+                            case 1: resourceType = global::Match.ExchangeDialog.Resource.Crystals; break;
+                            case 2: resourceType = global::Match.ExchangeDialog.Resource.Astronauts; break;
+                            default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), wireValue); resourceType = default; break;
                         }
-                        value.ResourceType = tmp1;
+                        value.ResourceType = resourceType;
                         break;
                     case 2:
                         if (value == null) { value = new global::Match.ResourceExchangeSellOffer(); pb::ProtoReader.NoteObject(value, source); }
@@ -287,14 +285,14 @@ private static void Write(global::Match.ChestKind value, pb::ProtoWriter dest)
         }
 private static global::Match.ChestKind Read(global::Match.ChestKind value, pb::ProtoReader source)
         {
-            int tmp1 = source.ReadInt32();
-            switch (tmp1)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 0: return global::Match.ChestKind.Daily;
                 case 1: return global::Match.ChestKind.Arena;
                 case 2: return global::Match.ChestKind.Adv;
                 case 3: return global::Match.ChestKind.Shop;
-                default: source.ThrowEnumException(typeof(global::Match.ChestKind), tmp1); return default;
+                default: source.ThrowEnumException(typeof(global::Match.ChestKind), wireValue); return default;
             }
         }
 private static void Write(global::Match.ChestBonus value, pb::ProtoWriter dest)
@@ -302,9 +300,9 @@ private static void Write(global::Match.ChestBonus value, pb::ProtoWriter dest)
             if ((object)value.GetType() != typeof(global::Match.ChestBonus)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.ChestBonus), value.GetType());
             // ChestBonusType numbering is separate from ChestKind. For example, Daily is 7 here
             // but 0 as a ChestKind, so the two must never share a number table.
-            global::Match.ChestBonusType tmp1 = value.Type;
+            global::Match.ChestBonusType type = value.Type;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-            switch (tmp1)
+            switch (type)
             {
                 case global::Match.ChestBonusType.Gold: pb::ProtoWriter.WriteInt32(0, dest); break;
                 case global::Match.ChestBonusType.Hints: pb::ProtoWriter.WriteInt32(1, dest); break;
@@ -332,54 +330,54 @@ private static void Write(global::Match.ChestBonus value, pb::ProtoWriter dest)
                 case global::Match.ChestBonusType.PrototypeAnimation1: pb::ProtoWriter.WriteInt32(21, dest); break;
                 case global::Match.ChestBonusType.PrototypeAnimation2: pb::ProtoWriter.WriteInt32(22, dest); break;
                 case global::Match.ChestBonusType.Dust: pb::ProtoWriter.WriteInt32(23, dest); break;
-                default: pb::ProtoWriter.ThrowEnumException(dest, tmp1); break;
+                default: pb::ProtoWriter.ThrowEnumException(dest, type); break;
             }
             // Amount is a plain Int32 varint. A negative amount is sign-extended and takes ten
             // bytes, while small positive values take one.
-            int tmp2 = value.Amount;
+            int amount = value.Amount;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteInt32(tmp2, dest);
+            pb::ProtoWriter.WriteInt32(amount, dest);
         }
 private static global::Match.ChestBonus Read(global::Match.ChestBonus value, pb::ProtoReader source)
         {
-            global::Match.ChestBonusType tmp1;
+            global::Match.ChestBonusType type;
             while (source.ReadFieldHeader() > 0)
                 switch (source.FieldNumber)
                 {
                     case 1:
                         if (value == null) { value = new global::Match.ChestBonus(); pb::ProtoReader.NoteObject(value, source); }
-                        int tmp2 = source.ReadInt32();
-                        switch (tmp2)
+                        int wireValue = source.ReadInt32();
+                        switch (wireValue)
                         {
-                            case 0: tmp1 = global::Match.ChestBonusType.Gold; break;
-                            case 1: tmp1 = global::Match.ChestBonusType.Hints; break;
-                            case 2: tmp1 = global::Match.ChestBonusType.Letters; break;
-                            case 3: tmp1 = global::Match.ChestBonusType.Refrash; break;
-                            case 4: tmp1 = global::Match.ChestBonusType.Magnet; break;
-                            case 5: tmp1 = global::Match.ChestBonusType.Bomb; break;
-                            case 6: tmp1 = global::Match.ChestBonusType.Star; break;
-                            case 7: tmp1 = global::Match.ChestBonusType.Daily; break;
-                            case 8: tmp1 = global::Match.ChestBonusType.Arena; break;
-                            case 9: tmp1 = global::Match.ChestBonusType.Adv; break;
-                            case 10: tmp1 = global::Match.ChestBonusType.Shop; break;
-                            case 11: tmp1 = global::Match.ChestBonusType.Technology; break;
-                            case 12: tmp1 = global::Match.ChestBonusType.Art; break;
-                            case 13: tmp1 = global::Match.ChestBonusType.Science; break;
-                            case 14: tmp1 = global::Match.ChestBonusType.WordPoints; break;
-                            case 15: tmp1 = global::Match.ChestBonusType.Milestone; break;
-                            case 16: tmp1 = global::Match.ChestBonusType.Progress; break;
-                            case 17: tmp1 = global::Match.ChestBonusType.PriceGold; break;
-                            case 18: tmp1 = global::Match.ChestBonusType.BigBox; break;
-                            case 19: tmp1 = global::Match.ChestBonusType.Frame; break;
-                            case 20: tmp1 = global::Match.ChestBonusType.RandomSound; break;
-                            case 21: tmp1 = global::Match.ChestBonusType.PrototypeAnimation1; break;
-                            case 22: tmp1 = global::Match.ChestBonusType.PrototypeAnimation2; break;
-                            case 23: tmp1 = global::Match.ChestBonusType.Dust; break;
+                            case 0: type = global::Match.ChestBonusType.Gold; break;
+                            case 1: type = global::Match.ChestBonusType.Hints; break;
+                            case 2: type = global::Match.ChestBonusType.Letters; break;
+                            case 3: type = global::Match.ChestBonusType.Refrash; break;
+                            case 4: type = global::Match.ChestBonusType.Magnet; break;
+                            case 5: type = global::Match.ChestBonusType.Bomb; break;
+                            case 6: type = global::Match.ChestBonusType.Star; break;
+                            case 7: type = global::Match.ChestBonusType.Daily; break;
+                            case 8: type = global::Match.ChestBonusType.Arena; break;
+                            case 9: type = global::Match.ChestBonusType.Adv; break;
+                            case 10: type = global::Match.ChestBonusType.Shop; break;
+                            case 11: type = global::Match.ChestBonusType.Technology; break;
+                            case 12: type = global::Match.ChestBonusType.Art; break;
+                            case 13: type = global::Match.ChestBonusType.Science; break;
+                            case 14: type = global::Match.ChestBonusType.WordPoints; break;
+                            case 15: type = global::Match.ChestBonusType.Milestone; break;
+                            case 16: type = global::Match.ChestBonusType.Progress; break;
+                            case 17: type = global::Match.ChestBonusType.PriceGold; break;
+                            case 18: type = global::Match.ChestBonusType.BigBox; break;
+                            case 19: type = global::Match.ChestBonusType.Frame; break;
+                            case 20: type = global::Match.ChestBonusType.RandomSound; break;
+                            case 21: type = global::Match.ChestBonusType.PrototypeAnimation1; break;
+                            case 22: type = global::Match.ChestBonusType.PrototypeAnimation2; break;
+                            case 23: type = global::Match.ChestBonusType.Dust; break;
                             // Numbers from 24 upward throw. Adding a bonus type needs the next
                             // free number in both this switch and the writer above.
-                            default: source.ThrowEnumException(typeof(global::Match.ChestBonusType), tmp2); tmp1 = default; break;
+                            default: source.ThrowEnumException(typeof(global::Match.ChestBonusType), wireValue); type = default; break;
                         }
-                        value.Type = tmp1;
+                        value.Type = type;
                         break;
                     case 2:
                         if (value == null) { value = new global::Match.ChestBonus(); pb::ProtoReader.NoteObject(value, source); }
@@ -410,13 +408,13 @@ private static void Write(global::Match.ChestStatus value, pb::ProtoWriter dest)
         }
 private static global::Match.ChestStatus Read(global::Match.ChestStatus value, pb::ProtoReader source)
         {
-            int tmp1 = source.ReadInt32();
-            switch (tmp1)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 0: return global::Match.ChestStatus.Closed;
                 case 1: return global::Match.ChestStatus.Open;
                 case 2: return global::Match.ChestStatus.NotOpen;
-                default: source.ThrowEnumException(typeof(global::Match.ChestStatus), tmp1); return default;
+                default: source.ThrowEnumException(typeof(global::Match.ChestStatus), wireValue); return default;
             }
         }
 private static void Write(global::Match.SecondaryLevelStatus value, pb::ProtoWriter dest)
@@ -432,30 +430,30 @@ private static void Write(global::Match.SecondaryLevelStatus value, pb::ProtoWri
         }
 private static global::Match.SecondaryLevelStatus Read(global::Match.SecondaryLevelStatus value, pb::ProtoReader source)
         {
-            int tmp1 = source.ReadInt32();
-            switch (tmp1)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 0: return global::Match.SecondaryLevelStatus.Error;
                 case 1: return global::Match.SecondaryLevelStatus.New;
                 case 2: return global::Match.SecondaryLevelStatus.Deciphered;
-                default: source.ThrowEnumException(typeof(global::Match.SecondaryLevelStatus), tmp1); return default;
+                default: source.ThrowEnumException(typeof(global::Match.SecondaryLevelStatus), wireValue); return default;
             }
         }
 private static void Write(global::Match.DailyEventSymbol value, pb::ProtoWriter dest)
         {
             if ((object)value.GetType() != typeof(global::Match.DailyEventSymbol)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Match.DailyEventSymbol), value.GetType());
-            char tmp1 = value.Symbol;
+            char symbol = value.Symbol;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             // A char is stored as its UTF-16 code unit in a varint. For example, 'A' (65) takes
             // one byte and code units from 128 to 16383 take two. One char holds one code unit, so
             // a symbol needing a surrogate pair cannot fit in one.
-            pb::ProtoWriter.WriteUInt16((ushort)tmp1, dest);
-            int tmp2 = value.LevelIndex;
+            pb::ProtoWriter.WriteUInt16((ushort)symbol, dest);
+            int levelIndex = value.LevelIndex;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteInt32(tmp2, dest);
-            bool tmp3 = value.Collected;
+            pb::ProtoWriter.WriteInt32(levelIndex, dest);
+            bool collected = value.Collected;
             pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
-            pb::ProtoWriter.WriteBoolean(tmp3, dest);
+            pb::ProtoWriter.WriteBoolean(collected, dest);
         }
 private static global::Match.DailyEventSymbol Read(global::Match.DailyEventSymbol value, pb::ProtoReader source)
         {
@@ -497,13 +495,13 @@ private static void Write(global::Match.ExchangeDialog.Resource value, pb::Proto
         }
 private static global::Match.ExchangeDialog.Resource Read(global::Match.ExchangeDialog.Resource value, pb::ProtoReader source)
         {
-            int tmp1 = source.ReadInt32();
-            switch (tmp1)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 0: return global::Match.ExchangeDialog.Resource.Gold;
                 case 1: return global::Match.ExchangeDialog.Resource.Crystals;
                 case 2: return global::Match.ExchangeDialog.Resource.Astronauts;
-                default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), tmp1); return default;
+                default: source.ThrowEnumException(typeof(global::Match.ExchangeDialog.Resource), wireValue); return default;
             }
         }
 // The Serializer names no member of these types: written as empty messages (WriteEmpty and ReadEmpty, Serializer.ValueTypes.cs).
@@ -542,112 +540,112 @@ private static global::Match.City Read(global::Match.City value, pb::ProtoReader
 private static void Write(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> value, pb::ProtoWriter dest)
         {
             // A dictionary entry: the key as field 1, the value as field 2.
-            string tmp1 = value.Key;
-            if (tmp1 != null)
+            string key = value.Key;
+            if (key != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-                pb::ProtoWriter.WriteString(tmp1, dest);
+                pb::ProtoWriter.WriteString(key, dest);
             }
-            global::Match.GameProgress tmp2 = value.Value;
-            if (tmp2 != null)
+            global::Match.GameProgress pairValue = value.Value;
+            if (pairValue != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(tmp2, dest);
-                Write(tmp2, dest);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(pairValue, dest);
+                Write(pairValue, dest);
                 pb::ProtoWriter.EndSubItem(token, dest);
             }
         }
 private static global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> Read(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress> value, pb::ProtoReader source)
         {
-            string tmp1 = value.Key;
-            global::Match.GameProgress tmp2 = value.Value;
+            string key = value.Key;
+            global::Match.GameProgress pairValue = value.Value;
             while (source.ReadFieldHeader() > 0)
                 switch (source.FieldNumber)
                 {
                     case 1:
-                        tmp1 = source.ReadString();
+                        key = source.ReadString();
                         break;
                     case 2:
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-                        tmp2 = Read(tmp2, source);
+                        pairValue = Read(pairValue, source);
                         pb::ProtoReader.EndSubItem(token, source);
                         break;
                     default:
                         source.SkipField();
                         break;
                 }
-            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress>(tmp1, tmp2);
+            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgress>(key, pairValue);
         }
 private static void Write(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> value, pb::ProtoWriter dest)
         {
             // A dictionary entry: the key as field 1, the value as field 2.
-            string tmp1 = value.Key;
-            if (tmp1 != null)
+            string key = value.Key;
+            if (key != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-                pb::ProtoWriter.WriteString(tmp1, dest);
+                pb::ProtoWriter.WriteString(key, dest);
             }
-            global::Match.GameProgressExtraData tmp2 = value.Value;
-            if (tmp2 != null)
+            global::Match.GameProgressExtraData pairValue = value.Value;
+            if (pairValue != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
-                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(tmp2, dest);
-                Write(tmp2, dest);
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(pairValue, dest);
+                Write(pairValue, dest);
                 pb::ProtoWriter.EndSubItem(token, dest);
             }
         }
 private static global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> Read(global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData> value, pb::ProtoReader source)
         {
-            string tmp1 = value.Key;
-            global::Match.GameProgressExtraData tmp2 = value.Value;
+            string key = value.Key;
+            global::Match.GameProgressExtraData pairValue = value.Value;
             while (source.ReadFieldHeader() > 0)
                 switch (source.FieldNumber)
                 {
                     case 1:
-                        tmp1 = source.ReadString();
+                        key = source.ReadString();
                         break;
                     case 2:
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-                        tmp2 = Read(tmp2, source);
+                        pairValue = Read(pairValue, source);
                         pb::ProtoReader.EndSubItem(token, source);
                         break;
                     default:
                         source.SkipField();
                         break;
                 }
-            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData>(tmp1, tmp2);
+            return new global::System.Collections.Generic.KeyValuePair<string, global::Match.GameProgressExtraData>(key, pairValue);
         }
 private static void Write(global::System.Collections.Generic.KeyValuePair<string, double> value, pb::ProtoWriter dest)
         {
             // A dictionary entry: the key as field 1, the value as field 2.
-            string tmp1 = value.Key;
-            if (tmp1 != null)
+            string key = value.Key;
+            if (key != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-                pb::ProtoWriter.WriteString(tmp1, dest);
+                pb::ProtoWriter.WriteString(key, dest);
             }
-            double tmp2 = value.Value;
+            double pairValue = value.Value;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Fixed64, dest);
-            pb::ProtoWriter.WriteDouble(tmp2, dest);
+            pb::ProtoWriter.WriteDouble(pairValue, dest);
         }
 private static global::System.Collections.Generic.KeyValuePair<string, double> Read(global::System.Collections.Generic.KeyValuePair<string, double> value, pb::ProtoReader source)
         {
-            string tmp1 = value.Key;
-            double tmp2 = value.Value;
+            string key = value.Key;
+            double pairValue = value.Value;
             while (source.ReadFieldHeader() > 0)
                 switch (source.FieldNumber)
                 {
                     case 1:
-                        tmp1 = source.ReadString();
+                        key = source.ReadString();
                         break;
                     case 2:
-                        tmp2 = source.ReadDouble();
+                        pairValue = source.ReadDouble();
                         break;
                     default:
                         source.SkipField();
                         break;
                 }
-            return new global::System.Collections.Generic.KeyValuePair<string, double>(tmp1, tmp2);
+            return new global::System.Collections.Generic.KeyValuePair<string, double>(key, pairValue);
         }
 }
 
