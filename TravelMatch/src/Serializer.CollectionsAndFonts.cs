@@ -7,7 +7,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // Only the exact TextStyle type is accepted, and a subclass throws here. Only the base
         // fields below are written, so a subclass's extra state would be lost. Calling GetType
         // also means style must be non-null.
-        if(((object)style).GetType()!=typeof(global::Lime.TextStyle))ThrowUnexpectedSubtype(typeof(global::Lime.TextStyle),((object)style).GetType());
+        if(style.GetType()!=typeof(global::Lime.TextStyle))ThrowUnexpectedSubtype(typeof(global::Lime.TextStyle),style.GetType());
         global::Lime.SerializableTexture imageTexture=style.ImageTexture;
         // A null texture writes no field 1 at all, so Read leaves ImageTexture at whatever the
         // object already holds.
@@ -105,21 +105,19 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.SerializableTexture existing=style.ImageTexture;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Lime.SerializableTexture value=(global::Lime.SerializableTexture)Read((global::Lime.ITexture)existing,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
                 // A null result keeps the existing texture rather than clearing it.
-                if(value!=null)target.ImageTexture=value;
+                if(value!=null)style.ImageTexture=value;
             }else if(field==2){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.Vector2 existing=style.ImageSize;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -127,14 +125,13 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
                 // Value types are always assigned. Read is given the current value, so a
                 // sub-message with missing fields keeps those parts of the old value.
-                target.ImageSize=value;
+                style.ImageSize=value;
             }else if(field==3){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 // Only 0 and 1 are accepted, mirroring the writer. Any other number throws, so
                 // unknown usages from newer data are not silently mapped.
                 int rawValue=reader.ReadInt32();
@@ -149,20 +146,19 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                         reader.ThrowEnumException(typeof(global::Lime.TextStyle.ImageUsageEnum),rawValue);
                         break;
                 }
-                target.ImageUsage=imageUsage;
+                style.ImageUsage=imageUsage;
             }else if(field==4){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.SerializableFont existing=style.Font;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Lime.SerializableFont value=Read(existing,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if(value!=null)target.Font=value;
+                if(value!=null)style.Font=value;
             }else if(field==5){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
@@ -197,39 +193,36 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.Vector2 existing=style.ShadowOffset;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Lime.Vector2 value=Read(existing,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                target.ShadowOffset=value;
+                style.ShadowOffset=value;
             }else if(field==10){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.Color4 existing=style.TextColor;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Lime.Color4 value=Read(existing,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                target.TextColor=value;
+                style.TextColor=value;
             }else if(field==11){
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     style=created;
                 }
-                global::Lime.TextStyle target=style;
                 global::Lime.Color4 existing=style.ShadowColor;
                 ProtoBuf.SubItemToken token;
                 token=ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::Lime.Color4 value=Read(existing,reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                target.ShadowColor=value;
+                style.ShadowColor=value;
             }else{
                 if(style==null){
                     global::Lime.TextStyle created=new global::Lime.TextStyle();
@@ -254,7 +247,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Lime.LinearLayout layout, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)layout).GetType()!=typeof(global::Lime.LinearLayout))ThrowUnexpectedSubtype(typeof(global::Lime.LinearLayout),((object)layout).GetType());
+        if(layout.GetType()!=typeof(global::Lime.LinearLayout))ThrowUnexpectedSubtype(typeof(global::Lime.LinearLayout),layout.GetType());
         bool horizontal=layout.Horizontal;
         // Horizontal is always written. A false value still sends field 1, so reading into an
         // existing layout resets it.
@@ -353,7 +346,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::Lime.NodeList nodes, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact NodeList type is accepted. A subclass throws before anything is written.
-        if(((object)nodes).GetType()!=typeof(global::Lime.NodeList))ThrowUnexpectedSubtype(typeof(global::Lime.NodeList),((object)nodes).GetType());
+        if(nodes.GetType()!=typeof(global::Lime.NodeList))ThrowUnexpectedSubtype(typeof(global::Lime.NodeList),nodes.GetType());
         using(global::Lime.NodeList.Enumerator enumerator=nodes.GetEnumerator()){
             while(enumerator.MoveNext()){
                 global::Lime.Node node=enumerator.Current;
@@ -404,10 +397,10 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Lime.MarkerCollection markers, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)markers).GetType()!=typeof(global::Lime.MarkerCollection))ThrowUnexpectedSubtype(typeof(global::Lime.MarkerCollection),((object)markers).GetType());
+        if(markers.GetType()!=typeof(global::Lime.MarkerCollection))ThrowUnexpectedSubtype(typeof(global::Lime.MarkerCollection),markers.GetType());
         // The collection is enumerated through its List<Marker> base, so the write order is the
         // list order, and Read restores that order.
-        using(System.Collections.Generic.List<global::Lime.Marker>.Enumerator enumerator=((System.Collections.Generic.List<global::Lime.Marker>)markers).GetEnumerator()){
+        using(System.Collections.Generic.List<global::Lime.Marker>.Enumerator enumerator=markers.GetEnumerator()){
             while(enumerator.MoveNext()){
                 global::Lime.Marker marker=enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.String,writer);
@@ -435,7 +428,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     token=ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::Lime.Marker marker=Read((global::Lime.Marker)null,reader);
                     ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                    ((System.Collections.Generic.List<global::Lime.Marker>)markers).Add(marker);
+                    markers.Add(marker);
                 }while(reader.TryReadFieldHeader(fieldNumber));
             }else{
                 if(markers==null){
@@ -502,7 +495,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::Lime.Font font, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact Font type is accepted. A subclass throws.
-        if(((object)font).GetType()!=typeof(global::Lime.Font))ThrowUnexpectedSubtype(typeof(global::Lime.Font),((object)font).GetType());
+        if(font.GetType()!=typeof(global::Lime.Font))ThrowUnexpectedSubtype(typeof(global::Lime.Font),font.GetType());
         string about=font.About;
         // A null About is omitted, and Read then leaves the existing About untouched.
         if(about!=null){
@@ -513,9 +506,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // A null list and an empty list both write nothing for field 2. Both read back with
         // Textures left as the target already had it.
         if(textures!=null){
-            System.Collections.Generic.List<global::Lime.SerializableTexture> textureList;
-            textureList=textures;
-            using(System.Collections.Generic.List<global::Lime.SerializableTexture>.Enumerator textureEnumerator=textureList.GetEnumerator()){
+            using(System.Collections.Generic.List<global::Lime.SerializableTexture>.Enumerator textureEnumerator=textures.GetEnumerator()){
                 while(textureEnumerator.MoveNext()){
                     global::Lime.SerializableTexture texture=textureEnumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
@@ -530,9 +521,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         // Chars are written inline as repeated field 3 entries, not as a nested FontCharCollection
         // message.
         if(chars!=null){
-            global::Lime.FontCharCollection charCollection;
-            charCollection=chars;
-            using(System.Collections.Generic.IEnumerator<global::Lime.FontChar> charEnumerator=((System.Collections.Generic.IEnumerable<global::Lime.FontChar>)charCollection).GetEnumerator()){
+            using(System.Collections.Generic.IEnumerator<global::Lime.FontChar> charEnumerator=((System.Collections.Generic.IEnumerable<global::Lime.FontChar>)chars).GetEnumerator()){
                 while(charEnumerator.MoveNext()){
                     global::Lime.FontChar fontChar=charEnumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
@@ -555,21 +544,19 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     font=created;
                 }
-                global::Lime.Font target=font;
                 string about=reader.ReadString();
-                if(about!=null)target.About=about;
+                if(about!=null)font.About=about;
             }else if(field==2){
                 if(font==null){
                     global::Lime.Font created=new global::Lime.Font();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     font=created;
                 }
-                global::Lime.Font target=font;
                 System.Collections.Generic.List<global::Lime.SerializableTexture> textures;
-                textures=target.Textures;
+                textures=font.Textures;
                 // The original reference is kept to tell, after the loop, whether a new list had
                 // to be created.
-                System.Collections.Generic.List<global::Lime.SerializableTexture> original=textures;
+                System.Collections.Generic.List<global::Lime.SerializableTexture> oldTextures=textures;
                 // Items are appended to an existing list rather than replacing it. For example, a
                 // font holding 2 textures that reads 3 more ends with 5.
                 if(textures==null)textures=new System.Collections.Generic.List<global::Lime.SerializableTexture>();
@@ -583,21 +570,20 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token,reader);
                     textures.Add(texture);
                 }while(reader.TryReadFieldHeader(fieldNumber));
-                System.Collections.Generic.List<global::Lime.SerializableTexture> replacement;
+                System.Collections.Generic.List<global::Lime.SerializableTexture> newTextures;
                 // The property is assigned only when a new list was created here. An existing list
                 // was already filled in place, so it needs no setter call.
-                replacement=(object)original==(object)textures?null:textures;
-                if(replacement!=null)target.Textures=replacement;
+                newTextures=(object)oldTextures==(object)textures?null:textures;
+                if(newTextures!=null)font.Textures=newTextures;
             }else if(field==3){
                 if(font==null){
                     global::Lime.Font created=new global::Lime.Font();
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     font=created;
                 }
-                global::Lime.Font target=font;
                 global::Lime.FontCharCollection chars;
-                chars=target.Chars;
-                global::Lime.FontCharCollection original=chars;
+                chars=font.Chars;
+                global::Lime.FontCharCollection oldChars=chars;
                 // This follows the same pattern as Textures: reuse and append to an existing
                 // collection, or create one.
                 if(chars==null)chars=new global::Lime.FontCharCollection();
@@ -609,10 +595,10 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token,reader);
                     chars.Add(fontChar);
                 }while(reader.TryReadFieldHeader(fieldNumber));
-                global::Lime.FontCharCollection replacement;
-                replacement=(object)original==(object)chars?null:chars;
+                global::Lime.FontCharCollection newChars;
+                newChars=(object)oldChars==(object)chars?null:chars;
                 // The setter is called only for a newly created collection.
-                if(replacement!=null)target.Chars=replacement;
+                if(newChars!=null)font.Chars=newChars;
             }else{
                 if(font==null){
                     global::Lime.Font created=new global::Lime.Font();
@@ -634,7 +620,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::Lime.FontCharCollection chars, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact FontCharCollection type is accepted. A subclass throws.
-        if(((object)chars).GetType()!=typeof(global::Lime.FontCharCollection))ThrowUnexpectedSubtype(typeof(global::Lime.FontCharCollection),((object)chars).GetType());
+        if(chars.GetType()!=typeof(global::Lime.FontCharCollection))ThrowUnexpectedSubtype(typeof(global::Lime.FontCharCollection),chars.GetType());
         using(System.Collections.Generic.IEnumerator<global::Lime.FontChar> enumerator=((System.Collections.Generic.IEnumerable<global::Lime.FontChar>)chars).GetEnumerator()){
             while(enumerator.MoveNext()){
                 global::Lime.FontChar fontChar=enumerator.Current;
@@ -688,7 +674,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     private static void Write(global::Lime.Bitmap bitmap, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact Bitmap type is accepted. A subclass throws.
-        if(((object)bitmap).GetType()!=typeof(global::Lime.Bitmap))ThrowUnexpectedSubtype(typeof(global::Lime.Bitmap),((object)bitmap).GetType());
+        if(bitmap.GetType()!=typeof(global::Lime.Bitmap))ThrowUnexpectedSubtype(typeof(global::Lime.Bitmap),bitmap.GetType());
         byte[] data=bitmap.SerializationData;
         // Null data writes no field. A zero-length array is still written as an empty field 1.
         if(data!=null){
@@ -707,13 +693,12 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created,reader);
                     bitmap=created;
                 }
-                global::Lime.Bitmap target=bitmap;
                 // AppendBytes adds the field's bytes to the existing SerializationData. Reading
                 // into a bitmap that already holds data extends it rather than replacing it. For
                 // example, 10 existing bytes plus a 4-byte field gives 14.
                 byte[] data=ProtoBuf.ProtoReader.AppendBytes(bitmap.SerializationData,reader);
                 // A null result keeps the current data.
-                if(data!=null)target.SerializationData=data;
+                if(data!=null)bitmap.SerializationData=data;
             }else{
                 if(bitmap==null){
                     global::Lime.Bitmap created=new global::Lime.Bitmap();

@@ -19,10 +19,10 @@ public sealed partial class Serializer : TypeModel {
 				if (num != 2) {
 					if (num == 3) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle2 = instance;
+						Lime.ParticleEmitter.Particle target = instance;
 						// Vector2 is read as a nested sub-item. The current value is taken out,
 						// passed to the nested reader, and the result is assigned back, because
 						// changing a struct returned by a property would only change a copy.
@@ -31,14 +31,14 @@ public sealed partial class Serializer : TypeModel {
 						// token restores the outer message's bounds, and a mismatch would make the
 						// following fields misread.
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector = Serializer.Read(regularPosition, source);
+						Lime.Vector2 readRegularPosition = Serializer.Read(regularPosition, source);
 						ProtoReader.EndSubItem(token, source);
-						particle2.RegularPosition = vector;
+						target.RegularPosition = readRegularPosition;
 					}
 					else if (num == 4) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle3 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle3, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						// Fields read with ReadSingle must be written as Fixed32 floats. Any other
 						// wire type for these numbers would fail or misread.
@@ -46,239 +46,239 @@ public sealed partial class Serializer : TypeModel {
 					}
 					else if (num == 5) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle4 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle4, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.RegularDirection = source.ReadSingle();
 					}
 					else if (num == 6) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle5 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle5, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.Velocity = source.ReadSingle();
 					}
 					else if (num == 7) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle6 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle6, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.AngularVelocity = source.ReadSingle();
 					}
 					else if (num == 8) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle7 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle7, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.WindDirection = source.ReadSingle();
 					}
 					else if (num == 9) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle8 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle8, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.WindAmount = source.ReadSingle();
 					}
 					else if (num == 10) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle9 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle9, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.GravityDirection = source.ReadSingle();
 					}
 					else if (num == 11) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle10 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle10, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.GravityAmount = source.ReadSingle();
 					}
 					else if (num == 12) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle11 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle11, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.GravityAcceleration = source.ReadSingle();
 					}
 					else if (num == 13) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle12 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle12, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.GravityVelocity = source.ReadSingle();
 					}
 					else if (num == 14) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle13 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle13, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.MagnetAmountInitial = source.ReadSingle();
 					}
 					else if (num == 15) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle14 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle14, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.MagnetAmountCurrent = source.ReadSingle();
 					}
 					else if (num == 16) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle15 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle15, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle16 = instance;
+						Lime.ParticleEmitter.Particle target = instance;
 						Lime.Vector2 scaleInitial = instance.ScaleInitial;
-						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector2 = Serializer.Read(scaleInitial, source);
-						ProtoReader.EndSubItem(token2, source);
-						particle16.ScaleInitial = vector2;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readScaleInitial = Serializer.Read(scaleInitial, source);
+						ProtoReader.EndSubItem(token, source);
+						target.ScaleInitial = readScaleInitial;
 					}
 					else if (num == 17) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle17 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle17, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle18 = instance;
+						Lime.ParticleEmitter.Particle target = instance;
 						Lime.Vector2 scaleCurrent = instance.ScaleCurrent;
-						SubItemToken token3 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector3 = Serializer.Read(scaleCurrent, source);
-						ProtoReader.EndSubItem(token3, source);
-						particle18.ScaleCurrent = vector3;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readScaleCurrent = Serializer.Read(scaleCurrent, source);
+						ProtoReader.EndSubItem(token, source);
+						target.ScaleCurrent = readScaleCurrent;
 					}
 					else if (num == 18) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle19 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle19, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.Angle = source.ReadSingle();
 					}
 					else if (num == 19) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle20 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle20, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.Spin = source.ReadSingle();
 					}
 					else if (num == 20) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle21 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle21, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.Age = source.ReadSingle();
 					}
 					else if (num == 21) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle22 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle22, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.Lifetime = source.ReadSingle();
 					}
 					else if (num == 22) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle23 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle23, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle24 = instance;
+						Lime.ParticleEmitter.Particle target = instance;
 						// Color4 follows the same copy, read and assign-back pattern as the
 						// Vector2 fields.
 						Lime.Color4 colorInitial = instance.ColorInitial;
-						SubItemToken token4 = ProtoReader.StartSubItem(source);
-						Lime.Color4 color = Serializer.Read(colorInitial, source);
-						ProtoReader.EndSubItem(token4, source);
-						particle24.ColorInitial = color;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Color4 readColorInitial = Serializer.Read(colorInitial, source);
+						ProtoReader.EndSubItem(token, source);
+						target.ColorInitial = readColorInitial;
 					}
 					else if (num == 23) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle25 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle25, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle26 = instance;
+						Lime.ParticleEmitter.Particle target = instance;
 						Lime.Color4 colorCurrent = instance.ColorCurrent;
-						SubItemToken token5 = ProtoReader.StartSubItem(source);
-						Lime.Color4 color2 = Serializer.Read(colorCurrent, source);
-						ProtoReader.EndSubItem(token5, source);
-						particle26.ColorCurrent = color2;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Color4 readColorCurrent = Serializer.Read(colorCurrent, source);
+						ProtoReader.EndSubItem(token, source);
+						target.ColorCurrent = readColorCurrent;
 					}
 					else if (num == 24) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle27 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle27, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.RandomMotionSpeed = source.ReadSingle();
 					}
 					else if (num == 25) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle28 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle28, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle29 = instance;
-						Lime.Vector2 randomSplineVertex = instance.RandomSplineVertex0;
-						SubItemToken token6 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector4 = Serializer.Read(randomSplineVertex, source);
-						ProtoReader.EndSubItem(token6, source);
-						particle29.RandomSplineVertex0 = vector4;
+						Lime.ParticleEmitter.Particle target = instance;
+						Lime.Vector2 randomSplineVertex0 = instance.RandomSplineVertex0;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readRandomSplineVertex0 = Serializer.Read(randomSplineVertex0, source);
+						ProtoReader.EndSubItem(token, source);
+						target.RandomSplineVertex0 = readRandomSplineVertex0;
 					}
 					else if (num == 26) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle30 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle30, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle31 = instance;
-						Lime.Vector2 randomSplineVertex2 = instance.RandomSplineVertex1;
-						SubItemToken token7 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector5 = Serializer.Read(randomSplineVertex2, source);
-						ProtoReader.EndSubItem(token7, source);
-						particle31.RandomSplineVertex1 = vector5;
+						Lime.ParticleEmitter.Particle target = instance;
+						Lime.Vector2 randomSplineVertex1 = instance.RandomSplineVertex1;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readRandomSplineVertex1 = Serializer.Read(randomSplineVertex1, source);
+						ProtoReader.EndSubItem(token, source);
+						target.RandomSplineVertex1 = readRandomSplineVertex1;
 					}
 					else if (num == 27) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle32 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle32, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle33 = instance;
-						Lime.Vector2 randomSplineVertex3 = instance.RandomSplineVertex2;
-						SubItemToken token8 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector6 = Serializer.Read(randomSplineVertex3, source);
-						ProtoReader.EndSubItem(token8, source);
-						particle33.RandomSplineVertex2 = vector6;
+						Lime.ParticleEmitter.Particle target = instance;
+						Lime.Vector2 randomSplineVertex2 = instance.RandomSplineVertex2;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readRandomSplineVertex2 = Serializer.Read(randomSplineVertex2, source);
+						ProtoReader.EndSubItem(token, source);
+						target.RandomSplineVertex2 = readRandomSplineVertex2;
 					}
 					else if (num == 28) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle34 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle34, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.ParticleEmitter.Particle particle35 = instance;
-						Lime.Vector2 randomSplineVertex4 = instance.RandomSplineVertex3;
-						SubItemToken token9 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 vector7 = Serializer.Read(randomSplineVertex4, source);
-						ProtoReader.EndSubItem(token9, source);
-						particle35.RandomSplineVertex3 = vector7;
+						Lime.ParticleEmitter.Particle target = instance;
+						Lime.Vector2 randomSplineVertex3 = instance.RandomSplineVertex3;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readRandomSplineVertex3 = Serializer.Read(randomSplineVertex3, source);
+						ProtoReader.EndSubItem(token, source);
+						target.RandomSplineVertex3 = readRandomSplineVertex3;
 					}
 					else if (num == 29) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle36 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle36, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.RandomRayDirection = source.ReadSingle();
 					}
 					else if (num == 30) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle37 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle37, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.RandomSplineOffset = source.ReadSingle();
 					}
 					else if (num == 31) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle38 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle38, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.TextureIndex = source.ReadSingle();
 					}
 					else if (num == 32) {
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle39 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle39, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						instance.AgeToFrame = source.ReadSingle();
 					}
@@ -287,8 +287,8 @@ public sealed partial class Serializer : TypeModel {
 						// so a message holding only unknown fields still yields a non-null
 						// particle.
 						if (instance == null) {
-							Lime.ParticleEmitter.Particle particle40 = (instance = new Lime.ParticleEmitter.Particle());
-							ProtoReader.NoteObject((object)particle40, source);
+							Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+							ProtoReader.NoteObject(created, source);
 						}
 						// Skipping unknown fields lets data written with extra field numbers still
 						// load. Those values are dropped and not kept for re-saving.
@@ -297,21 +297,21 @@ public sealed partial class Serializer : TypeModel {
 				}
 				else {
 					if (instance == null) {
-						Lime.ParticleEmitter.Particle particle41 = (instance = new Lime.ParticleEmitter.Particle());
-						ProtoReader.NoteObject((object)particle41, source);
+						Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+						ProtoReader.NoteObject(created, source);
 					}
-					Lime.ParticleEmitter.Particle particle42 = instance;
+					Lime.ParticleEmitter.Particle target = instance;
 					Lime.Vector2 fullPosition = instance.FullPosition;
-					SubItemToken token10 = ProtoReader.StartSubItem(source);
-					Lime.Vector2 vector8 = Serializer.Read(fullPosition, source);
-					ProtoReader.EndSubItem(token10, source);
-					particle42.FullPosition = vector8;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					Lime.Vector2 readFullPosition = Serializer.Read(fullPosition, source);
+					ProtoReader.EndSubItem(token, source);
+					target.FullPosition = readFullPosition;
 				}
 			}
 			else {
 				if (instance == null) {
-					Lime.ParticleEmitter.Particle particle43 = (instance = new Lime.ParticleEmitter.Particle());
-					ProtoReader.NoteObject((object)particle43, source);
+					Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+					ProtoReader.NoteObject(created, source);
 				}
 				// Field 1 is the only integer field in a particle and is read as a varint Int32.
 				instance.ModifierIndex = source.ReadInt32();
@@ -319,8 +319,8 @@ public sealed partial class Serializer : TypeModel {
 		}
 		// An empty message still returns a fresh, registered particle and never null.
 		if (instance == null) {
-			Lime.ParticleEmitter.Particle particle44 = (instance = new Lime.ParticleEmitter.Particle());
-			ProtoReader.NoteObject((object)particle44, source);
+			Lime.ParticleEmitter.Particle created = (instance = new Lime.ParticleEmitter.Particle());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -347,8 +347,8 @@ public sealed partial class Serializer : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			if (num == 1) {
 				if (instance == null) {
-					Lime.SerializableSample serializableSample = (instance = new Lime.SerializableSample());
-					ProtoReader.NoteObject((object)serializableSample, source);
+					Lime.SerializableSample created = (instance = new Lime.SerializableSample());
+					ProtoReader.NoteObject(created, source);
 				}
 				Lime.SerializableSample target = instance;
 				string text = source.ReadString();
@@ -360,15 +360,15 @@ public sealed partial class Serializer : TypeModel {
 			}
 			else {
 				if (instance == null) {
-					Lime.SerializableSample serializableSample2 = (instance = new Lime.SerializableSample());
-					ProtoReader.NoteObject((object)serializableSample2, source);
+					Lime.SerializableSample created = (instance = new Lime.SerializableSample());
+					ProtoReader.NoteObject(created, source);
 				}
 				source.SkipField();
 			}
 		}
 		if (instance == null) {
-			Lime.SerializableSample serializableSample3 = (instance = new Lime.SerializableSample());
-			ProtoReader.NoteObject((object)serializableSample3, source);
+			Lime.SerializableSample created = (instance = new Lime.SerializableSample());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -487,17 +487,17 @@ public sealed partial class Serializer : TypeModel {
 				else {
 					Lime.IntVector2 b = instance.B;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					Lime.IntVector2 b2 = Serializer.Read(b, source);
+					Lime.IntVector2 readB = Serializer.Read(b, source);
 					ProtoReader.EndSubItem(token, source);
-					instance.B = b2;
+					instance.B = readB;
 				}
 			}
 			else {
 				Lime.IntVector2 a = instance.A;
-				SubItemToken token2 = ProtoReader.StartSubItem(source);
-				Lime.IntVector2 a2 = Serializer.Read(a, source);
-				ProtoReader.EndSubItem(token2, source);
-				instance.A = a2;
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				Lime.IntVector2 readA = Serializer.Read(a, source);
+				ProtoReader.EndSubItem(token, source);
+				instance.A = readA;
 			}
 		}
 		return instance;
@@ -516,15 +516,15 @@ public sealed partial class Serializer : TypeModel {
 		// Char is written as a UInt16 varint. For example, 'A' (65) takes one byte, and any char
 		// value fits because char is 16 bits.
 		ProtoWriter.WriteUInt16((ushort)@char, dest);
-		Lime.Vector2 uV = instance.UV0;
+		Lime.Vector2 uv0 = instance.UV0;
 		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 		SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-		Serializer.Write(uV, dest);
+		Serializer.Write(uv0, dest);
 		ProtoWriter.EndSubItem(token, dest);
-		Lime.Vector2 uV2 = instance.UV1;
+		Lime.Vector2 uv1 = instance.UV1;
 		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 		token = ProtoWriter.StartSubItem(null, dest);
-		Serializer.Write(uV2, dest);
+		Serializer.Write(uv1, dest);
 		ProtoWriter.EndSubItem(token, dest);
 		float width = instance.Width;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
@@ -532,24 +532,23 @@ public sealed partial class Serializer : TypeModel {
 		float height = instance.Height;
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(height, dest);
-		Lime.Vector2 aCWidths = instance.ACWidths;
+		Lime.Vector2 acWidths = instance.ACWidths;
 		ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 		token = ProtoWriter.StartSubItem(null, dest);
-		Serializer.Write(aCWidths, dest);
+		Serializer.Write(acWidths, dest);
 		ProtoWriter.EndSubItem(token, dest);
 		List<Lime.KerningPair> kerningPairs = instance.KerningPairs;
 		// A null kerning list writes nothing, and an empty list also writes nothing, so the two
 		// cannot be told apart after a round trip.
 		if (kerningPairs != null) {
-			List<Lime.KerningPair> list = kerningPairs;
-			using (List<Lime.KerningPair>.Enumerator enumerator = list.GetEnumerator()) {
+			using (List<Lime.KerningPair>.Enumerator enumerator = kerningPairs.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
-					Lime.KerningPair arg = enumerator.Current;
+					Lime.KerningPair kerningPair = enumerator.Current;
 					// Each pair is written as its own field-7 sub-item, one header per element,
 					// with no packed encoding.
 					ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
 					token = ProtoWriter.StartSubItem(null, dest);
-					Serializer.Write(arg, dest);
+					Serializer.Write(kerningPair, dest);
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -575,33 +574,32 @@ public sealed partial class Serializer : TypeModel {
 									if (num != 7) {
 										if (num != 8) {
 											if (instance == null) {
-												Lime.FontChar fontChar = (instance = new Lime.FontChar());
-												ProtoReader.NoteObject((object)fontChar, source);
+												Lime.FontChar created = (instance = new Lime.FontChar());
+												ProtoReader.NoteObject(created, source);
 											}
 											source.SkipField();
 										}
 										else {
 											if (instance == null) {
-												Lime.FontChar fontChar2 = (instance = new Lime.FontChar());
-												ProtoReader.NoteObject((object)fontChar2, source);
+												Lime.FontChar created = (instance = new Lime.FontChar());
+												ProtoReader.NoteObject(created, source);
 											}
 											instance.TextureIndex = source.ReadInt32();
 										}
 									}
 									else {
 										if (instance == null) {
-											Lime.FontChar fontChar3 = (instance = new Lime.FontChar());
-											ProtoReader.NoteObject((object)fontChar3, source);
+											Lime.FontChar created = (instance = new Lime.FontChar());
+											ProtoReader.NoteObject(created, source);
 										}
-										Lime.FontChar fontChar4 = instance;
-										List<Lime.KerningPair> list = fontChar4.KerningPairs;
-										List<Lime.KerningPair> list2 = list;
+										Lime.FontChar target = instance;
+										List<Lime.KerningPair> kerningPairs = target.KerningPairs;
+										List<Lime.KerningPair> original = kerningPairs;
 										// The existing kerning list is appended to rather than
 										// replaced. A list already on the instance keeps its
 										// earlier pairs and gains the ones read here.
-										if (list == null) {
-											List<Lime.KerningPair> list3 = new List<Lime.KerningPair>();
-											list = list3;
+										if (kerningPairs == null) {
+											kerningPairs = new List<Lime.KerningPair>();
 										}
 										// The field number is saved so the loop can keep consuming
 										// consecutive field-7 headers. TryReadFieldHeader takes
@@ -609,87 +607,83 @@ public sealed partial class Serializer : TypeModel {
 										// it for the outer loop.
 										int fieldNumber = source.FieldNumber;
 										do {
-											List<Lime.KerningPair> pairs = list;
-											Lime.KerningPair defaultInstance;
 											// Each pair starts from default(KerningPair), so
 											// fields absent from a pair's sub-item stay at their
 											// default values.
-											defaultInstance = default(Lime.KerningPair);
-											Lime.KerningPair kerningPair = defaultInstance;
 											SubItemToken token = ProtoReader.StartSubItem(source);
-											Lime.KerningPair value = Serializer.Read(kerningPair, source);
+											Lime.KerningPair kerningPair = Serializer.Read(default(Lime.KerningPair), source);
 											ProtoReader.EndSubItem(token, source);
-											pairs.Add(value);
+											kerningPairs.Add(kerningPair);
 										}
 										while (source.TryReadFieldHeader(fieldNumber));
 										// The property is assigned only when a new list had to be
 										// created. An existing list was filled in place and needs
 										// no reassignment.
-										List<Lime.KerningPair> list4 = (list2 != list) ? list : null;
-										if (list4 != null) {
-											fontChar4.KerningPairs = list4;
+										List<Lime.KerningPair> replacement = (original != kerningPairs) ? kerningPairs : null;
+										if (replacement != null) {
+											target.KerningPairs = replacement;
 										}
 									}
 								}
 								else {
 									if (instance == null) {
-										Lime.FontChar fontChar5 = (instance = new Lime.FontChar());
-										ProtoReader.NoteObject((object)fontChar5, source);
+										Lime.FontChar created = (instance = new Lime.FontChar());
+										ProtoReader.NoteObject(created, source);
 									}
-									Lime.FontChar fontChar6 = instance;
-									Lime.Vector2 aCWidths = instance.ACWidths;
-									SubItemToken token2 = ProtoReader.StartSubItem(source);
-									Lime.Vector2 aCWidths2 = Serializer.Read(aCWidths, source);
-									ProtoReader.EndSubItem(token2, source);
-									fontChar6.ACWidths = aCWidths2;
+									Lime.FontChar target = instance;
+									Lime.Vector2 acWidths = instance.ACWidths;
+									SubItemToken token = ProtoReader.StartSubItem(source);
+									Lime.Vector2 readAcWidths = Serializer.Read(acWidths, source);
+									ProtoReader.EndSubItem(token, source);
+									target.ACWidths = readAcWidths;
 								}
 							}
 							else {
 								if (instance == null) {
-									Lime.FontChar fontChar7 = (instance = new Lime.FontChar());
-									ProtoReader.NoteObject((object)fontChar7, source);
+									Lime.FontChar created = (instance = new Lime.FontChar());
+									ProtoReader.NoteObject(created, source);
 								}
 								instance.Height = source.ReadSingle();
 							}
 						}
 						else {
 							if (instance == null) {
-								Lime.FontChar fontChar8 = (instance = new Lime.FontChar());
-								ProtoReader.NoteObject((object)fontChar8, source);
+								Lime.FontChar created = (instance = new Lime.FontChar());
+								ProtoReader.NoteObject(created, source);
 							}
 							instance.Width = source.ReadSingle();
 						}
 					}
 					else {
 						if (instance == null) {
-							Lime.FontChar fontChar9 = (instance = new Lime.FontChar());
-							ProtoReader.NoteObject((object)fontChar9, source);
+							Lime.FontChar created = (instance = new Lime.FontChar());
+							ProtoReader.NoteObject(created, source);
 						}
-						Lime.FontChar fontChar10 = instance;
-						Lime.Vector2 uV = instance.UV1;
-						SubItemToken token3 = ProtoReader.StartSubItem(source);
-						Lime.Vector2 uV2 = Serializer.Read(uV, source);
-						ProtoReader.EndSubItem(token3, source);
-						fontChar10.UV1 = uV2;
+						Lime.FontChar target = instance;
+						Lime.Vector2 uv1 = instance.UV1;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						Lime.Vector2 readUv1 = Serializer.Read(uv1, source);
+						ProtoReader.EndSubItem(token, source);
+						target.UV1 = readUv1;
 					}
 				}
 				else {
 					if (instance == null) {
-						Lime.FontChar fontChar11 = (instance = new Lime.FontChar());
-						ProtoReader.NoteObject((object)fontChar11, source);
+						Lime.FontChar created = (instance = new Lime.FontChar());
+						ProtoReader.NoteObject(created, source);
 					}
-					Lime.FontChar fontChar12 = instance;
-					Lime.Vector2 uV3 = instance.UV0;
-					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					Lime.Vector2 uV4 = Serializer.Read(uV3, source);
-					ProtoReader.EndSubItem(token4, source);
-					fontChar12.UV0 = uV4;
+					Lime.FontChar target = instance;
+					Lime.Vector2 uv0 = instance.UV0;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					Lime.Vector2 readUv0 = Serializer.Read(uv0, source);
+					ProtoReader.EndSubItem(token, source);
+					target.UV0 = readUv0;
 				}
 			}
 			else {
 				if (instance == null) {
-					Lime.FontChar fontChar13 = (instance = new Lime.FontChar());
-					ProtoReader.NoteObject((object)fontChar13, source);
+					Lime.FontChar created = (instance = new Lime.FontChar());
+					ProtoReader.NoteObject(created, source);
 				}
 				// The varint is narrowed back to char. This matches the UInt16 write, so every
 				// char round-trips unchanged.
@@ -697,8 +691,8 @@ public sealed partial class Serializer : TypeModel {
 			}
 		}
 		if (instance == null) {
-			Lime.FontChar fontChar14 = (instance = new Lime.FontChar());
-			ProtoReader.NoteObject((object)fontChar14, source);
+			Lime.FontChar created = (instance = new Lime.FontChar());
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}

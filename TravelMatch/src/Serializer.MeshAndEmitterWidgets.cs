@@ -5,20 +5,20 @@ using System.Reflection.Emit;
 
 public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 {
-    static void Write(Lime.ParticleEmitter obj, ProtoBuf.ProtoWriter dest)
+    static void Write(Lime.ParticleEmitter value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted; a subclass would carry fields this record layout cannot
         // hold, so the write fails rather than silently dropping them.
-        if (obj.GetType() != typeof(Lime.ParticleEmitter)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.ParticleEmitter), obj.GetType());
-        bool tmp0 = obj.ImmortalParticles;
+        if (value.GetType() != typeof(Lime.ParticleEmitter)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.ParticleEmitter), value.GetType());
+        bool immortalParticles = value.ImmortalParticles;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
-        Lime.EmitterShape tmp1 = obj.Shape;
+        ProtoBuf.ProtoWriter.WriteBoolean(immortalParticles, dest);
+        Lime.EmitterShape shape = value.Shape;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // Shape is written as a fixed wire number, not the enum's own value, so reordering or
         // renumbering EmitterShape leaves saved data readable as long as these cases stay the
         // same. Any value outside the four cases throws.
-        switch (tmp1)
+        switch (shape)
         {
             case Lime.EmitterShape.Point:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -33,19 +33,19 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, shape);
                 break;
         }
-        Lime.EmissionType tmp2 = obj.EmissionType;
+        Lime.EmissionType emissionType = value.EmissionType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // Unlike Shape and ParticlesLinkage, EmissionType goes out as its raw integer, so changing
         // that enum's numeric values changes the meaning of saved files.
-        ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
-        Lime.ParticlesLinkage tmp3 = obj.ParticlesLinkage;
+        ProtoBuf.ProtoWriter.WriteInt32((int)emissionType, dest);
+        Lime.ParticlesLinkage particlesLinkage = value.ParticlesLinkage;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // ParticlesLinkage uses the same fixed mapping as Shape: World 0, Emitter 1, Widget 2.
         // ReadParticlesLinkage must keep the same numbers.
-        switch (tmp3)
+        switch (particlesLinkage)
         {
             case Lime.ParticlesLinkage.World:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -57,141 +57,140 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, particlesLinkage);
                 break;
         }
-        string tmp4 = obj.LinkageWidgetName;
+        string linkageWidgetName = value.LinkageWidgetName;
         // A null name writes no field at all, so on reading the property keeps whatever value the
         // target object already had.
-        if (tmp4 != null)
+        if (linkageWidgetName != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+            ProtoBuf.ProtoWriter.WriteString(linkageWidgetName, dest);
         }
-        float tmp5 = obj.Number;
+        float number = value.Number;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp5, dest);
-        float tmp6 = obj.TimeShift;
+        ProtoBuf.ProtoWriter.WriteSingle(number, dest);
+        float timeShift = value.TimeShift;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp6, dest);
-        float tmp7 = obj.Speed;
+        ProtoBuf.ProtoWriter.WriteSingle(timeShift, dest);
+        float speed = value.Speed;
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp7, dest);
-        bool tmp8 = obj.AlongPathOrientation;
+        ProtoBuf.ProtoWriter.WriteSingle(speed, dest);
+        bool alongPathOrientation = value.AlongPathOrientation;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp8, dest);
-        Lime.NumericRange tmp9 = obj.WindDirection;
+        ProtoBuf.ProtoWriter.WriteBoolean(alongPathOrientation, dest);
+        Lime.NumericRange windDirection = value.WindDirection;
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
         // Each NumericRange is written as a length-prefixed nested record; the token from
         // StartSubItem must be passed to the matching EndSubItem before the next field header is
         // written.
-        ProtoBuf.SubItemToken tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp9, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp11 = obj.WindAmount;
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(windDirection, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange windAmount = value.WindAmount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
         // The same token variable is reused for every sub-record; this works only because each one
         // is closed before the next is opened.
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp11, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp12 = obj.GravityDirection;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(windAmount, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange gravityDirection = value.GravityDirection;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp12, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp13 = obj.GravityAmount;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(gravityDirection, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange gravityAmount = value.GravityAmount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp13, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp14 = obj.MagnetAmount;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(gravityAmount, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange magnetAmount = value.MagnetAmount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp14, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp15 = obj.Orientation;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(magnetAmount, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange orientation = value.Orientation;
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp15, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp16 = obj.Direction;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(orientation, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange direction = value.Direction;
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp16, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp17 = obj.Lifetime;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(direction, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange lifetime = value.Lifetime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp17, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp18 = obj.Zoom;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(lifetime, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange zoom = value.Zoom;
         ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp18, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp19 = obj.AspectRatio;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(zoom, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange aspectRatio = value.AspectRatio;
         ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp19, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp20 = obj.Velocity;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(aspectRatio, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange velocity = value.Velocity;
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp20, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp21 = obj.Spin;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(velocity, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange spin = value.Spin;
         ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp21, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp22 = obj.AngularVelocity;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(spin, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange angularVelocity = value.AngularVelocity;
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp22, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp23 = obj.RandomMotionRadius;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(angularVelocity, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange randomMotionRadius = value.RandomMotionRadius;
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp23, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        Lime.NumericRange tmp24 = obj.RandomMotionSpeed;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(randomMotionRadius, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        Lime.NumericRange randomMotionSpeed = value.RandomMotionSpeed;
         ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp24, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
-        float tmp25 = obj.RandomMotionAspectRatio;
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(randomMotionSpeed, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        float randomMotionAspectRatio = value.RandomMotionAspectRatio;
         ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp25, dest);
-        Lime.NumericRange tmp26 = obj.RandomMotionRotation;
+        ProtoBuf.ProtoWriter.WriteSingle(randomMotionAspectRatio, dest);
+        Lime.NumericRange randomMotionRotation = value.RandomMotionRotation;
         ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
-        tmp10 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(tmp26, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
+        token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(randomMotionRotation, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         // firstUpdate and particlesToSpawn are runtime state, so a saved emitter resumes
         // mid-effect instead of restarting.
-        bool tmp27 = obj.firstUpdate;
+        bool firstUpdate = value.firstUpdate;
         ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp27, dest);
-        float tmp28 = obj.particlesToSpawn;
+        ProtoBuf.ProtoWriter.WriteBoolean(firstUpdate, dest);
+        float particlesToSpawn = value.particlesToSpawn;
         ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp28, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(particlesToSpawn, dest);
         {
             // Each particle is written as its own repeated field 29 record, in list order. A null
             // or empty list writes nothing, and reading such data leaves the target's list
             // unchanged.
-            System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp29 = obj.particles;
-            if (tmp29 != null)
+            System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> particles = value.particles;
+            if (particles != null)
             {
-                System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp30 = tmp29;
                 {
-                    using (System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle>.Enumerator ls0 = tmp30.GetEnumerator()) while (ls0.MoveNext())
+                    using (System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle>.Enumerator enumerator = particles.GetEnumerator()) while (enumerator.MoveNext())
                         {
-                            Lime.ParticleEmitter.Particle el = ls0.Current;
+                            Lime.ParticleEmitter.Particle particle = enumerator.Current;
                             ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
-                            tmp10 = ProtoBuf.ProtoWriter.StartSubItem(el, dest);
-                            Write(el, dest);
-                            ProtoBuf.ProtoWriter.EndSubItem(tmp10, dest);
+                            token = ProtoBuf.ProtoWriter.StartSubItem(particle, dest);
+                            Write(particle, dest);
+                            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                         }
                 }
             }
@@ -203,8 +202,8 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static Lime.EmitterShape ReadEmitterShape(ProtoBuf.ProtoReader source)
     {
-        int value = source.ReadInt32();
-        switch (value)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 return Lime.EmitterShape.Point;
@@ -215,14 +214,14 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
             case 3:
                 return Lime.EmitterShape.Line;
             default:
-                source.ThrowEnumException(typeof(Lime.EmitterShape), value);
+                source.ThrowEnumException(typeof(Lime.EmitterShape), wireValue);
                 return default(Lime.EmitterShape);
         }
     }
     static Lime.ParticlesLinkage ReadParticlesLinkage(ProtoBuf.ProtoReader source)
     {
-        int value = source.ReadInt32();
-        switch (value)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 return Lime.ParticlesLinkage.World;
@@ -231,7 +230,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
             case 2:
                 return Lime.ParticlesLinkage.Widget;
             default:
-                source.ThrowEnumException(typeof(Lime.ParticlesLinkage), value);
+                source.ThrowEnumException(typeof(Lime.ParticlesLinkage), wireValue);
                 return default(Lime.ParticlesLinkage);
         }
     }
@@ -247,10 +246,10 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// Reads into obj when it is given, or creates a new emitter on the first field. Fields absent
+    /// Reads into value when it is given, or creates a new emitter on the first field. Fields absent
     /// from the data keep the object's current values.
     /// </summary>
-    static Lime.ParticleEmitter Read(Lime.ParticleEmitter obj, ProtoBuf.ProtoReader source)
+    static Lime.ParticleEmitter Read(Lime.ParticleEmitter value, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -260,194 +259,193 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
                     // NoteObject registers the new instance with the reader as soon as it is
                     // created, before any field is set, so the reader can track the object being
                     // built.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.ImmortalParticles = source.ReadBoolean();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.ImmortalParticles = source.ReadBoolean();
                     continue;
                 case 2:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Shape = ReadEmitterShape(source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Shape = ReadEmitterShape(source);
                     continue;
                 case 3:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.EmissionType = (Lime.EmissionType)source.ReadInt32();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.EmissionType = (Lime.EmissionType)source.ReadInt32();
                     continue;
                 case 4:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.ParticlesLinkage = ReadParticlesLinkage(source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.ParticlesLinkage = ReadParticlesLinkage(source);
                     continue;
                 case 5:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
                     {
-                        string tmp31 = source.ReadString();
+                        string linkageWidgetName = source.ReadString();
                         // The null check means a string read back as null never clears an existing
                         // name.
-                        if (tmp31 != null)
+                        if (linkageWidgetName != null)
                         {
-                        obj.LinkageWidgetName = tmp31;
+                        value.LinkageWidgetName = linkageWidgetName;
                         }
                     }
                     continue;
                 case 6:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Number = source.ReadSingle();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Number = source.ReadSingle();
                     continue;
                 case 7:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.TimeShift = source.ReadSingle();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.TimeShift = source.ReadSingle();
                     continue;
                 case 8:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Speed = source.ReadSingle();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Speed = source.ReadSingle();
                     continue;
                 case 9:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.AlongPathOrientation = source.ReadBoolean();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.AlongPathOrientation = source.ReadBoolean();
                     continue;
                 case 10:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
                     // The current range is passed in so the nested record merges over it instead
                     // of replacing it with defaults.
-                    obj.WindDirection = MergeNumericRange(source, obj.WindDirection);
+                    value.WindDirection = MergeNumericRange(source, value.WindDirection);
                     continue;
                 case 11:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.WindAmount = MergeNumericRange(source, obj.WindAmount);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.WindAmount = MergeNumericRange(source, value.WindAmount);
                     continue;
                 case 12:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.GravityDirection = MergeNumericRange(source, obj.GravityDirection);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.GravityDirection = MergeNumericRange(source, value.GravityDirection);
                     continue;
                 case 13:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.GravityAmount = MergeNumericRange(source, obj.GravityAmount);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.GravityAmount = MergeNumericRange(source, value.GravityAmount);
                     continue;
                 case 14:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.MagnetAmount = MergeNumericRange(source, obj.MagnetAmount);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.MagnetAmount = MergeNumericRange(source, value.MagnetAmount);
                     continue;
                 case 15:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Orientation = MergeNumericRange(source, obj.Orientation);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Orientation = MergeNumericRange(source, value.Orientation);
                     continue;
                 case 16:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Direction = MergeNumericRange(source, obj.Direction);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Direction = MergeNumericRange(source, value.Direction);
                     continue;
                 case 17:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Lifetime = MergeNumericRange(source, obj.Lifetime);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Lifetime = MergeNumericRange(source, value.Lifetime);
                     continue;
                 case 18:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Zoom = MergeNumericRange(source, obj.Zoom);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Zoom = MergeNumericRange(source, value.Zoom);
                     continue;
                 case 19:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.AspectRatio = MergeNumericRange(source, obj.AspectRatio);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.AspectRatio = MergeNumericRange(source, value.AspectRatio);
                     continue;
                 case 20:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Velocity = MergeNumericRange(source, obj.Velocity);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Velocity = MergeNumericRange(source, value.Velocity);
                     continue;
                 case 21:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.Spin = MergeNumericRange(source, obj.Spin);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.Spin = MergeNumericRange(source, value.Spin);
                     continue;
                 case 22:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.AngularVelocity = MergeNumericRange(source, obj.AngularVelocity);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.AngularVelocity = MergeNumericRange(source, value.AngularVelocity);
                     continue;
                 case 23:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.RandomMotionRadius = MergeNumericRange(source, obj.RandomMotionRadius);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.RandomMotionRadius = MergeNumericRange(source, value.RandomMotionRadius);
                     continue;
                 case 24:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.RandomMotionSpeed = MergeNumericRange(source, obj.RandomMotionSpeed);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.RandomMotionSpeed = MergeNumericRange(source, value.RandomMotionSpeed);
                     continue;
                 case 25:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.RandomMotionAspectRatio = source.ReadSingle();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.RandomMotionAspectRatio = source.ReadSingle();
                     continue;
                 case 26:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.RandomMotionRotation = MergeNumericRange(source, obj.RandomMotionRotation);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.RandomMotionRotation = MergeNumericRange(source, value.RandomMotionRotation);
                     continue;
                 case 27:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.firstUpdate = source.ReadBoolean();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.firstUpdate = source.ReadBoolean();
                     continue;
                 case 28:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-                    obj.particlesToSpawn = source.ReadSingle();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+                    value.particlesToSpawn = source.ReadSingle();
                     continue;
                 case 29:
                     // All consecutive field 29 entries are consumed in one go by the loop below.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
                     {
-                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp32 = obj.particles;
-                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp33 = tmp32;
-                        // When the object has no list, a new one is made; tmp33 remembers the
-                        // original so it is known later whether a new list was made.
-                        if (tmp32 == null) tmp32 = new System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle>();
+                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> particles = value.particles;
+                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> original = particles;
+                        // When the object has no list, a new one is made; original remembers the list
+                        // the object had, so it is known later whether a new list was made.
+                        if (particles == null) particles = new System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle>();
                         int fieldNumber = source.FieldNumber;
                         // TryReadFieldHeader only consumes the next header when it is field 29
                         // again, so a run of particles such as 3 back-to-back records becomes 3
                         // Add calls here.
                         do
                         {
-                            System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp34 = tmp32;
-                            ProtoBuf.SubItemToken tmp35 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each particle is always built as a new object; the particles are
                             // added after any already in the list, so reading into a populated
                             // emitter appends rather than replaces.
-                            Lime.ParticleEmitter.Particle tmp36 = Read((Lime.ParticleEmitter.Particle)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tmp35, source);
-                            ((System.Collections.Generic.ICollection<Lime.ParticleEmitter.Particle>)tmp34).Add(tmp36);
+                            Lime.ParticleEmitter.Particle particle = Read((Lime.ParticleEmitter.Particle)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            ((System.Collections.Generic.ICollection<Lime.ParticleEmitter.Particle>)particles).Add(particle);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         // The property is assigned only when a new list was created; an existing
                         // list was already filled in place.
-                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> tmp37 = (ReferenceEquals(tmp33, tmp32)) ? null : tmp32;
-                        if (tmp37 != null)
+                        System.Collections.Generic.LinkedList<Lime.ParticleEmitter.Particle> replacement = (ReferenceEquals(original, particles)) ? null : particles;
+                        if (replacement != null)
                         {
-                            obj.particles = tmp37;
+                            value.particles = replacement;
                         }
                     }
                     continue;
                 default:
                     // Unknown field numbers are skipped, so data with extra fields still loads;
                     // the object is still created so the result is never null.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
                     source.SkipField();
                     continue;
             }
         // Empty input still yields a new emitter rather than null.
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.ParticleEmitter(), source);
-        return obj;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.ParticleEmitter(), source);
+        return value;
     }
     /// <summary>
     /// Writes only the grid size and texture. Only the exact type is accepted; subclasses throw.
     /// </summary>
-    static void Write(Lime.DistortionMesh obj, ProtoBuf.ProtoWriter dest)
+    static void Write(Lime.DistortionMesh value, ProtoBuf.ProtoWriter dest)
     {
-        if (obj.GetType() != typeof(Lime.DistortionMesh)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.DistortionMesh), obj.GetType());
-        int tmp38 = obj.NumCols;
+        if (value.GetType() != typeof(Lime.DistortionMesh)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.DistortionMesh), value.GetType());
+        int numCols = value.NumCols;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp38, dest);
-        int tmp39 = obj.NumRows;
+        ProtoBuf.ProtoWriter.WriteInt32(numCols, dest);
+        int numRows = value.NumRows;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp39, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(numRows, dest);
         {
-            Lime.ITexture tmp40 = obj.Texture;
+            Lime.ITexture texture = value.Texture;
             // A null texture writes no field 3, so reading leaves the target's texture as it was.
-            if (tmp40 != null)
+            if (texture != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 // The texture object is passed to StartSubItem, unlike the NumericRange records,
                 // which pass null.
-                ProtoBuf.SubItemToken tmp41 = ProtoBuf.ProtoWriter.StartSubItem(tmp40, dest);
-                Write(tmp40, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmp41, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(texture, dest);
+                Write(texture, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
     }
@@ -455,70 +453,70 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     /// Same merge rules as the emitter reader: missing fields keep existing values and unknown ones
     /// are skipped.
     /// </summary>
-    static Lime.DistortionMesh Read(Lime.DistortionMesh obj, ProtoBuf.ProtoReader source)
+    static Lime.DistortionMesh Read(Lime.DistortionMesh value, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
             switch (num)
             {
                 case 1:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.DistortionMesh(), source);
-                    obj.NumCols = source.ReadInt32();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.DistortionMesh(), source);
+                    value.NumCols = source.ReadInt32();
                     continue;
                 case 2:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.DistortionMesh(), source);
-                    obj.NumRows = source.ReadInt32();
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.DistortionMesh(), source);
+                    value.NumRows = source.ReadInt32();
                     continue;
                 case 3:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.DistortionMesh(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.DistortionMesh(), source);
                     {
-                        ProtoBuf.SubItemToken tmp42 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current texture is handed to the texture reader so it can fill it
                         // in; a null result leaves the property untouched.
-                        Lime.ITexture tmp43 = Read(obj.Texture, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp42, source);
-                        if (tmp43 != null)
+                        Lime.ITexture texture = Read(value.Texture, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (texture != null)
                         {
-                            obj.Texture = tmp43;
+                            value.Texture = texture;
                         }
                     }
                     continue;
                 default:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.DistortionMesh(), source);
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.DistortionMesh(), source);
                     source.SkipField();
                     continue;
             }
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Lime.DistortionMesh(), source);
-        return obj;
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new Lime.DistortionMesh(), source);
+        return value;
     }
     /// <summary>
     /// NineGrid is write-only here. The four border offsets are always written, even when zero; the
     /// texture only when it is set.
     /// </summary>
-    static void Write(Lime.NineGrid obj, ProtoBuf.ProtoWriter dest)
+    static void Write(Lime.NineGrid value, ProtoBuf.ProtoWriter dest)
     {
-        if (obj.GetType() != typeof(Lime.NineGrid)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.NineGrid), obj.GetType());
+        if (value.GetType() != typeof(Lime.NineGrid)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Lime.NineGrid), value.GetType());
         {
-            Lime.ITexture tmp42 = obj.Texture;
-            if (tmp42 != null)
+            Lime.ITexture texture = value.Texture;
+            if (texture != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken tmp43 = ProtoBuf.ProtoWriter.StartSubItem(tmp42, dest);
-                Write(tmp42, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmp43, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(texture, dest);
+                Write(texture, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        float tmp44 = obj.LeftOffset;
+        float leftOffset = value.LeftOffset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp44, dest);
-        float tmp45 = obj.RightOffset;
+        ProtoBuf.ProtoWriter.WriteSingle(leftOffset, dest);
+        float rightOffset = value.RightOffset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp45, dest);
-        float tmp46 = obj.TopOffset;
+        ProtoBuf.ProtoWriter.WriteSingle(rightOffset, dest);
+        float topOffset = value.TopOffset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp46, dest);
-        float tmp47 = obj.BottomOffset;
+        ProtoBuf.ProtoWriter.WriteSingle(topOffset, dest);
+        float bottomOffset = value.BottomOffset;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
-        ProtoBuf.ProtoWriter.WriteSingle(tmp47, dest);
+        ProtoBuf.ProtoWriter.WriteSingle(bottomOffset, dest);
     }
 }

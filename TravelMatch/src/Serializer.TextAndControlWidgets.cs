@@ -24,17 +24,16 @@ public sealed partial class Serializer : TypeModel {
 				// reading any payload. Reference tracking then sees this instance first, and a
 				// caller-supplied obj is filled in place instead of being replaced.
 				if(obj==null) {global::Lime.NineGrid newObj=new global::Lime.NineGrid(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.NineGrid grid1=obj;
-				global::Lime.ITexture ite1=obj.Texture;
+				global::Lime.ITexture texture=obj.Texture;
 				// The texture sub-message is length-prefixed. StartSubItem and EndSubItem must
 				// pair up around the nested Read so the reader resumes exactly after it, even if
 				// the nested reader stops early.
-				SubItemToken key1=ProtoReader.StartSubItem(reader);
+				SubItemToken token=ProtoReader.StartSubItem(reader);
 				
-				global::Lime.ITexture itexture1=global::Serializer.Read(ite1, reader);
-				ProtoReader.EndSubItem(key1, reader);
+				global::Lime.ITexture readTexture=global::Serializer.Read(texture, reader);
+				ProtoReader.EndSubItem(token, reader);
 				// A null result leaves the existing texture in place rather than clearing it.
-				if (itexture1 != null) grid1.Texture=itexture1;
+				if (readTexture != null) obj.Texture=readTexture;
 				break;
 			case 2:
 				if(obj==null) {global::Lime.NineGrid newObj=new global::Lime.NineGrid(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
@@ -69,28 +68,28 @@ public sealed partial class Serializer : TypeModel {
 	{
 		// The exact-type check rejects subclasses, because this writer emits only Slider's own
 		// four fields and a subtype's extra state would be silently dropped.
-		if(((object)obj).GetType()!=typeof(global::Lime.Slider)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Slider), obj.GetType());
+		if(obj.GetType()!=typeof(global::Lime.Slider)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Slider), obj.GetType());
 
 		
 		
 		
 		// Floats are Fixed32, so each always takes four bytes plus the header, whatever the value.
 		// All four fields are written even when they hold defaults.
-		float val1=obj.RangeMin;
+		float rangeMin=obj.RangeMin;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val1, writer);
+		ProtoWriter.WriteSingle(rangeMin, writer);
 
-		float val2=obj.RangeMax;
+		float rangeMax=obj.RangeMax;
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val2, writer);
+		ProtoWriter.WriteSingle(rangeMax, writer);
 
-		float val3=obj.Value;
+		float value=obj.Value;
 		ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val3, writer);
+		ProtoWriter.WriteSingle(value, writer);
 
-		float val4=obj.Step;
+		float step=obj.Step;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val4, writer);
+		ProtoWriter.WriteSingle(step, writer);
 	}
 	private static global::Lime.Slider Read(global::Lime.Slider obj, ProtoReader reader)
 	{
@@ -130,82 +129,82 @@ public sealed partial class Serializer : TypeModel {
 	
 	private static void Write(global::Lime.RichText obj, ProtoWriter writer)
 	{
-		if(((object)obj).GetType()!=typeof(global::Lime.RichText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.RichText), obj.GetType());
+		if(obj.GetType()!=typeof(global::Lime.RichText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.RichText), obj.GetType());
 
 		
-		string text1=obj.Text;
+		string text=obj.Text;
 		// A null Text writes no field at all. On read the property then keeps its constructor
 		// default, so null and the default text come back the same.
-		if(text1!=null)
+		if(text!=null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(text1, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
 		
-		global::Lime.HAlignment val2=obj.HAlignment;
+		global::Lime.HAlignment hAlignment=obj.HAlignment;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// Enums are written as explicit wire numbers rather than their underlying values, so
 		// reordering HAlignment members does not change stored data. Any value outside the three
 		// named members throws instead of writing an unreadable number.
-		switch(val2)
+		switch(hAlignment)
 		{
 			case global::Lime.HAlignment.Left:
-				ProtoWriter.WriteInt32((int)0, writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case global::Lime.HAlignment.Center:
-				ProtoWriter.WriteInt32((int)1, writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case global::Lime.HAlignment.Right:
-				ProtoWriter.WriteInt32((int)2, writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val2);
+				ProtoWriter.ThrowEnumException(writer, hAlignment);
 				break;
 		}
 		
-		global::Lime.VAlignment val3=obj.VAlignment;
+		global::Lime.VAlignment vAlignment=obj.VAlignment;
 		// The VAlignment numbers 0, 1 and 2 must match the Read switch for field 3 exactly.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		switch(val3)
+		switch(vAlignment)
 		{
 			case global::Lime.VAlignment.Top:
-				ProtoWriter.WriteInt32((int)0, writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case global::Lime.VAlignment.Center:
-				ProtoWriter.WriteInt32((int)1, writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case global::Lime.VAlignment.Bottom:
-				ProtoWriter.WriteInt32((int)2, writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val3);
+				ProtoWriter.ThrowEnumException(writer, vAlignment);
 				break;
 		}
-		global::Lime.TextOverflowMode val4=obj.OverflowMode;
+		global::Lime.TextOverflowMode overflowMode=obj.OverflowMode;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		// The overflow numbers run Ellipsis=0 through Overflow=3, and Read maps them back the same
 		// way. Adding a member needs a case in both places, or writing throws.
-		switch(val4)
+		switch(overflowMode)
 		{
 			case global::Lime.TextOverflowMode.Ellipsis:
-				ProtoWriter.WriteInt32((int)0, writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case global::Lime.TextOverflowMode.ClippingWithEllipsis:
-				ProtoWriter.WriteInt32((int)1, writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case global::Lime.TextOverflowMode.Minify:
-				ProtoWriter.WriteInt32((int)2, writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			case global::Lime.TextOverflowMode.Overflow:
-				ProtoWriter.WriteInt32((int)3, writer);
+				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val4);
+				ProtoWriter.ThrowEnumException(writer, overflowMode);
 				break;
 		}
-		bool val5=obj.WordSplitAllowed;
+		bool wordSplitAllowed=obj.WordSplitAllowed;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val5, writer);
+		ProtoWriter.WriteBoolean(wordSplitAllowed, writer);
 	}
 	private static global::Lime.RichText Read(global::Lime.RichText obj, ProtoReader reader)
 	{
@@ -215,53 +214,49 @@ public sealed partial class Serializer : TypeModel {
 		{
 			case 1:
 				if(obj==null) {global::Lime.RichText newObj=new global::Lime.RichText(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.RichText text1=obj;
-				string val1=reader.ReadString();
+				string text=reader.ReadString();
 					// ReadString is not expected to yield null here; the guard only keeps a null
 					// from overwriting the current text.
-					if (val1 != null) text1.Text=val1;
+					if (text != null) obj.Text=text;
 				break;
 			case 2:
 				if(obj==null) {global::Lime.RichText newObj=new global::Lime.RichText(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.RichText hAlignment1=obj;
 				
-					int num1=reader.ReadInt32();
-					switch (num1)
+					int hAlignment=reader.ReadInt32();
+					switch (hAlignment)
 					{
-						case 0: hAlignment1.HAlignment=global::Lime.HAlignment.Left; break;
-						case 1: hAlignment1.HAlignment=global::Lime.HAlignment.Center; break;
-						case 2: hAlignment1.HAlignment=global::Lime.HAlignment.Right; break;
+						case 0: obj.HAlignment=global::Lime.HAlignment.Left; break;
+						case 1: obj.HAlignment=global::Lime.HAlignment.Center; break;
+						case 2: obj.HAlignment=global::Lime.HAlignment.Right; break;
 						// An unknown wire number throws instead of defaulting, so a file written
 						// with a newer alignment member fails to load rather than loading with a
 						// wrong layout.
-						default: reader.ThrowEnumException(typeof(global::Lime.HAlignment), num1); break;
+						default: reader.ThrowEnumException(typeof(global::Lime.HAlignment), hAlignment); break;
 					}
 				break;
 			case 3:
 				if(obj==null) {global::Lime.RichText newObj=new global::Lime.RichText(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.RichText vAlignment1=obj;
 				
-					int num2=reader.ReadInt32();
-					switch (num2)
+					int vAlignment=reader.ReadInt32();
+					switch (vAlignment)
 					{
-						case 0: vAlignment1.VAlignment=global::Lime.VAlignment.Top; break;
-						case 1: vAlignment1.VAlignment=global::Lime.VAlignment.Center; break;
-						case 2: vAlignment1.VAlignment=global::Lime.VAlignment.Bottom; break;
-						default: reader.ThrowEnumException(typeof(global::Lime.VAlignment), num2); break;
+						case 0: obj.VAlignment=global::Lime.VAlignment.Top; break;
+						case 1: obj.VAlignment=global::Lime.VAlignment.Center; break;
+						case 2: obj.VAlignment=global::Lime.VAlignment.Bottom; break;
+						default: reader.ThrowEnumException(typeof(global::Lime.VAlignment), vAlignment); break;
 					}
 				break;
 			case 4:
 				if(obj==null) {global::Lime.RichText newObj=new global::Lime.RichText(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.RichText overflowMode1=obj;
 				
-					int num3=reader.ReadInt32();
-					switch (num3)
+					int overflowMode=reader.ReadInt32();
+					switch (overflowMode)
 					{
-						case 0: overflowMode1.OverflowMode=global::Lime.TextOverflowMode.Ellipsis; break;
-						case 1: overflowMode1.OverflowMode=global::Lime.TextOverflowMode.ClippingWithEllipsis; break;
-						case 2: overflowMode1.OverflowMode=global::Lime.TextOverflowMode.Minify; break;
-						case 3: overflowMode1.OverflowMode=global::Lime.TextOverflowMode.Overflow; break;
-						default: reader.ThrowEnumException(typeof(global::Lime.TextOverflowMode), num3); break;
+						case 0: obj.OverflowMode=global::Lime.TextOverflowMode.Ellipsis; break;
+						case 1: obj.OverflowMode=global::Lime.TextOverflowMode.ClippingWithEllipsis; break;
+						case 2: obj.OverflowMode=global::Lime.TextOverflowMode.Minify; break;
+						case 3: obj.OverflowMode=global::Lime.TextOverflowMode.Overflow; break;
+						default: reader.ThrowEnumException(typeof(global::Lime.TextOverflowMode), overflowMode); break;
 					}
 				break;
 			case 5:
@@ -279,82 +274,81 @@ public sealed partial class Serializer : TypeModel {
 	
 	private static void Write(global::Lime.TextBox obj, ProtoWriter writer)
 	{
-		if(((object)obj).GetType()!=typeof(global::Lime.TextBox)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.TextBox), obj.GetType());
+		if(obj.GetType()!=typeof(global::Lime.TextBox)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.TextBox), obj.GetType());
 
-		global::Lime.SerializableFont ser1=obj.Font;
-		// A null Font omits field 1. Passing ser2 to StartSubItem lets protobuf-net track the
+		global::Lime.SerializableFont font=obj.Font;
+		// A null Font omits field 1. Passing font to StartSubItem lets protobuf-net track the
 		// object for recursion checks.
-		if(ser1!=null)
+		if(font!=null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			global::Lime.SerializableFont ser2=ser1;
-			SubItemToken key1=ProtoWriter.StartSubItem(ser2, writer);
+			SubItemToken token=ProtoWriter.StartSubItem(font, writer);
 			
-			global::Serializer.Write(ser2, writer);
-			ProtoWriter.EndSubItem(key1, writer);
+			global::Serializer.Write(font, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		string text1=obj.Text;
-		if(text1!=null)
+		string text=obj.Text;
+		if(text!=null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text1, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
 		
-		int val3=obj.MaxTextLength;
+		int maxTextLength=obj.MaxTextLength;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val3, writer);
+		ProtoWriter.WriteInt32(maxTextLength, writer);
 
-		float val4=obj.FontHeight;
+		float fontHeight=obj.FontHeight;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val4, writer);
+		ProtoWriter.WriteSingle(fontHeight, writer);
 
-		float val5=obj.BorderWidth;
+		float borderWidth=obj.BorderWidth;
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val5, writer);
+		ProtoWriter.WriteSingle(borderWidth, writer);
 
-		char val6=obj.CaretChar;
+		char caretChar=obj.CaretChar;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		// CaretChar goes out as a 16-bit varint of its UTF-16 code unit, and Read casts it
 		// straight back to char. A surrogate half round-trips, but no full code point above 0xFFFF
 		// can be stored.
-		ProtoWriter.WriteUInt16((ushort)val6, writer);
+		ProtoWriter.WriteUInt16((ushort)caretChar, writer);
 
-		float val7=obj.CaretBlinkPeriod;
+		float caretBlinkPeriod=obj.CaretBlinkPeriod;
 		ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val7, writer);
+		ProtoWriter.WriteSingle(caretBlinkPeriod, writer);
 
-		bool val8=obj.Numeric;
+		bool numeric=obj.Numeric;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val8, writer);
+		ProtoWriter.WriteBoolean(numeric, writer);
 		
-		global::Lime.HAlignment val9=obj.HAlignment;
+		global::Lime.HAlignment hAlignment=obj.HAlignment;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		switch(val9)
+		switch(hAlignment)
 		{
 			case global::Lime.HAlignment.Left:
-				ProtoWriter.WriteInt32((int)0, writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case global::Lime.HAlignment.Center:
-				ProtoWriter.WriteInt32((int)1, writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case global::Lime.HAlignment.Right:
-				ProtoWriter.WriteInt32((int)2, writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val9);
+				ProtoWriter.ThrowEnumException(writer, hAlignment);
 				break;
 		}
-		bool val10=obj.Enabled;
+		bool enabled=obj.Enabled;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val10, writer);
+		ProtoWriter.WriteBoolean(enabled, writer);
 
-		bool val11=obj.Autofocus;
+		bool autofocus=obj.Autofocus;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val11, writer);
+		ProtoWriter.WriteBoolean(autofocus, writer);
 
-		bool val12=obj.PasswordField;
+		bool passwordField=obj.PasswordField;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val12, writer);
+		ProtoWriter.WriteBoolean(passwordField, writer);
 	}
 	private static global::Lime.TextBox Read(global::Lime.TextBox obj, ProtoReader reader)
 	{
@@ -364,21 +358,19 @@ public sealed partial class Serializer : TypeModel {
 		{
 			case 1:
 				if(obj==null) {global::Lime.TextBox newObj=new global::Lime.TextBox(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.TextBox font1=obj;
-				global::Lime.SerializableFont ser3=obj.Font;
-				SubItemToken key2=ProtoReader.StartSubItem(reader);
+				global::Lime.SerializableFont font=obj.Font;
+				SubItemToken token=ProtoReader.StartSubItem(reader);
 				
 				// The existing Font is handed to the nested Read so it is populated in place when
 				// already present.
-				global::Lime.SerializableFont serializableFont1=global::Serializer.Read(ser3, reader);
-				ProtoReader.EndSubItem(key2, reader);
-				if (serializableFont1 != null) font1.Font=serializableFont1;
+				global::Lime.SerializableFont readFont=global::Serializer.Read(font, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (readFont != null) obj.Font=readFont;
 				break;
 			case 2:
 				if(obj==null) {global::Lime.TextBox newObj=new global::Lime.TextBox(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.TextBox text1=obj;
-				string val1=reader.ReadString();
-					if (val1 != null) text1.Text=val1;
+				string text=reader.ReadString();
+					if (text != null) obj.Text=text;
 				break;
 			case 3:
 				if(obj==null) {global::Lime.TextBox newObj=new global::Lime.TextBox(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
@@ -407,15 +399,14 @@ public sealed partial class Serializer : TypeModel {
 				break;
 			case 9:
 				if(obj==null) {global::Lime.TextBox newObj=new global::Lime.TextBox(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.TextBox hAlignment1=obj;
 				
-					int num1=reader.ReadInt32();
-					switch (num1)
+					int hAlignment=reader.ReadInt32();
+					switch (hAlignment)
 					{
-						case 0: hAlignment1.HAlignment=global::Lime.HAlignment.Left; break;
-						case 1: hAlignment1.HAlignment=global::Lime.HAlignment.Center; break;
-						case 2: hAlignment1.HAlignment=global::Lime.HAlignment.Right; break;
-						default: reader.ThrowEnumException(typeof(global::Lime.HAlignment), num1); break;
+						case 0: obj.HAlignment=global::Lime.HAlignment.Left; break;
+						case 1: obj.HAlignment=global::Lime.HAlignment.Center; break;
+						case 2: obj.HAlignment=global::Lime.HAlignment.Right; break;
+						default: reader.ThrowEnumException(typeof(global::Lime.HAlignment), hAlignment); break;
 					}
 				break;
 			case 10:
@@ -446,16 +437,16 @@ public sealed partial class Serializer : TypeModel {
 	private static void Write(global::Lime.Movie obj, ProtoWriter writer)
 	{
 		
-		string path1=obj.Path;
-		if(path1!=null)
+		string path=obj.Path;
+		if(path!=null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(path1, writer);
+			ProtoWriter.WriteString(path, writer);
 		}
 		
-		bool val2=obj.Looped;
+		bool looped=obj.Looped;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val2, writer);
+		ProtoWriter.WriteBoolean(looped, writer);
 	}
 	private static global::Lime.Movie Read(global::Lime.Movie obj, ProtoReader reader)
 	{
@@ -465,9 +456,8 @@ public sealed partial class Serializer : TypeModel {
 		{
 			case 1:
 				if(obj==null) {global::Lime.Movie newObj=new global::Lime.Movie(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.Movie path1=obj;
-				string val1=reader.ReadString();
-					if (val1 != null) path1.Path=val1;
+				string path=reader.ReadString();
+					if (path != null) obj.Path=path;
 				break;
 			case 2:
 				if(obj==null) {global::Lime.Movie newObj=new global::Lime.Movie(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
@@ -484,79 +474,79 @@ public sealed partial class Serializer : TypeModel {
 	
 	private static void Write(global::Lime.ParticleModifier obj, ProtoWriter writer)
 	{
-		if(((object)obj).GetType()!=typeof(global::Lime.ParticleModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.ParticleModifier), obj.GetType());
+		if(obj.GetType()!=typeof(global::Lime.ParticleModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.ParticleModifier), obj.GetType());
 
 		
 		
-		float val1=obj.Scale;
+		float scale=obj.Scale;
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val1, writer);
+		ProtoWriter.WriteSingle(scale, writer);
 
-		float val2=obj.AspectRatio;
+		float aspectRatio=obj.AspectRatio;
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val2, writer);
+		ProtoWriter.WriteSingle(aspectRatio, writer);
 
-		float val3=obj.Velocity;
+		float velocity=obj.Velocity;
 		ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val3, writer);
+		ProtoWriter.WriteSingle(velocity, writer);
 
-		float val4=obj.Spin;
+		float spin=obj.Spin;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val4, writer);
+		ProtoWriter.WriteSingle(spin, writer);
 
-		float val5=obj.AngularVelocity;
+		float angularVelocity=obj.AngularVelocity;
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val5, writer);
+		ProtoWriter.WriteSingle(angularVelocity, writer);
 
-		float val6=obj.GravityAmount;
+		float gravityAmount=obj.GravityAmount;
 		ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val6, writer);
+		ProtoWriter.WriteSingle(gravityAmount, writer);
 
-		float val7=obj.WindAmount;
+		float windAmount=obj.WindAmount;
 		ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val7, writer);
+		ProtoWriter.WriteSingle(windAmount, writer);
 
-		float val8=obj.MagnetAmount;
+		float magnetAmount=obj.MagnetAmount;
 		ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val8, writer);
+		ProtoWriter.WriteSingle(magnetAmount, writer);
 		
-		global::Lime.Color4 val9=obj.Color;
+		global::Lime.Color4 color=obj.Color;
 		ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
 		// Color4 is written with a null instance to StartSubItem, so no reference tracking is done
 		// for it. Field 9 is always written, even for a default colour.
-		SubItemToken key1=ProtoWriter.StartSubItem(null, writer);
+		SubItemToken colorToken=ProtoWriter.StartSubItem(null, writer);
 		
-		global::Serializer.Write(val9, writer);
-		ProtoWriter.EndSubItem(key1, writer);
+		global::Serializer.Write(color, writer);
+		ProtoWriter.EndSubItem(colorToken, writer);
 
 		// FirstFrame and LastFrame use plain int32 varints, so a negative frame costs ten bytes on
 		// the wire but still round-trips.
-		int val10=obj.FirstFrame;
+		int firstFrame=obj.FirstFrame;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val10, writer);
+		ProtoWriter.WriteInt32(firstFrame, writer);
 
-		int val11=obj.LastFrame;
+		int lastFrame=obj.LastFrame;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val11, writer);
+		ProtoWriter.WriteInt32(lastFrame, writer);
 
-		float val12=obj.AnimationFps;
+		float animationFps=obj.AnimationFps;
 		ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
-		ProtoWriter.WriteSingle(val12, writer);
+		ProtoWriter.WriteSingle(animationFps, writer);
 
-		bool val13=obj.LoopedAnimation;
+		bool loopedAnimation=obj.LoopedAnimation;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val13, writer);
+		ProtoWriter.WriteBoolean(loopedAnimation, writer);
 		
-		global::Lime.ITexture ite1=obj.Texture;
+		global::Lime.ITexture texture=obj.Texture;
 		// Texture is the only optional ParticleModifier field. When it is absent, reading leaves
 		// the modifier's existing texture untouched.
-		if(ite1!=null)
+		if(texture!=null)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-			SubItemToken key2=ProtoWriter.StartSubItem(ite1, writer);
+			SubItemToken textureToken=ProtoWriter.StartSubItem(texture, writer);
 			
-			global::Serializer.Write(ite1, writer);
-			ProtoWriter.EndSubItem(key2, writer);
+			global::Serializer.Write(texture, writer);
+			ProtoWriter.EndSubItem(textureToken, writer);
 		}
 	}
 	private static global::Lime.ParticleModifier Read(global::Lime.ParticleModifier obj, ProtoReader reader)
@@ -599,16 +589,15 @@ public sealed partial class Serializer : TypeModel {
 				break;
 			case 9:
 				if(obj==null) {global::Lime.ParticleModifier newObj=new global::Lime.ParticleModifier(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.ParticleModifier color1=obj;
-				global::Lime.Color4 color2=obj.Color;
-				SubItemToken key1=ProtoReader.StartSubItem(reader);
+				global::Lime.Color4 color=obj.Color;
+				SubItemToken colorToken=ProtoReader.StartSubItem(reader);
 				
 				// The current colour is passed in as a starting value, and the result is always
 				// assigned back, with no null check. That assignment is what stores the result
 				// when the value is copied rather than shared.
-				global::Lime.Color4 color41=global::Serializer.Read(color2, reader);
-				ProtoReader.EndSubItem(key1, reader);
-				color1.Color=color41;
+				global::Lime.Color4 readColor=global::Serializer.Read(color, reader);
+				ProtoReader.EndSubItem(colorToken, reader);
+				obj.Color=readColor;
 				break;
 			case 10:
 				if(obj==null) {global::Lime.ParticleModifier newObj=new global::Lime.ParticleModifier(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
@@ -628,13 +617,12 @@ public sealed partial class Serializer : TypeModel {
 				break;
 			case 14:
 				if(obj==null) {global::Lime.ParticleModifier newObj=new global::Lime.ParticleModifier(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}
-				global::Lime.ParticleModifier texture1=obj;
-				global::Lime.ITexture ite1=obj.Texture;
-				SubItemToken key2=ProtoReader.StartSubItem(reader);
+				global::Lime.ITexture texture=obj.Texture;
+				SubItemToken textureToken=ProtoReader.StartSubItem(reader);
 				
-				global::Lime.ITexture itexture1=global::Serializer.Read(ite1, reader);
-				ProtoReader.EndSubItem(key2, reader);
-				if (itexture1 != null) texture1.Texture=itexture1;
+				global::Lime.ITexture readTexture=global::Serializer.Read(texture, reader);
+				ProtoReader.EndSubItem(textureToken, reader);
+				if (readTexture != null) obj.Texture=readTexture;
 				break;
 			default:
 				if(obj==null) {global::Lime.ParticleModifier newObj=new global::Lime.ParticleModifier(); ProtoReader.NoteObject(newObj, reader); obj=newObj;}

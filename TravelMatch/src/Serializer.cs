@@ -18,15 +18,15 @@ public sealed partial class Serializer : TypeModel {
 			// below the base fields would make the reader fail on field 1.
 			ProtoWriter.WriteFieldHeader(100, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write((Lime.SerializableTexture)serializableTexture, writer);
+			Write(serializableTexture, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		else if (((object)value).GetType() != typeof(Lime.ITexture))
-			ThrowUnexpectedSubtype(typeof(Lime.ITexture), ((object)value).GetType());
-		var _SerializationPath = value.SerializationPath;
-		if (_SerializationPath != null) {
+		else if (value.GetType() != typeof(Lime.ITexture))
+			ThrowUnexpectedSubtype(typeof(Lime.ITexture), value.GetType());
+		var serializationPath = value.SerializationPath;
+		if (serializationPath != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(_SerializationPath, writer);
+			ProtoWriter.WriteString(serializationPath, writer);
 		}
 	}
 
@@ -45,26 +45,24 @@ public sealed partial class Serializer : TypeModel {
 					value = default(Lime.ITexture);
 				}
 				Lime.ITexture target = value;
-				string _SerializationPath = reader.ReadString();
-				if (_SerializationPath != null)
-					target.SerializationPath = _SerializationPath;
+				string serializationPath = reader.ReadString();
+				if (serializationPath != null)
+					target.SerializationPath = serializationPath;
 			}
 			else if (num == 100) {
 				// A caller-supplied instance of another type is swapped for a new
 				// SerializableTexture. Merge carries over the state already read, so fields that
 				// came before this block are kept.
 				if (value != null && !(value is Lime.SerializableTexture)) {
-					ProtoReader source = reader;
-					Lime.ITexture existing = value;
-					Lime.SerializableTexture replacement = new Lime.SerializableTexture();
-					// Registering the replacement before its fields are read lets later references
+					Lime.SerializableTexture created = new Lime.SerializableTexture();
+					// Registering the new texture before its fields are read lets later references
 					// to this object resolve to it.
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.ITexture)ProtoReader.Merge(source, existing, (object)replacement);
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.ITexture)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.SerializableTexture target = (Lime.SerializableTexture)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.SerializableTexture result = Read((Lime.SerializableTexture)target, reader);
+				Lime.SerializableTexture result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
@@ -89,8 +87,8 @@ public sealed partial class Serializer : TypeModel {
 	/// a derived class cannot be written and silently lose its extra state.
 	/// </summary>
 	private static void Write(Lime.SerializableTexture value, ProtoWriter writer) {
-		if (((object)value).GetType() != typeof(Lime.SerializableTexture))
-			ThrowUnexpectedSubtype(typeof(Lime.SerializableTexture), ((object)value).GetType());
+		if (value.GetType() != typeof(Lime.SerializableTexture))
+			ThrowUnexpectedSubtype(typeof(Lime.SerializableTexture), value.GetType());
 	}
 
 	/// <summary>
@@ -126,7 +124,7 @@ public sealed partial class Serializer : TypeModel {
 		if (value is Lime.Widget) {
 			ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
 			token = ProtoWriter.StartSubItem(null, writer);
-			Write((Lime.Widget)widget, writer);
+			Write(widget, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		else {
@@ -134,7 +132,7 @@ public sealed partial class Serializer : TypeModel {
 			if (value is Lime.ParticleModifier) {
 				ProtoWriter.WriteFieldHeader(102, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(null, writer);
-				Write((Lime.ParticleModifier)particleModifier, writer);
+				Write(particleModifier, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 			else {
@@ -142,7 +140,7 @@ public sealed partial class Serializer : TypeModel {
 				if (value is Lime.ImageCombiner) {
 					ProtoWriter.WriteFieldHeader(103, WireType.String, writer);
 					token = ProtoWriter.StartSubItem(null, writer);
-					Write((Lime.ImageCombiner)imageCombiner, writer);
+					Write(imageCombiner, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 				else {
@@ -150,7 +148,7 @@ public sealed partial class Serializer : TypeModel {
 					if (value is Lime.PointObject) {
 						ProtoWriter.WriteFieldHeader(104, WireType.String, writer);
 						token = ProtoWriter.StartSubItem(null, writer);
-						Write((Lime.PointObject)pointObject, writer);
+						Write(pointObject, writer);
 						ProtoWriter.EndSubItem(token, writer);
 					}
 					else {
@@ -158,7 +156,7 @@ public sealed partial class Serializer : TypeModel {
 						if (value is Lime.Bone) {
 							ProtoWriter.WriteFieldHeader(105, WireType.String, writer);
 							token = ProtoWriter.StartSubItem(null, writer);
-							Write((Lime.Bone)bone, writer);
+							Write(bone, writer);
 							ProtoWriter.EndSubItem(token, writer);
 						}
 						else {
@@ -166,7 +164,7 @@ public sealed partial class Serializer : TypeModel {
 							if (value is Lime.Audio) {
 								ProtoWriter.WriteFieldHeader(106, WireType.String, writer);
 								token = ProtoWriter.StartSubItem(null, writer);
-								Write((Lime.Audio)audio, writer);
+								Write(audio, writer);
 								ProtoWriter.EndSubItem(token, writer);
 							}
 							else {
@@ -174,7 +172,7 @@ public sealed partial class Serializer : TypeModel {
 								if (value is Lime.SplineGear) {
 									ProtoWriter.WriteFieldHeader(107, WireType.String, writer);
 									token = ProtoWriter.StartSubItem(null, writer);
-									Write((Lime.SplineGear)splineGear, writer);
+									Write(splineGear, writer);
 									ProtoWriter.EndSubItem(token, writer);
 								}
 								else {
@@ -182,7 +180,7 @@ public sealed partial class Serializer : TypeModel {
 									if (value is Lime.TextStyle) {
 										ProtoWriter.WriteFieldHeader(108, WireType.String, writer);
 										token = ProtoWriter.StartSubItem(null, writer);
-										Write((Lime.TextStyle)textStyle, writer);
+										Write(textStyle, writer);
 										ProtoWriter.EndSubItem(token, writer);
 									}
 									else {
@@ -190,11 +188,11 @@ public sealed partial class Serializer : TypeModel {
 										if (value is Lime.LinearLayout) {
 											ProtoWriter.WriteFieldHeader(109, WireType.String, writer);
 											token = ProtoWriter.StartSubItem(null, writer);
-											Write((Lime.LinearLayout)linearLayout, writer);
+											Write(linearLayout, writer);
 											ProtoWriter.EndSubItem(token, writer);
 										}
-										else if (((object)value).GetType() != typeof(Lime.Node))
-											ThrowUnexpectedSubtype(typeof(Lime.Node), ((object)value).GetType());
+										else if (value.GetType() != typeof(Lime.Node))
+											ThrowUnexpectedSubtype(typeof(Lime.Node), value.GetType());
 									}
 								}
 							}
@@ -203,69 +201,66 @@ public sealed partial class Serializer : TypeModel {
 				}
 			}
 		}
-		var _Id = value.Id;
-		if (_Id != null) {
+		var id = value.Id;
+		if (id != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(_Id, writer);
+			ProtoWriter.WriteString(id, writer);
 		}
-		var _ContentsPath = value.ContentsPath;
-		if (_ContentsPath != null) {
+		var contentsPath = value.ContentsPath;
+		if (contentsPath != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(_ContentsPath, writer);
+			ProtoWriter.WriteString(contentsPath, writer);
 		}
 		// Each animator, child and marker is written as a repeated field: one header and
 		// sub-message per element. An empty or null collection writes nothing.
-		Lime.AnimatorCollection _Animators = value.Animators;
-		if (_Animators != null) {
-			Lime.AnimatorCollection animators = _Animators;
+		Lime.AnimatorCollection animators = value.Animators;
+		if (animators != null) {
 			foreach (var animator in animators) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				// The element is passed to StartSubItem here, unlike the null used for subtype
 				// blocks, which wrap the same object.
 				token = ProtoWriter.StartSubItem(animator, writer);
-				Write((Lime.IAnimator)animator, writer);
+				Write(animator, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		Lime.NodeList _Nodes = value.Nodes;
-		if (_Nodes != null) {
-			Lime.NodeList nodes = _Nodes;
+		Lime.NodeList nodes = value.Nodes;
+		if (nodes != null) {
 			using (Lime.NodeList.Enumerator enumerator = nodes.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					Lime.Node current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 					token = ProtoWriter.StartSubItem(current, writer);
-					Write((Lime.Node)current, writer);
+					Write(current, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		Lime.MarkerCollection _Markers = value.Markers;
-		if (_Markers != null) {
-			Lime.MarkerCollection markers = _Markers;
+		Lime.MarkerCollection markers = value.Markers;
+		if (markers != null) {
 			foreach (var marker in markers) {
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				token = ProtoWriter.StartSubItem(marker, writer);
-				Write((Lime.Marker)marker, writer);
+				Write(marker, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// The flags and AnimationTime are written every time, even when false or zero. Strings are
 		// left out when null, so on read they keep whatever the constructor set.
-		bool _IsRunning = value.IsRunning;
+		bool isRunning = value.IsRunning;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(_IsRunning, writer);
-		int _AnimationTime = value.AnimationTime;
+		ProtoWriter.WriteBoolean(isRunning, writer);
+		int animationTime = value.AnimationTime;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(_AnimationTime, writer);
-		var _Tag = value.Tag;
-		if (_Tag != null) {
+		ProtoWriter.WriteInt32(animationTime, writer);
+		var tag = value.Tag;
+		if (tag != null) {
 			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-			ProtoWriter.WriteString(_Tag, writer);
+			ProtoWriter.WriteString(tag, writer);
 		}
-		bool _PropagateAnimation = value.PropagateAnimation;
+		bool propagateAnimation = value.PropagateAnimation;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(_PropagateAnimation, writer);
+		ProtoWriter.WriteBoolean(propagateAnimation, writer);
 	}
 
 	/// <summary>
@@ -282,9 +277,9 @@ public sealed partial class Serializer : TypeModel {
 					value = created;
 				}
 				Lime.Node target = value;
-				string _Id = reader.ReadString();
-				if (_Id != null)
-					target.Id = _Id;
+				string id = reader.ReadString();
+				if (id != null)
+					target.Id = id;
 			}
 			else if (num == 2) {
 				if (value == null) {
@@ -293,9 +288,9 @@ public sealed partial class Serializer : TypeModel {
 					value = created;
 				}
 				Lime.Node target = value;
-				string _ContentsPath = reader.ReadString();
-				if (_ContentsPath != null)
-					target.ContentsPath = _ContentsPath;
+				string contentsPath = reader.ReadString();
+				if (contentsPath != null)
+					target.ContentsPath = contentsPath;
 			}
 			else if (num == 5) {
 				if (value == null) {
@@ -306,15 +301,15 @@ public sealed partial class Serializer : TypeModel {
 				Lime.Node target = value;
 				// An existing collection is filled in place. A new one is assigned back only if
 				// the node had none.
-				Lime.AnimatorCollection _Animators = target.Animators;
-				Lime.AnimatorCollection original = _Animators;
-				if (_Animators == null)
-					_Animators = new Lime.AnimatorCollection();
+				Lime.AnimatorCollection animators = target.Animators;
+				Lime.AnimatorCollection original = animators;
+				if (animators == null)
+					animators = new Lime.AnimatorCollection();
 				// Consecutive entries with the same field number are read in one pass;
 				// TryReadFieldHeader stops at the first different field.
 				int fieldNumber = reader.FieldNumber;
 				do {
-					Lime.AnimatorCollection collection = _Animators;
+					Lime.AnimatorCollection collection = animators;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes each element build its own instance, including its
 					// subtype.
@@ -323,7 +318,7 @@ public sealed partial class Serializer : TypeModel {
 					collection.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
-				Lime.AnimatorCollection replacement = ((object)original == (object)_Animators) ? null : _Animators;
+				Lime.AnimatorCollection replacement = ((object)original == (object)animators) ? null : animators;
 				if (replacement != null)
 					target.Animators = replacement;
 			}
@@ -334,13 +329,13 @@ public sealed partial class Serializer : TypeModel {
 					value = created;
 				}
 				Lime.Node target = value;
-				Lime.NodeList _Nodes = target.Nodes;
-				Lime.NodeList original = _Nodes;
-				if (_Nodes == null)
-					_Nodes = new Lime.NodeList();
+				Lime.NodeList nodes = target.Nodes;
+				Lime.NodeList original = nodes;
+				if (nodes == null)
+					nodes = new Lime.NodeList();
 				int fieldNumber = reader.FieldNumber;
 				do {
-					Lime.NodeList collection = _Nodes;
+					Lime.NodeList collection = nodes;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Children are read recursively with a fresh instance each, so nesting depth
 					// follows the data.
@@ -349,7 +344,7 @@ public sealed partial class Serializer : TypeModel {
 					collection.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
-				Lime.NodeList replacement = ((object)original == (object)_Nodes) ? null : _Nodes;
+				Lime.NodeList replacement = ((object)original == (object)nodes) ? null : nodes;
 				if (replacement != null)
 					target.Nodes = replacement;
 			}
@@ -360,20 +355,20 @@ public sealed partial class Serializer : TypeModel {
 					value = created;
 				}
 				Lime.Node target = value;
-				Lime.MarkerCollection _Markers = target.Markers;
-				Lime.MarkerCollection original = _Markers;
-				if (_Markers == null)
-					_Markers = new Lime.MarkerCollection();
+				Lime.MarkerCollection markers = target.Markers;
+				Lime.MarkerCollection original = markers;
+				if (markers == null)
+					markers = new Lime.MarkerCollection();
 				int fieldNumber = reader.FieldNumber;
 				do {
-					Lime.MarkerCollection collection = _Markers;
+					Lime.MarkerCollection collection = markers;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Lime.Marker item = Read((Lime.Marker)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					collection.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
-				Lime.MarkerCollection replacement = ((object)original == (object)_Markers) ? null : _Markers;
+				Lime.MarkerCollection replacement = ((object)original == (object)markers) ? null : markers;
 				if (replacement != null)
 					target.Markers = replacement;
 			}
@@ -400,9 +395,9 @@ public sealed partial class Serializer : TypeModel {
 					value = created;
 				}
 				Lime.Node target = value;
-				string _Tag = reader.ReadString();
-				if (_Tag != null)
-					target.Tag = _Tag;
+				string tag = reader.ReadString();
+				if (tag != null)
+					target.Tag = tag;
 			}
 			else if (num == 12) {
 				if (value == null) {
@@ -417,129 +412,111 @@ public sealed partial class Serializer : TypeModel {
 				// moves its state into the new subtype instance. That instance replaces value and
 				// keeps the values already read.
 				if (value != null && !(value is Lime.Widget)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.Widget replacement = new Lime.Widget();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.Widget created = new Lime.Widget();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				// When value is null the cast passes null through, and the subtype reader creates
 				// the instance itself.
 				Lime.Widget target = (Lime.Widget)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.Widget result = Read((Lime.Widget)target, reader);
+				Lime.Widget result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 102) {
 				if (value != null && !(value is Lime.ParticleModifier)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.ParticleModifier replacement = new Lime.ParticleModifier();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.ParticleModifier created = new Lime.ParticleModifier();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.ParticleModifier target = (Lime.ParticleModifier)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.ParticleModifier result = Read((Lime.ParticleModifier)target, reader);
+				Lime.ParticleModifier result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 103) {
 				if (value != null && !(value is Lime.ImageCombiner)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.ImageCombiner replacement = new Lime.ImageCombiner();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.ImageCombiner created = new Lime.ImageCombiner();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.ImageCombiner target = (Lime.ImageCombiner)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.ImageCombiner result = Read((Lime.ImageCombiner)target, reader);
+				Lime.ImageCombiner result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 104) {
 				if (value != null && !(value is Lime.PointObject)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.PointObject replacement = new Lime.PointObject();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.PointObject created = new Lime.PointObject();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.PointObject target = (Lime.PointObject)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.PointObject result = Read((Lime.PointObject)target, reader);
+				Lime.PointObject result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 105) {
 				if (value != null && !(value is Lime.Bone)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.Bone replacement = new Lime.Bone();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.Bone created = new Lime.Bone();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.Bone target = (Lime.Bone)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.Bone result = Read((Lime.Bone)target, reader);
+				Lime.Bone result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 106) {
 				if (value != null && !(value is Lime.Audio)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.Audio replacement = new Lime.Audio();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.Audio created = new Lime.Audio();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.Audio target = (Lime.Audio)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.Audio result = Read((Lime.Audio)target, reader);
+				Lime.Audio result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 107) {
 				if (value != null && !(value is Lime.SplineGear)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.SplineGear replacement = new Lime.SplineGear();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.SplineGear created = new Lime.SplineGear();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.SplineGear target = (Lime.SplineGear)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.SplineGear result = Read((Lime.SplineGear)target, reader);
+				Lime.SplineGear result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 108) {
 				if (value != null && !(value is Lime.TextStyle)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.TextStyle replacement = new Lime.TextStyle();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.TextStyle created = new Lime.TextStyle();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.TextStyle target = (Lime.TextStyle)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.TextStyle result = Read((Lime.TextStyle)target, reader);
+				Lime.TextStyle result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
 			else if (num == 109) {
 				if (value != null && !(value is Lime.LinearLayout)) {
-					ProtoReader source = reader;
-					Lime.Node existing = value;
-					Lime.LinearLayout replacement = new Lime.LinearLayout();
-					ProtoReader.NoteObject((object)replacement, reader);
-					value = (Lime.Node)ProtoReader.Merge(source, existing, (object)replacement);
+					Lime.LinearLayout created = new Lime.LinearLayout();
+					ProtoReader.NoteObject(created, reader);
+					value = (Lime.Node)ProtoReader.Merge(reader, value, created);
 				}
 				Lime.LinearLayout target = (Lime.LinearLayout)value;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Lime.LinearLayout result = Read((Lime.LinearLayout)target, reader);
+				Lime.LinearLayout result = Read(target, reader);
 				ProtoReader.EndSubItem(token, reader);
 				value = result;
 			}
@@ -571,14 +548,14 @@ public sealed partial class Serializer : TypeModel {
 	/// throws instead of writing an arbitrary number.
 	/// </summary>
 	private static void Write(Lime.ImageCombiner value, ProtoWriter writer) {
-		if (((object)value).GetType() != typeof(Lime.ImageCombiner))
-			ThrowUnexpectedSubtype(typeof(Lime.ImageCombiner), ((object)value).GetType());
-		bool _Enabled = value.Enabled;
+		if (value.GetType() != typeof(Lime.ImageCombiner))
+			ThrowUnexpectedSubtype(typeof(Lime.ImageCombiner), value.GetType());
+		bool enabled = value.Enabled;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(_Enabled, writer);
-		Lime.Blending _Blending = value.Blending;
+		ProtoWriter.WriteBoolean(enabled, writer);
+		Lime.Blending blending = value.Blending;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		switch (_Blending) {
+		switch (blending) {
 			// Inherited is written as 0, the same as an absent field, but it is still written
 			// explicitly.
 			case Lime.Blending.Inherited: ProtoWriter.WriteInt32(0, writer); break;
@@ -589,18 +566,18 @@ public sealed partial class Serializer : TypeModel {
 			case Lime.Blending.Max: ProtoWriter.WriteInt32(5, writer); break;
 			case Lime.Blending.Min: ProtoWriter.WriteInt32(6, writer); break;
 			case Lime.Blending.Subtract: ProtoWriter.WriteInt32(7, writer); break;
-			default: ProtoWriter.ThrowEnumException(writer, _Blending); break;
+			default: ProtoWriter.ThrowEnumException(writer, blending); break;
 		}
-		Lime.ShaderId _Shader = value.Shader;
+		Lime.ShaderId shader = value.Shader;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		switch (_Shader) {
+		switch (shader) {
 			case Lime.ShaderId.Inherited: ProtoWriter.WriteInt32(0, writer); break;
 			case Lime.ShaderId.None: ProtoWriter.WriteInt32(1, writer); break;
 			case Lime.ShaderId.Diffuse: ProtoWriter.WriteInt32(2, writer); break;
 			case Lime.ShaderId.Multiply: ProtoWriter.WriteInt32(3, writer); break;
 			case Lime.ShaderId.Shadow: ProtoWriter.WriteInt32(4, writer); break;
 			case Lime.ShaderId.Silhouette: ProtoWriter.WriteInt32(5, writer); break;
-			default: ProtoWriter.ThrowEnumException(writer, _Shader); break;
+			default: ProtoWriter.ThrowEnumException(writer, shader); break;
 		}
 	}
 
@@ -609,8 +586,8 @@ public sealed partial class Serializer : TypeModel {
 	/// field leaves the property as the constructor set it.
 	/// </summary>
 	private static Lime.ImageCombiner Read(Lime.ImageCombiner value, ProtoReader reader) {
-		Lime.Blending _Blending = default(Lime.Blending);
-		Lime.ShaderId _Shader = default(Lime.ShaderId);
+		Lime.Blending blending = default(Lime.Blending);
+		Lime.ShaderId shader = default(Lime.ShaderId);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			if (num == 1) {
@@ -630,19 +607,19 @@ public sealed partial class Serializer : TypeModel {
 				Lime.ImageCombiner target = value;
 				// Any number outside 0 to 7 throws, so data written with a newer, larger enum
 				// cannot be read here.
-				int enumValue = reader.ReadInt32();
-				switch (enumValue) {
-					case 0: _Blending = Lime.Blending.Inherited; break;
-					case 1: _Blending = Lime.Blending.Alpha; break;
-					case 2: _Blending = Lime.Blending.Add; break;
-					case 3: _Blending = Lime.Blending.Multiply; break;
-					case 4: _Blending = Lime.Blending.Overwrite; break;
-					case 5: _Blending = Lime.Blending.Max; break;
-					case 6: _Blending = Lime.Blending.Min; break;
-					case 7: _Blending = Lime.Blending.Subtract; break;
-					default: reader.ThrowEnumException(typeof(Lime.Blending), enumValue); break;
+				int wireValue = reader.ReadInt32();
+				switch (wireValue) {
+					case 0: blending = Lime.Blending.Inherited; break;
+					case 1: blending = Lime.Blending.Alpha; break;
+					case 2: blending = Lime.Blending.Add; break;
+					case 3: blending = Lime.Blending.Multiply; break;
+					case 4: blending = Lime.Blending.Overwrite; break;
+					case 5: blending = Lime.Blending.Max; break;
+					case 6: blending = Lime.Blending.Min; break;
+					case 7: blending = Lime.Blending.Subtract; break;
+					default: reader.ThrowEnumException(typeof(Lime.Blending), wireValue); break;
 				}
-				target.Blending = _Blending;
+				target.Blending = blending;
 			}
 			else if (num == 3) {
 				if (value == null) {
@@ -653,17 +630,17 @@ public sealed partial class Serializer : TypeModel {
 				Lime.ImageCombiner target = value;
 				// Only 0 to 5 are valid ShaderId values; anything else throws instead of being
 				// cast through.
-				int enumValue = reader.ReadInt32();
-				switch (enumValue) {
-					case 0: _Shader = Lime.ShaderId.Inherited; break;
-					case 1: _Shader = Lime.ShaderId.None; break;
-					case 2: _Shader = Lime.ShaderId.Diffuse; break;
-					case 3: _Shader = Lime.ShaderId.Multiply; break;
-					case 4: _Shader = Lime.ShaderId.Shadow; break;
-					case 5: _Shader = Lime.ShaderId.Silhouette; break;
-					default: reader.ThrowEnumException(typeof(Lime.ShaderId), enumValue); break;
+				int wireValue = reader.ReadInt32();
+				switch (wireValue) {
+					case 0: shader = Lime.ShaderId.Inherited; break;
+					case 1: shader = Lime.ShaderId.None; break;
+					case 2: shader = Lime.ShaderId.Diffuse; break;
+					case 3: shader = Lime.ShaderId.Multiply; break;
+					case 4: shader = Lime.ShaderId.Shadow; break;
+					case 5: shader = Lime.ShaderId.Silhouette; break;
+					default: reader.ThrowEnumException(typeof(Lime.ShaderId), wireValue); break;
 				}
-				target.Shader = _Shader;
+				target.Shader = shader;
 			}
 			else {
 				// Unknown fields are skipped, so data with extra fields still loads, but those
