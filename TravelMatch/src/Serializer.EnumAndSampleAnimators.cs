@@ -13,11 +13,11 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.KeyframeCollection<float> Read(global::Lime.KeyframeCollection<float> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current sub-message or stream, which ends
         // the loop. Fields may arrive in any order.
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -38,7 +38,7 @@ public sealed partial class Serializer : TypeModel
                         // The field number is captured before the loop because TryReadFieldHeader
                         // only consumes the next header when it carries this same number. A header
                         // with any other number is left for the outer loop to read.
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         // Consecutive field-1 entries are read in one pass. If field 1 shows up
                         // again after some other field, this case runs again and keeps appending
                         // to the same collection.
@@ -53,7 +53,7 @@ public sealed partial class Serializer : TypeModel
                             global::Lime.Keyframe<float> item = Serializer.Read((global::Lime.Keyframe<float>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<float>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 // Unknown field numbers are skipped, so data carrying extra fields still loads.
@@ -91,32 +91,32 @@ public sealed partial class Serializer : TypeModel
         // cover this type's members only.
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.EmitterShape>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.EmitterShape>), instance.GetType());
-        string tmp1__;
+        string targetProperty;
         // A null TargetProperty writes no field 1. On read, the property then keeps whatever value
         // the new or supplied animator already has, so null is not restored explicitly.
-        if ((tmp1__ = instance.TargetProperty) != null)
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             // A length-delimited field 1 gives the header byte (1 << 3) | 2 = 10, followed by the
             // byte length of the UTF-8 text and then the bytes.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.EmitterShape> tmp2__;
+        global::Lime.KeyframeCollection<global::Lime.EmitterShape> keys;
         // A null key collection and an empty one both write nothing here, so on read the two
         // cannot be told apart.
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        if ((keys = instance.ReadonlyKeys) != null)
         {
             // Keyframes are written in enumeration order, and the reader appends them in the order
             // found, so their order survives a round trip.
-            foreach (global::Lime.Keyframe<global::Lime.EmitterShape> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.EmitterShape>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.EmitterShape> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.EmitterShape>>)keys)
             {
                 // Each keyframe is its own field-2 entry with header (2 << 3) | 2 = 18. Three
                 // keyframes give three headers, each followed by its own length prefix.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // The length prefix is only known once the keyframe has been written, which is why
                 // EndSubItem must follow the nested Write. The two calls must stay paired.
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -127,9 +127,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.Animator<global::Lime.EmitterShape> Read(global::Lime.Animator<global::Lime.EmitterShape> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -139,11 +139,11 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
+                        string text;
                         // A null string leaves TargetProperty unchanged.
-                        if ((fieldValue = source.ReadString()) != null)
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -155,17 +155,15 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.EmitterShape> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> tmp2__;
-                        // tmp2__2 keeps the collection the property held before reading, so the
+                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> keys = instance.ReadonlyKeys;
+                        // oldKeys keeps the collection the property held before reading, so the
                         // check after the loop can tell whether a new one had to be created.
-                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
+                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> oldKeys = keys;
                         // If the animator has no key collection yet, a new one is built here and
                         // only assigned after all consecutive keyframes are read.
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.EmitterShape>();
-                        int lastFieldNumber = source.FieldNumber;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.EmitterShape>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -173,15 +171,15 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.EndSubItem(token, source);
                             // Keyframes go straight into the collection, so when it is the
                             // animator's existing one they appear there without any assignment.
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> tmp1__;
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.EmitterShape> newKeys;
                         // Assign back only when a fresh collection was built because the property
                         // was null. When the existing collection was reused, the keyframes are
                         // already in it, so setting it again is skipped.
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -216,11 +214,11 @@ public sealed partial class Serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.EmitterShape>), instance.GetType());
         // An empty collection writes no bytes. Reading it back gives an empty collection from the
         // fallback at the end of Read.
-        foreach (global::Lime.Keyframe<global::Lime.EmitterShape> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.EmitterShape> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -230,9 +228,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.KeyframeCollection<global::Lime.EmitterShape> Read(global::Lime.KeyframeCollection<global::Lime.EmitterShape> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -244,14 +242,14 @@ public sealed partial class Serializer : TypeModel
                         }
                         if (instance == null)
                             instance = new global::Lime.KeyframeCollection<global::Lime.EmitterShape>();
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.EmitterShape> item = Serializer.Read((global::Lime.Keyframe<global::Lime.EmitterShape>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.EmitterShape>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -282,20 +280,20 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.AudioAction>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.AudioAction>), instance.GetType());
-        string tmp1__;
-        if ((tmp1__ = instance.TargetProperty) != null)
+        string targetProperty;
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.AudioAction> tmp2__;
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        global::Lime.KeyframeCollection<global::Lime.AudioAction> keys;
+        if ((keys = instance.ReadonlyKeys) != null)
         {
-            foreach (global::Lime.Keyframe<global::Lime.AudioAction> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.AudioAction>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.AudioAction> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.AudioAction>>)keys)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -306,9 +304,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.Animator<global::Lime.AudioAction> Read(global::Lime.Animator<global::Lime.AudioAction> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -318,10 +316,10 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
-                        if ((fieldValue = source.ReadString()) != null)
+                        string text;
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -333,26 +331,24 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.AudioAction> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.AudioAction> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.AudioAction> tmp2__;
-                        global::Lime.KeyframeCollection<global::Lime.AudioAction> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.AudioAction>();
-                        int lastFieldNumber = source.FieldNumber;
+                        global::Lime.KeyframeCollection<global::Lime.AudioAction> keys = instance.ReadonlyKeys;
+                        global::Lime.KeyframeCollection<global::Lime.AudioAction> oldKeys = keys;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.AudioAction>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.AudioAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.AudioAction>)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.AudioAction> tmp1__;
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.AudioAction> newKeys;
                         // Assign back only when the collection was newly built; a reused one
                         // already holds the keyframes.
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -383,11 +379,11 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.AudioAction>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.AudioAction>), instance.GetType());
-        foreach (global::Lime.Keyframe<global::Lime.AudioAction> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.AudioAction> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -397,9 +393,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.KeyframeCollection<global::Lime.AudioAction> Read(global::Lime.KeyframeCollection<global::Lime.AudioAction> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -411,14 +407,14 @@ public sealed partial class Serializer : TypeModel
                         }
                         if (instance == null)
                             instance = new global::Lime.KeyframeCollection<global::Lime.AudioAction>();
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.AudioAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.AudioAction>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.AudioAction>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -449,20 +445,20 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.SerializableSample>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.SerializableSample>), instance.GetType());
-        string tmp1__;
-        if ((tmp1__ = instance.TargetProperty) != null)
+        string targetProperty;
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.SerializableSample> tmp2__;
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        global::Lime.KeyframeCollection<global::Lime.SerializableSample> keys;
+        if ((keys = instance.ReadonlyKeys) != null)
         {
-            foreach (global::Lime.Keyframe<global::Lime.SerializableSample> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.SerializableSample>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.SerializableSample> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.SerializableSample>>)keys)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -473,9 +469,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.Animator<global::Lime.SerializableSample> Read(global::Lime.Animator<global::Lime.SerializableSample> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -485,10 +481,10 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
-                        if ((fieldValue = source.ReadString()) != null)
+                        string text;
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -500,25 +496,23 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.SerializableSample> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> tmp2__;
-                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.SerializableSample>();
-                        int lastFieldNumber = source.FieldNumber;
+                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> keys = instance.ReadonlyKeys;
+                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> oldKeys = keys;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.SerializableSample>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.SerializableSample> item = Serializer.Read((global::Lime.Keyframe<global::Lime.SerializableSample>)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> tmp1__;
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.SerializableSample> newKeys;
                         // Only a newly built collection is assigned back to the animator.
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -549,11 +543,11 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.SerializableSample>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.SerializableSample>), instance.GetType());
-        foreach (global::Lime.Keyframe<global::Lime.SerializableSample> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.SerializableSample> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -563,9 +557,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.KeyframeCollection<global::Lime.SerializableSample> Read(global::Lime.KeyframeCollection<global::Lime.SerializableSample> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -577,14 +571,14 @@ public sealed partial class Serializer : TypeModel
                         }
                         if (instance == null)
                             instance = new global::Lime.KeyframeCollection<global::Lime.SerializableSample>();
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.SerializableSample> item = Serializer.Read((global::Lime.Keyframe<global::Lime.SerializableSample>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.SerializableSample>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -615,20 +609,20 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.HAlignment>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.HAlignment>), instance.GetType());
-        string tmp1__;
-        if ((tmp1__ = instance.TargetProperty) != null)
+        string targetProperty;
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.HAlignment> tmp2__;
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        global::Lime.KeyframeCollection<global::Lime.HAlignment> keys;
+        if ((keys = instance.ReadonlyKeys) != null)
         {
-            foreach (global::Lime.Keyframe<global::Lime.HAlignment> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.HAlignment>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.HAlignment> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.HAlignment>>)keys)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -639,9 +633,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.Animator<global::Lime.HAlignment> Read(global::Lime.Animator<global::Lime.HAlignment> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -651,10 +645,10 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
-                        if ((fieldValue = source.ReadString()) != null)
+                        string text;
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -666,25 +660,23 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.HAlignment> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.HAlignment> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.HAlignment> tmp2__;
-                        global::Lime.KeyframeCollection<global::Lime.HAlignment> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.HAlignment>();
-                        int lastFieldNumber = source.FieldNumber;
+                        global::Lime.KeyframeCollection<global::Lime.HAlignment> keys = instance.ReadonlyKeys;
+                        global::Lime.KeyframeCollection<global::Lime.HAlignment> oldKeys = keys;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.HAlignment>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.HAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.HAlignment>)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.HAlignment> tmp1__;
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.HAlignment> newKeys;
                         // Only a newly built collection is assigned back to the animator.
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -715,11 +707,11 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.HAlignment>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.HAlignment>), instance.GetType());
-        foreach (global::Lime.Keyframe<global::Lime.HAlignment> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.HAlignment> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -728,9 +720,9 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static global::Lime.KeyframeCollection<global::Lime.HAlignment> Read(global::Lime.KeyframeCollection<global::Lime.HAlignment> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -742,14 +734,14 @@ public sealed partial class Serializer : TypeModel
                         }
                         if (instance == null)
                             instance = new global::Lime.KeyframeCollection<global::Lime.HAlignment>();
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.HAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.HAlignment>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.HAlignment>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -780,29 +772,29 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.VAlignment>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.VAlignment>), instance.GetType());
-        string tmp1__;
-        if ((tmp1__ = instance.TargetProperty) != null)
+        string targetProperty;
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp2__;
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        global::Lime.KeyframeCollection<global::Lime.VAlignment> keys;
+        if ((keys = instance.ReadonlyKeys) != null)
         {
-            foreach (global::Lime.Keyframe<global::Lime.VAlignment> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.VAlignment>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.VAlignment> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.VAlignment>>)keys)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
     }
     private static global::Lime.Animator<global::Lime.VAlignment> Read(global::Lime.Animator<global::Lime.VAlignment> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -812,10 +804,10 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
-                        if ((fieldValue = source.ReadString()) != null)
+                        string text;
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -827,24 +819,22 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.VAlignment> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp2__;
-                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
-                        int lastFieldNumber = source.FieldNumber;
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> keys = instance.ReadonlyKeys;
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> oldKeys = keys;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.VAlignment>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.VAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.VAlignment>)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.VAlignment> tmp1__;
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.VAlignment> newKeys;
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -872,19 +862,19 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.VAlignment>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.VAlignment>), instance.GetType());
-        foreach (global::Lime.Keyframe<global::Lime.VAlignment> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.VAlignment> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
     private static global::Lime.KeyframeCollection<global::Lime.VAlignment> Read(global::Lime.KeyframeCollection<global::Lime.VAlignment> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -894,14 +884,14 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.VAlignment> item = Serializer.Read((global::Lime.Keyframe<global::Lime.VAlignment>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.VAlignment>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -928,29 +918,29 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.Animator<global::Lime.MovieAction>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Animator<global::Lime.MovieAction>), instance.GetType());
-        string tmp1__;
-        if ((tmp1__ = instance.TargetProperty) != null)
+        string targetProperty;
+        if ((targetProperty = instance.TargetProperty) != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1__, dest);
+            ProtoWriter.WriteString(targetProperty, dest);
         }
-        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__;
-        if ((tmp2__ = instance.ReadonlyKeys) != null)
+        global::Lime.KeyframeCollection<global::Lime.MovieAction> keys;
+        if ((keys = instance.ReadonlyKeys) != null)
         {
-            foreach (global::Lime.Keyframe<global::Lime.MovieAction> fieldValue in (IEnumerable<global::Lime.Keyframe<global::Lime.MovieAction>>)tmp2__)
+            foreach (global::Lime.Keyframe<global::Lime.MovieAction> keyframe in (IEnumerable<global::Lime.Keyframe<global::Lime.MovieAction>>)keys)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-                Serializer.Write(fieldValue, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+                Serializer.Write(keyframe, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
     }
     private static global::Lime.Animator<global::Lime.MovieAction> Read(global::Lime.Animator<global::Lime.MovieAction> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -960,10 +950,10 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        string fieldValue;
-                        if ((fieldValue = source.ReadString()) != null)
+                        string text;
+                        if ((text = source.ReadString()) != null)
                         {
-                            instance.TargetProperty = fieldValue;
+                            instance.TargetProperty = text;
                         }
                         continue;
                     }
@@ -975,24 +965,22 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        global::Lime.Animator<global::Lime.MovieAction> obj = instance;
-                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp3__;
-                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__;
-                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp2__2 = tmp2__ = (tmp3__ = obj.ReadonlyKeys);
-                        if (tmp3__ == null)
-                            tmp2__ = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
-                        int lastFieldNumber = source.FieldNumber;
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> keys = instance.ReadonlyKeys;
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> oldKeys = keys;
+                        if (keys == null)
+                            keys = new global::Lime.KeyframeCollection<global::Lime.MovieAction>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.MovieAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.MovieAction>)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            tmp2__.Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
-                        global::Lime.KeyframeCollection<global::Lime.MovieAction> tmp1__;
-                        if ((tmp1__ = ((object)tmp2__2 == (object)tmp2__) ? null : tmp2__) != null)
+                            keys.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                        global::Lime.KeyframeCollection<global::Lime.MovieAction> newKeys;
+                        if ((newKeys = ((object)oldKeys == (object)keys) ? null : keys) != null)
                         {
-                            obj.ReadonlyKeys = tmp1__;
+                            instance.ReadonlyKeys = newKeys;
                         }
                         continue;
                     }
@@ -1020,19 +1008,19 @@ public sealed partial class Serializer : TypeModel
     {
         if (instance.GetType() != typeof(global::Lime.KeyframeCollection<global::Lime.MovieAction>))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.KeyframeCollection<global::Lime.MovieAction>), instance.GetType());
-        foreach (global::Lime.Keyframe<global::Lime.MovieAction> fieldValue in instance)
+        foreach (global::Lime.Keyframe<global::Lime.MovieAction> keyframe in instance)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(fieldValue, dest);
-            Serializer.Write(fieldValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(keyframe, dest);
+            Serializer.Write(keyframe, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
     private static global::Lime.KeyframeCollection<global::Lime.MovieAction> Read(global::Lime.KeyframeCollection<global::Lime.MovieAction> instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
@@ -1042,14 +1030,14 @@ public sealed partial class Serializer : TypeModel
                             ProtoReader.NoteObject(newInstance, source);
                             instance = newInstance;
                         }
-                        int lastFieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::Lime.Keyframe<global::Lime.MovieAction> item = Serializer.Read((global::Lime.Keyframe<global::Lime.MovieAction>)null, source);
                             ProtoReader.EndSubItem(token, source);
                             (instance as ICollection<global::Lime.Keyframe<global::Lime.MovieAction>>).Add(item);
-                        } while (source.TryReadFieldHeader(lastFieldNumber));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:

@@ -14,19 +14,19 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   {
     // Only the exact type is accepted. A subclass throws, since only these three fields would be
     // written and any extra state would not round-trip.
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.EmitterShape>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.EmitterShape>), ((object)(obj)).GetType());
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.EmitterShape>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.EmitterShape>), obj.GetType());
     // Frame is a plain int32 varint. Frames 0 to 127 take one byte, while a negative frame is
     // sign-extended and takes ten bytes.
-    global::System.Int32 writeObj19 = obj.@Frame;
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     // Wire numbers are fixed per member, not taken from the enum's underlying values. Renumbering
     // KeyFunction leaves saved data unchanged, but changing these constants does not. They must
     // stay in step with the read switch.
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -43,13 +43,13 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       // Any value outside the four named members, such as an int cast to KeyFunction, throws
       // instead of writing a number the reader would reject.
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.EmitterShape writeObj21 = obj.@Value;
+    global::Lime.EmitterShape value = obj.@Value;
     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     // EmitterShape uses its own fixed wire numbers 0 to 3, matched one for one by the read switch.
-    switch ((writeObj21))
+    switch (value)
     {
       case global::Lime.EmitterShape.Point:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -64,7 +64,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj21);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -77,8 +77,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   {
     // These are set to default only to satisfy definite assignment. The compiler cannot tell that
     // ThrowEnumException does not return, and every accepted wire value overwrites them.
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
-    global::Lime.EmitterShape readOpt34 = default(global::Lime.EmitterShape);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
+    global::Lime.EmitterShape value = default(global::Lime.EmitterShape);
     int fieldNumber;
     // A header of zero or less ends the message, or the enclosing sub-item when this keyframe is
     // nested.
@@ -92,9 +92,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             // is not fixed.
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.EmitterShape> tmp = new global::Lime.Keyframe<global::Lime.EmitterShape>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.EmitterShape> created = new global::Lime.Keyframe<global::Lime.EmitterShape>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -103,12 +103,11 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.EmitterShape> tmp = new global::Lime.Keyframe<global::Lime.EmitterShape>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.EmitterShape> created = new global::Lime.Keyframe<global::Lime.EmitterShape>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               // Only wire numbers 0 to 3 are accepted. Anything else, including a number from a
               // writer that knows more KeyFunction members, throws rather than falling back to a
               // default.
@@ -116,16 +115,16 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
@@ -133,7 +132,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
               }
               // Function is assigned only after the number is validated. A rejected number throws
               // before this line and leaves the keyframe's Function as it was.
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -141,33 +140,32 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.EmitterShape> tmp = new global::Lime.Keyframe<global::Lime.EmitterShape>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.EmitterShape> created = new global::Lime.Keyframe<global::Lime.EmitterShape>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               // Shapes outside 0 to 3 throw here too. No default shape is substituted.
               switch (enumValue)
               {
                 case 0:
-                  readOpt34 = global::Lime.EmitterShape.Point;
+                  value = global::Lime.EmitterShape.Point;
                   break;
                 case 1:
-                  readOpt34 = global::Lime.EmitterShape.Line;
+                  value = global::Lime.EmitterShape.Line;
                   break;
                 case 2:
-                  readOpt34 = global::Lime.EmitterShape.Polyline;
+                  value = global::Lime.EmitterShape.Polyline;
                   break;
                 case 3:
-                  readOpt34 = global::Lime.EmitterShape.Box;
+                  value = global::Lime.EmitterShape.Box;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.EmitterShape), enumValue);
                   break;
               }
-              tmp.Value = readOpt34;
+              obj.Value = value;
             }
             continue;
           }
@@ -177,9 +175,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.EmitterShape> tmp = new global::Lime.Keyframe<global::Lime.EmitterShape>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.EmitterShape> created = new global::Lime.Keyframe<global::Lime.EmitterShape>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -189,9 +187,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
     // yields a new keyframe with default Frame, Function and Value.
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.EmitterShape> tmp = new global::Lime.Keyframe<global::Lime.EmitterShape>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.EmitterShape> created = new global::Lime.Keyframe<global::Lime.EmitterShape>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -201,14 +199,14 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Lime.Keyframe<global::Lime.AudioAction> obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.AudioAction>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.AudioAction>), ((object)(obj)).GetType());
-    global::System.Int32 writeObj19 = obj.@Frame;
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.AudioAction>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.AudioAction>), obj.GetType());
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -223,13 +221,13 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.AudioAction writeObj21 = obj.@Value;
+    global::Lime.AudioAction value = obj.@Value;
     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     // Only Play and Stop have wire numbers. Any other AudioAction value throws.
-    switch ((writeObj21))
+    switch (value)
     {
       case global::Lime.AudioAction.Play:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -238,7 +236,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj21);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -248,8 +246,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::Lime.Keyframe<global::Lime.AudioAction> Read(global::Lime.Keyframe<global::Lime.AudioAction> obj, global::ProtoBuf.ProtoReader reader)
   {
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
-    global::Lime.AudioAction readOpt34 = default(global::Lime.AudioAction);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
+    global::Lime.AudioAction value = default(global::Lime.AudioAction);
     int fieldNumber;
     while((fieldNumber = reader.ReadFieldHeader()) > 0)
       switch (fieldNumber)
@@ -258,9 +256,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.AudioAction> tmp = new global::Lime.Keyframe<global::Lime.AudioAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.AudioAction> created = new global::Lime.Keyframe<global::Lime.AudioAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -269,32 +267,31 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.AudioAction> tmp = new global::Lime.Keyframe<global::Lime.AudioAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.AudioAction> created = new global::Lime.Keyframe<global::Lime.AudioAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
                   break;
               }
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -302,28 +299,27 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.AudioAction> tmp = new global::Lime.Keyframe<global::Lime.AudioAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.AudioAction> created = new global::Lime.Keyframe<global::Lime.AudioAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               // Wire values 2 and above throw, even though other keyframe kinds accept them in
               // field 3.
               switch (enumValue)
               {
                 case 0:
-                  readOpt34 = global::Lime.AudioAction.Play;
+                  value = global::Lime.AudioAction.Play;
                   break;
                 case 1:
-                  readOpt34 = global::Lime.AudioAction.Stop;
+                  value = global::Lime.AudioAction.Stop;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.AudioAction), enumValue);
                   break;
               }
-              tmp.Value = readOpt34;
+              obj.Value = value;
             }
             continue;
           }
@@ -331,9 +327,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.AudioAction> tmp = new global::Lime.Keyframe<global::Lime.AudioAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.AudioAction> created = new global::Lime.Keyframe<global::Lime.AudioAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -341,9 +337,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       }
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.AudioAction> tmp = new global::Lime.Keyframe<global::Lime.AudioAction>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.AudioAction> created = new global::Lime.Keyframe<global::Lime.AudioAction>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -353,14 +349,14 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Lime.Keyframe<global::Lime.SerializableSample> obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.SerializableSample>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.SerializableSample>), ((object)(obj)).GetType());
-    global::System.Int32 writeObj19 = obj.@Frame;
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.SerializableSample>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.SerializableSample>), obj.GetType());
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -375,13 +371,13 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.SerializableSample writeObj21 = obj.@Value;
+    global::Lime.SerializableSample value = obj.@Value;
     // A null Value writes no field 3 at all. Such a keyframe reads back with whatever Value its
     // constructor gives, not with an explicit null.
-    if((writeObj21) != null)
+    if(value != null)
     {
       // Field 3 is length-delimited here (header byte 0x1A = 3 << 3 | 2), unlike the varint field
       // 3 of the enum keyframes (0x18). Data saved as one keyframe kind cannot be read as another.
@@ -389,10 +385,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       // StartSubItem and EndSubItem bracket the nested sample so its length prefix is filled in.
       // Each StartSubItem needs its EndSubItem with the same token, or the enclosing message is
       // left malformed.
-      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(writeObj21, writer);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
       // Overload resolution on the static type picks the SerializableSample writer here, not this
       // keyframe method.
-      Write(writeObj21, writer);
+      Write(value, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
   }
@@ -404,7 +400,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   {
     // The sample is read into the keyframe directly, so only the function needs a holding
     // variable.
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
     int fieldNumber;
     while((fieldNumber = reader.ReadFieldHeader()) > 0)
       switch (fieldNumber)
@@ -413,9 +409,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.SerializableSample> tmp = new global::Lime.Keyframe<global::Lime.SerializableSample>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.SerializableSample> created = new global::Lime.Keyframe<global::Lime.SerializableSample>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -424,32 +420,31 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.SerializableSample> tmp = new global::Lime.Keyframe<global::Lime.SerializableSample>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.SerializableSample> created = new global::Lime.Keyframe<global::Lime.SerializableSample>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
                   break;
               }
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -457,12 +452,11 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.SerializableSample> tmp = new global::Lime.Keyframe<global::Lime.SerializableSample>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.SerializableSample> created = new global::Lime.Keyframe<global::Lime.SerializableSample>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               // The current sample is passed in, so a repeated field 3, or a keyframe the caller
               // reuses, merges into the existing sample instead of replacing it with a fresh one.
               var oldValue = obj.@Value;
@@ -472,7 +466,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
               var newValue = Read(oldValue, reader);
               ProtoReader.EndSubItem(token, reader);
               // A null result leaves the previous Value in place rather than clearing it.
-              if (newValue != null) tmp.Value = newValue;
+              if (newValue != null) obj.Value = newValue;
             }
             continue;
           }
@@ -480,9 +474,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.SerializableSample> tmp = new global::Lime.Keyframe<global::Lime.SerializableSample>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.SerializableSample> created = new global::Lime.Keyframe<global::Lime.SerializableSample>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -490,9 +484,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       }
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.SerializableSample> tmp = new global::Lime.Keyframe<global::Lime.SerializableSample>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.SerializableSample> created = new global::Lime.Keyframe<global::Lime.SerializableSample>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -502,14 +496,14 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Lime.Keyframe<global::Lime.HAlignment> obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.HAlignment>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.HAlignment>), ((object)(obj)).GetType());
-    global::System.Int32 writeObj19 = obj.@Frame;
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.HAlignment>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.HAlignment>), obj.GetType());
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -524,12 +518,12 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.HAlignment writeObj21 = obj.@Value;
+    global::Lime.HAlignment value = obj.@Value;
     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj21))
+    switch (value)
     {
       case global::Lime.HAlignment.Left:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -543,7 +537,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       default:
         // An HAlignment outside those three members throws before anything is written for its
         // value.
-        ProtoWriter.ThrowEnumException(writer, writeObj21);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -552,8 +546,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::Lime.Keyframe<global::Lime.HAlignment> Read(global::Lime.Keyframe<global::Lime.HAlignment> obj, global::ProtoBuf.ProtoReader reader)
   {
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
-    global::Lime.HAlignment readOpt34 = default(global::Lime.HAlignment);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
+    global::Lime.HAlignment value = default(global::Lime.HAlignment);
     int fieldNumber;
     while((fieldNumber = reader.ReadFieldHeader()) > 0)
       switch (fieldNumber)
@@ -562,9 +556,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.HAlignment> tmp = new global::Lime.Keyframe<global::Lime.HAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.HAlignment> created = new global::Lime.Keyframe<global::Lime.HAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -573,32 +567,31 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.HAlignment> tmp = new global::Lime.Keyframe<global::Lime.HAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.HAlignment> created = new global::Lime.Keyframe<global::Lime.HAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
                   break;
               }
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -606,29 +599,28 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.HAlignment> tmp = new global::Lime.Keyframe<global::Lime.HAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.HAlignment> created = new global::Lime.Keyframe<global::Lime.HAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt34 = global::Lime.HAlignment.Left;
+                  value = global::Lime.HAlignment.Left;
                   break;
                 case 1:
-                  readOpt34 = global::Lime.HAlignment.Center;
+                  value = global::Lime.HAlignment.Center;
                   break;
                 case 2:
-                  readOpt34 = global::Lime.HAlignment.Right;
+                  value = global::Lime.HAlignment.Right;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.HAlignment), enumValue);
                   break;
               }
-              tmp.Value = readOpt34;
+              obj.Value = value;
             }
             continue;
           }
@@ -636,9 +628,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.HAlignment> tmp = new global::Lime.Keyframe<global::Lime.HAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.HAlignment> created = new global::Lime.Keyframe<global::Lime.HAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -646,9 +638,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       }
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.HAlignment> tmp = new global::Lime.Keyframe<global::Lime.HAlignment>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.HAlignment> created = new global::Lime.Keyframe<global::Lime.HAlignment>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -658,14 +650,14 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Lime.Keyframe<global::Lime.VAlignment> obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.VAlignment>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.VAlignment>), ((object)(obj)).GetType());
-    global::System.Int32 writeObj19 = obj.@Frame;
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.VAlignment>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.VAlignment>), obj.GetType());
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -680,12 +672,12 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.VAlignment writeObj21 = obj.@Value;
+    global::Lime.VAlignment value = obj.@Value;
     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj21))
+    switch (value)
     {
       case global::Lime.VAlignment.Top:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -697,7 +689,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj21);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -706,8 +698,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::Lime.Keyframe<global::Lime.VAlignment> Read(global::Lime.Keyframe<global::Lime.VAlignment> obj, global::ProtoBuf.ProtoReader reader)
   {
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
-    global::Lime.VAlignment readOpt34 = default(global::Lime.VAlignment);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
+    global::Lime.VAlignment value = default(global::Lime.VAlignment);
     int fieldNumber;
     while((fieldNumber = reader.ReadFieldHeader()) > 0)
       switch (fieldNumber)
@@ -716,9 +708,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.VAlignment> tmp = new global::Lime.Keyframe<global::Lime.VAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.VAlignment> created = new global::Lime.Keyframe<global::Lime.VAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -727,32 +719,31 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.VAlignment> tmp = new global::Lime.Keyframe<global::Lime.VAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.VAlignment> created = new global::Lime.Keyframe<global::Lime.VAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
                   break;
               }
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -760,29 +751,28 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.VAlignment> tmp = new global::Lime.Keyframe<global::Lime.VAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.VAlignment> created = new global::Lime.Keyframe<global::Lime.VAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt34 = global::Lime.VAlignment.Top;
+                  value = global::Lime.VAlignment.Top;
                   break;
                 case 1:
-                  readOpt34 = global::Lime.VAlignment.Center;
+                  value = global::Lime.VAlignment.Center;
                   break;
                 case 2:
-                  readOpt34 = global::Lime.VAlignment.Bottom;
+                  value = global::Lime.VAlignment.Bottom;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.VAlignment), enumValue);
                   break;
               }
-              tmp.Value = readOpt34;
+              obj.Value = value;
             }
             continue;
           }
@@ -790,9 +780,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.VAlignment> tmp = new global::Lime.Keyframe<global::Lime.VAlignment>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.VAlignment> created = new global::Lime.Keyframe<global::Lime.VAlignment>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -800,9 +790,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       }
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.VAlignment> tmp = new global::Lime.Keyframe<global::Lime.VAlignment>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.VAlignment> created = new global::Lime.Keyframe<global::Lime.VAlignment>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -812,14 +802,14 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Lime.Keyframe<global::Lime.MovieAction> obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if(((object)(obj)).GetType() != typeof(global::Lime.Keyframe<global::Lime.MovieAction>))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.MovieAction>), ((object)(obj)).GetType());
-    global::System.Int32 writeObj19 = obj.@Frame;
+    if(obj.GetType() != typeof(global::Lime.Keyframe<global::Lime.MovieAction>))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Lime.Keyframe<global::Lime.MovieAction>), obj.GetType());
+    global::System.Int32 frame = obj.@Frame;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(writeObj19, writer);
-    global::Lime.KeyFunction writeObj20 = obj.@Function;
+    global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+    global::Lime.KeyFunction function = obj.@Function;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj20))
+    switch (function)
     {
       case global::Lime.KeyFunction.Linear:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -834,12 +824,12 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj20);
+        ProtoWriter.ThrowEnumException(writer, function);
         break;
     }
-    global::Lime.MovieAction writeObj21 = obj.@Value;
+    global::Lime.MovieAction value = obj.@Value;
     ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    switch ((writeObj21))
+    switch (value)
     {
       case global::Lime.MovieAction.Play:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -851,7 +841,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, writeObj21);
+        ProtoWriter.ThrowEnumException(writer, value);
         break;
     }
   }
@@ -860,8 +850,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::Lime.Keyframe<global::Lime.MovieAction> Read(global::Lime.Keyframe<global::Lime.MovieAction> obj, global::ProtoBuf.ProtoReader reader)
   {
-    global::Lime.KeyFunction readOpt23 = default(global::Lime.KeyFunction);
-    global::Lime.MovieAction readOpt34 = default(global::Lime.MovieAction);
+    global::Lime.KeyFunction function = default(global::Lime.KeyFunction);
+    global::Lime.MovieAction value = default(global::Lime.MovieAction);
     int fieldNumber;
     while((fieldNumber = reader.ReadFieldHeader()) > 0)
       switch (fieldNumber)
@@ -870,9 +860,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.MovieAction> tmp = new global::Lime.Keyframe<global::Lime.MovieAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.MovieAction> created = new global::Lime.Keyframe<global::Lime.MovieAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             obj.@Frame = reader.ReadInt32();
             continue;
@@ -881,32 +871,31 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.MovieAction> tmp = new global::Lime.Keyframe<global::Lime.MovieAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.MovieAction> created = new global::Lime.Keyframe<global::Lime.MovieAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               switch (enumValue)
               {
                 case 0:
-                  readOpt23 = global::Lime.KeyFunction.Linear;
+                  function = global::Lime.KeyFunction.Linear;
                   break;
                 case 1:
-                  readOpt23 = global::Lime.KeyFunction.Step;
+                  function = global::Lime.KeyFunction.Step;
                   break;
                 case 2:
-                  readOpt23 = global::Lime.KeyFunction.Spline;
+                  function = global::Lime.KeyFunction.Spline;
                   break;
                 case 3:
-                  readOpt23 = global::Lime.KeyFunction.ClosedSpline;
+                  function = global::Lime.KeyFunction.ClosedSpline;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.KeyFunction), enumValue);
                   break;
               }
-              tmp.Function = readOpt23;
+              obj.Function = function;
             }
             continue;
           }
@@ -914,30 +903,29 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.MovieAction> tmp = new global::Lime.Keyframe<global::Lime.MovieAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.MovieAction> created = new global::Lime.Keyframe<global::Lime.MovieAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             {
-              var tmp = obj;
               int enumValue = reader.ReadInt32();
               // Wire values 3 and above throw, so Pause is the highest action that loads.
               switch (enumValue)
               {
                 case 0:
-                  readOpt34 = global::Lime.MovieAction.Play;
+                  value = global::Lime.MovieAction.Play;
                   break;
                 case 1:
-                  readOpt34 = global::Lime.MovieAction.Stop;
+                  value = global::Lime.MovieAction.Stop;
                   break;
                 case 2:
-                  readOpt34 = global::Lime.MovieAction.Pause;
+                  value = global::Lime.MovieAction.Pause;
                   break;
                 default:
                   reader.ThrowEnumException(typeof(global::Lime.MovieAction), enumValue);
                   break;
               }
-              tmp.Value = readOpt34;
+              obj.Value = value;
             }
             continue;
           }
@@ -945,9 +933,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
           {
             if(obj == null)
             {
-              global::Lime.Keyframe<global::Lime.MovieAction> tmp = new global::Lime.Keyframe<global::Lime.MovieAction>();
-              ProtoReader.NoteObject(tmp, reader);
-              obj = tmp;
+              global::Lime.Keyframe<global::Lime.MovieAction> created = new global::Lime.Keyframe<global::Lime.MovieAction>();
+              ProtoReader.NoteObject(created, reader);
+              obj = created;
             }
             reader.SkipField();
             continue;
@@ -955,9 +943,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
       }
     if(obj == null)
     {
-      global::Lime.Keyframe<global::Lime.MovieAction> tmp = new global::Lime.Keyframe<global::Lime.MovieAction>();
-      ProtoReader.NoteObject(tmp, reader);
-      obj = tmp;
+      global::Lime.Keyframe<global::Lime.MovieAction> created = new global::Lime.Keyframe<global::Lime.MovieAction>();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }

@@ -12,82 +12,82 @@ public sealed partial class Serializer
     /// stored in saved data, so they must never be reordered or reused. A new member needs the next
     /// free number, 24, and a matching case in Read below.
     /// </summary>
-    private static void Write(Match.ChestBonusType obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(Match.ChestBonusType value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (obj)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (value)
         {
-            case Match.ChestBonusType.TripleEnergy: ProtoWriter.WriteInt32((Int32)0, dest); break;
-            case Match.ChestBonusType.TripleMana: ProtoWriter.WriteInt32((Int32)1, dest); break;
-            case Match.ChestBonusType.TripleGold: ProtoWriter.WriteInt32((Int32)2, dest); break;
-            case Match.ChestBonusType.TripleBlock: ProtoWriter.WriteInt32((Int32)3, dest); break;
-            case Match.ChestBonusType.TripleBomb: ProtoWriter.WriteInt32((Int32)4, dest); break;
-            case Match.ChestBonusType.TripleLight: ProtoWriter.WriteInt32((Int32)5, dest); break;
-            case Match.ChestBonusType.TripleLock: ProtoWriter.WriteInt32((Int32)6, dest); break;
-            case Match.ChestBonusType.TriplePowerup: ProtoWriter.WriteInt32((Int32)7, dest); break;
-            case Match.ChestBonusType.TripleRest: ProtoWriter.WriteInt32((Int32)8, dest); break;
-            case Match.ChestBonusType.TripleStone: ProtoWriter.WriteInt32((Int32)9, dest); break;
-            case Match.ChestBonusType.Confuse: ProtoWriter.WriteInt32((Int32)10, dest); break;
-            case Match.ChestBonusType.DoubleMana: ProtoWriter.WriteInt32((Int32)11, dest); break;
-            case Match.ChestBonusType.DoubleGold: ProtoWriter.WriteInt32((Int32)12, dest); break;
-            case Match.ChestBonusType.DoubleStone: ProtoWriter.WriteInt32((Int32)13, dest); break;
-            case Match.ChestBonusType.Cry: ProtoWriter.WriteInt32((Int32)14, dest); break;
-            case Match.ChestBonusType.DoubleDamage: ProtoWriter.WriteInt32((Int32)15, dest); break;
-            case Match.ChestBonusType.HalfResurrect: ProtoWriter.WriteInt32((Int32)16, dest); break;
-            case Match.ChestBonusType.TwoThirdRainbow: ProtoWriter.WriteInt32((Int32)17, dest); break;
-            case Match.ChestBonusType.OneThirdRainbow: ProtoWriter.WriteInt32((Int32)18, dest); break;
-            case Match.ChestBonusType.QuadGold: ProtoWriter.WriteInt32((Int32)19, dest); break;
-            case Match.ChestBonusType.Resurrect: ProtoWriter.WriteInt32((Int32)20, dest); break;
-            case Match.ChestBonusType.QuadStone: ProtoWriter.WriteInt32((Int32)21, dest); break;
-            case Match.ChestBonusType.NonNameableBonus: ProtoWriter.WriteInt32((Int32)22, dest); break;
-            case Match.ChestBonusType.Unknown: ProtoWriter.WriteInt32((Int32)23, dest); break;
+            case Match.ChestBonusType.TripleEnergy: ProtoWriter.WriteInt32(0, writer); break;
+            case Match.ChestBonusType.TripleMana: ProtoWriter.WriteInt32(1, writer); break;
+            case Match.ChestBonusType.TripleGold: ProtoWriter.WriteInt32(2, writer); break;
+            case Match.ChestBonusType.TripleBlock: ProtoWriter.WriteInt32(3, writer); break;
+            case Match.ChestBonusType.TripleBomb: ProtoWriter.WriteInt32(4, writer); break;
+            case Match.ChestBonusType.TripleLight: ProtoWriter.WriteInt32(5, writer); break;
+            case Match.ChestBonusType.TripleLock: ProtoWriter.WriteInt32(6, writer); break;
+            case Match.ChestBonusType.TriplePowerup: ProtoWriter.WriteInt32(7, writer); break;
+            case Match.ChestBonusType.TripleRest: ProtoWriter.WriteInt32(8, writer); break;
+            case Match.ChestBonusType.TripleStone: ProtoWriter.WriteInt32(9, writer); break;
+            case Match.ChestBonusType.Confuse: ProtoWriter.WriteInt32(10, writer); break;
+            case Match.ChestBonusType.DoubleMana: ProtoWriter.WriteInt32(11, writer); break;
+            case Match.ChestBonusType.DoubleGold: ProtoWriter.WriteInt32(12, writer); break;
+            case Match.ChestBonusType.DoubleStone: ProtoWriter.WriteInt32(13, writer); break;
+            case Match.ChestBonusType.Cry: ProtoWriter.WriteInt32(14, writer); break;
+            case Match.ChestBonusType.DoubleDamage: ProtoWriter.WriteInt32(15, writer); break;
+            case Match.ChestBonusType.HalfResurrect: ProtoWriter.WriteInt32(16, writer); break;
+            case Match.ChestBonusType.TwoThirdRainbow: ProtoWriter.WriteInt32(17, writer); break;
+            case Match.ChestBonusType.OneThirdRainbow: ProtoWriter.WriteInt32(18, writer); break;
+            case Match.ChestBonusType.QuadGold: ProtoWriter.WriteInt32(19, writer); break;
+            case Match.ChestBonusType.Resurrect: ProtoWriter.WriteInt32(20, writer); break;
+            case Match.ChestBonusType.QuadStone: ProtoWriter.WriteInt32(21, writer); break;
+            case Match.ChestBonusType.NonNameableBonus: ProtoWriter.WriteInt32(22, writer); break;
+            case Match.ChestBonusType.Unknown: ProtoWriter.WriteInt32(23, writer); break;
             // A member with no case here, such as a value cast from an integer outside the named
             // set, throws an enum exception. By then the field header has already been written.
-            default: ProtoWriter.ThrowEnumException(dest, obj); break;
+            default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
     /// <summary>
     /// Reads only the varint value and does not read a field header itself. The incoming value is
     /// not used. The result comes only from the wire number.
     /// </summary>
-    private static Match.ChestBonusType Read(Match.ChestBonusType value, ProtoBuf.ProtoReader source)
+    private static Match.ChestBonusType Read(Match.ChestBonusType value, ProtoBuf.ProtoReader reader)
     {
         // This start value is returned only if the default case does not throw, so every accepted
         // wire number must set result explicitly.
         Match.ChestBonusType result = default(Match.ChestBonusType);
-        int wireValue = source.ReadInt32();
+        int wireValue = reader.ReadInt32();
         // The mapping here must be the exact inverse of the one in Write. For example, 14 read
         // back must give Cry, because Write stores Cry as 14.
         switch (wireValue)
         {
-            case (Int32)0: result = Match.ChestBonusType.TripleEnergy; break;
-            case (Int32)1: result = Match.ChestBonusType.TripleMana; break;
-            case (Int32)2: result = Match.ChestBonusType.TripleGold; break;
-            case (Int32)3: result = Match.ChestBonusType.TripleBlock; break;
-            case (Int32)4: result = Match.ChestBonusType.TripleBomb; break;
-            case (Int32)5: result = Match.ChestBonusType.TripleLight; break;
-            case (Int32)6: result = Match.ChestBonusType.TripleLock; break;
-            case (Int32)7: result = Match.ChestBonusType.TriplePowerup; break;
-            case (Int32)8: result = Match.ChestBonusType.TripleRest; break;
-            case (Int32)9: result = Match.ChestBonusType.TripleStone; break;
-            case (Int32)10: result = Match.ChestBonusType.Confuse; break;
-            case (Int32)11: result = Match.ChestBonusType.DoubleMana; break;
-            case (Int32)12: result = Match.ChestBonusType.DoubleGold; break;
-            case (Int32)13: result = Match.ChestBonusType.DoubleStone; break;
-            case (Int32)14: result = Match.ChestBonusType.Cry; break;
-            case (Int32)15: result = Match.ChestBonusType.DoubleDamage; break;
-            case (Int32)16: result = Match.ChestBonusType.HalfResurrect; break;
-            case (Int32)17: result = Match.ChestBonusType.TwoThirdRainbow; break;
-            case (Int32)18: result = Match.ChestBonusType.OneThirdRainbow; break;
-            case (Int32)19: result = Match.ChestBonusType.QuadGold; break;
-            case (Int32)20: result = Match.ChestBonusType.Resurrect; break;
-            case (Int32)21: result = Match.ChestBonusType.QuadStone; break;
-            case (Int32)22: result = Match.ChestBonusType.NonNameableBonus; break;
-            case (Int32)23: result = Match.ChestBonusType.Unknown; break;
+            case 0: result = Match.ChestBonusType.TripleEnergy; break;
+            case 1: result = Match.ChestBonusType.TripleMana; break;
+            case 2: result = Match.ChestBonusType.TripleGold; break;
+            case 3: result = Match.ChestBonusType.TripleBlock; break;
+            case 4: result = Match.ChestBonusType.TripleBomb; break;
+            case 5: result = Match.ChestBonusType.TripleLight; break;
+            case 6: result = Match.ChestBonusType.TripleLock; break;
+            case 7: result = Match.ChestBonusType.TriplePowerup; break;
+            case 8: result = Match.ChestBonusType.TripleRest; break;
+            case 9: result = Match.ChestBonusType.TripleStone; break;
+            case 10: result = Match.ChestBonusType.Confuse; break;
+            case 11: result = Match.ChestBonusType.DoubleMana; break;
+            case 12: result = Match.ChestBonusType.DoubleGold; break;
+            case 13: result = Match.ChestBonusType.DoubleStone; break;
+            case 14: result = Match.ChestBonusType.Cry; break;
+            case 15: result = Match.ChestBonusType.DoubleDamage; break;
+            case 16: result = Match.ChestBonusType.HalfResurrect; break;
+            case 17: result = Match.ChestBonusType.TwoThirdRainbow; break;
+            case 18: result = Match.ChestBonusType.OneThirdRainbow; break;
+            case 19: result = Match.ChestBonusType.QuadGold; break;
+            case 20: result = Match.ChestBonusType.Resurrect; break;
+            case 21: result = Match.ChestBonusType.QuadStone; break;
+            case 22: result = Match.ChestBonusType.NonNameableBonus; break;
+            case 23: result = Match.ChestBonusType.Unknown; break;
             // A number with no case throws instead of falling back to a default member. Data
             // written with a member unknown to this build fails to load rather than loading as a
             // different bonus.
-            default: source.ThrowEnumException(typeof(Match.ChestBonusType), wireValue); break;
+            default: reader.ThrowEnumException(typeof(Match.ChestBonusType), wireValue); break;
         }
         return result;
     }

@@ -27,9 +27,9 @@ public sealed partial class Serializer : TypeModel {
 		if(keys == null) {
 		} else
 		{
-			// KeyframeCollection is enumerated as a List, so it must stay a List subclass or this
-			// cast fails. The enumerator throws if the keys change while they are being written.
-			var enumerator = ((List<Keyframe<Lime.NumericRange>>)keys).GetEnumerator();
+			// KeyframeCollection is enumerated with its List base's enumerator, which throws if
+			// the keys change while they are being written.
+			var enumerator = keys.GetEnumerator();
 			try {
 				while(enumerator.MoveNext()) {
 					var keyframe = enumerator.Current;
@@ -50,23 +50,22 @@ public sealed partial class Serializer : TypeModel {
 	/// earlier one.
 	/// </summary>
 	static Lime.Animator<Lime.NumericRange> Read(Lime.Animator<Lime.NumericRange> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					// Registering the new instance with the reader before any nested read lets
 					// later references in the stream resolve to this object.
 					var created = new Lime.Animator<Lime.NumericRange>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var target = value;
 				string text = reader.ReadString();
 				// A null string leaves the property unchanged.
 				if(text == null) {
 				} else {
-					target.TargetProperty = text;
+					value.TargetProperty = text;
 				}
 				continue;
 			}
@@ -74,15 +73,14 @@ public sealed partial class Serializer : TypeModel {
 				SubItemToken token;
 				int fieldNumber;
 				Lime.KeyframeCollection<Lime.NumericRange> oldKeys;
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<Lime.NumericRange>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var animator = value;
-				var keys = animator.ReadonlyKeys;
+				var keys = value.ReadonlyKeys;
 				oldKeys = keys;
-				if((object)keys == null) {
+				if(keys == null) {
 					keys = new Lime.KeyframeCollection<Lime.NumericRange>();
 				}
 				fieldNumber = reader.FieldNumber;
@@ -90,29 +88,28 @@ public sealed partial class Serializer : TypeModel {
 				// keyframes are all kept, in stream order.
 				do
 				{
-					var list = (List<Keyframe<Lime.NumericRange>>)keys;
 					token = ProtoReader.StartSubItem(reader);
 					// Passing null makes the keyframe reader build a new Keyframe for each entry.
 					// Existing keys are never reused.
 					var item = Read((Lime.Keyframe<Lime.NumericRange>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					keys.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				// Keys are appended in place to a collection the animator already has, so nothing
 				// needs assigning. The property is only set when a new collection was created
 				// above. A repeated field 2 therefore adds to the existing keys and never replaces
 				// them.
 				Lime.KeyframeCollection<Lime.NumericRange> newKeys = (object)oldKeys == (object)keys ? null : keys;
-				if((object)newKeys == null) {
+				if(newKeys == null) {
 				} else {
-					animator.ReadonlyKeys = newKeys;
+					value.ReadonlyKeys = newKeys;
 				}
 				continue;
 			}
 			}
 			// Unknown field numbers are skipped, so data holding extra fields still loads. An
 			// instance is created even when only unknown fields are present.
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.Animator<Lime.NumericRange>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
@@ -121,7 +118,7 @@ public sealed partial class Serializer : TypeModel {
 		}
 		// Read never returns null. An empty message gives a new animator with no target property
 		// and no keys.
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Animator<Lime.NumericRange>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -134,12 +131,11 @@ public sealed partial class Serializer : TypeModel {
 	/// field 2 as inside an animator. The two layouts do not share field numbers.
 	/// </summary>
 	static void Write(Lime.KeyframeCollection<Lime.NumericRange> value, ProtoWriter writer) {
-		var list = (List<Keyframe<Lime.NumericRange>>)value;
 		if(value.GetType() != typeof(Lime.KeyframeCollection<Lime.NumericRange>)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Lime.KeyframeCollection<Lime.NumericRange>), value.GetType());
 		}
 
-		var enumerator = list.GetEnumerator();
+		var enumerator = value.GetEnumerator();
 		try {
 			while(enumerator.MoveNext()) {
 				var keyframe = enumerator.Current;
@@ -159,38 +155,37 @@ public sealed partial class Serializer : TypeModel {
 	/// collection passed in keeps its old entries at the front.
 	/// </summary>
 	static Lime.KeyframeCollection<Lime.NumericRange> Read(Lime.KeyframeCollection<Lime.NumericRange> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if(num != 1) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(field != 1) {
 			} else {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.KeyframeCollection<Lime.NumericRange>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				var collection = value;
-				if((object)collection == null) {
+				if(collection == null) {
 					collection = new KeyframeCollection<Lime.NumericRange>();
 				}
-				var list = (List<Keyframe<Lime.NumericRange>>)collection;
 				SubItemToken token;
 				int fieldNumber = reader.FieldNumber;
 				do {
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<Lime.NumericRange>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					collection.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.KeyframeCollection<Lime.NumericRange>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.KeyframeCollection<Lime.NumericRange>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -205,7 +200,7 @@ public sealed partial class Serializer : TypeModel {
 	static void Write(Lime.Animator<Lime.Vector2> value, ProtoWriter writer) {
 		var vector2Animator = value as Lime.Vector2Animator;
 		SubItemToken token;
-		if((object)vector2Animator != null) {
+		if(vector2Animator != null) {
 			// The marker goes before fields 1 and 2, so the reader can create the Vector2Animator
 			// before filling it. If the marker came later, Read would have to merge an
 			// already-built base object into a new instance.
@@ -228,7 +223,7 @@ public sealed partial class Serializer : TypeModel {
 		if(keys == null) {
 		} else
 		{
-			var enumerator = ((List<Keyframe<Lime.Vector2>>)keys).GetEnumerator();
+			var enumerator = keys.GetEnumerator();
 			try {
 				while(enumerator.MoveNext()) {
 					var keyframe = enumerator.Current;
@@ -244,20 +239,19 @@ public sealed partial class Serializer : TypeModel {
 	}
 
 	static Lime.Animator<Lime.Vector2> Read(Lime.Animator<Lime.Vector2> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<Lime.Vector2>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var target = value;
 				string text = reader.ReadString();
 				if(text == null) {
 				} else {
-					target.TargetProperty = text;
+					value.TargetProperty = text;
 				}
 				continue;
 			}
@@ -265,30 +259,28 @@ public sealed partial class Serializer : TypeModel {
 				SubItemToken token;
 				int fieldNumber;
 				Lime.KeyframeCollection<Lime.Vector2> oldKeys;
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<Lime.Vector2>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var animator = value;
-				var keys = animator.ReadonlyKeys;
+				var keys = value.ReadonlyKeys;
 				oldKeys = keys;
-				if((object)keys == null) {
+				if(keys == null) {
 					keys = new Lime.KeyframeCollection<Lime.Vector2>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					var list = (List<Keyframe<Lime.Vector2>>)keys;
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<Lime.Vector2>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					keys.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				Lime.KeyframeCollection<Lime.Vector2> newKeys = (object)oldKeys == (object)keys ? null : keys;
-				if((object)newKeys == null) {
+				if(newKeys == null) {
 				} else {
-					animator.ReadonlyKeys = newKeys;
+					value.ReadonlyKeys = newKeys;
 				}
 				continue;
 			}
@@ -299,7 +291,7 @@ public sealed partial class Serializer : TypeModel {
 				// Base fields arrived before the marker, so a plain Animator<Vector2> already
 				// exists. Merge moves its state into a fresh Vector2Animator, so the values
 				// already read are not lost.
-				if((object)value != null && !(value is Lime.Vector2Animator)) {
+				if(value != null && !(value is Lime.Vector2Animator)) {
 					original = value;
 					var replacement = new Lime.Vector2Animator();
 					ProtoReader.NoteObject(replacement, reader);
@@ -315,14 +307,14 @@ public sealed partial class Serializer : TypeModel {
 				continue;
 			}
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.Animator<Lime.Vector2>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Animator<Lime.Vector2>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -345,16 +337,16 @@ public sealed partial class Serializer : TypeModel {
 	/// An empty sub-item still yields a new instance.
 	/// </summary>
 	static Lime.Vector2Animator Read(Lime.Vector2Animator value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if((object)value == null) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(value == null) {
 				var created = new Lime.Vector2Animator();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Vector2Animator();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -363,12 +355,11 @@ public sealed partial class Serializer : TypeModel {
 	}
 
 	static void Write(Lime.KeyframeCollection<Lime.Vector2> value, ProtoWriter writer) {
-		var list = (List<Keyframe<Lime.Vector2>>)value;
 		if(value.GetType() != typeof(Lime.KeyframeCollection<Lime.Vector2>)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Lime.KeyframeCollection<Lime.Vector2>), value.GetType());
 		}
 
-		var enumerator = list.GetEnumerator();
+		var enumerator = value.GetEnumerator();
 		try {
 			while(enumerator.MoveNext()) {
 				var keyframe = enumerator.Current;
@@ -383,20 +374,19 @@ public sealed partial class Serializer : TypeModel {
 	}
 
 	static Lime.KeyframeCollection<Lime.Vector2> Read(Lime.KeyframeCollection<Lime.Vector2> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if(num != 1) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(field != 1) {
 			} else {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.KeyframeCollection<Lime.Vector2>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				var collection = value;
-				if((object)collection == null) {
+				if(collection == null) {
 					collection = new KeyframeCollection<Lime.Vector2>();
 				}
-				var list = (List<Keyframe<Lime.Vector2>>)collection;
 				SubItemToken token;
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -404,18 +394,18 @@ public sealed partial class Serializer : TypeModel {
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<Lime.Vector2>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					collection.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.KeyframeCollection<Lime.Vector2>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.KeyframeCollection<Lime.Vector2>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -430,7 +420,7 @@ public sealed partial class Serializer : TypeModel {
 	static void Write(Lime.Animator<Lime.Color4> value, ProtoWriter writer) {
 		var color4Animator = value as Lime.Color4Animator;
 		SubItemToken token;
-		if((object)color4Animator != null) {
+		if(color4Animator != null) {
 			ProtoWriter.WriteFieldHeader(153, WireType.String, writer);
 			token = ProtoWriter.StartSubItem(null, writer);
 			Write(color4Animator, writer);
@@ -450,7 +440,7 @@ public sealed partial class Serializer : TypeModel {
 		if(keys == null) {
 		} else
 		{
-			var enumerator = ((List<Keyframe<Lime.Color4>>)keys).GetEnumerator();
+			var enumerator = keys.GetEnumerator();
 			try {
 				while(enumerator.MoveNext()) {
 					var keyframe = enumerator.Current;
@@ -470,20 +460,19 @@ public sealed partial class Serializer : TypeModel {
 	/// earlier are carried over through Merge.
 	/// </summary>
 	static Lime.Animator<Lime.Color4> Read(Lime.Animator<Lime.Color4> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<Lime.Color4>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var target = value;
 				string text = reader.ReadString();
 				if(text == null) {
 				} else {
-					target.TargetProperty = text;
+					value.TargetProperty = text;
 				}
 				continue;
 			}
@@ -491,30 +480,28 @@ public sealed partial class Serializer : TypeModel {
 				SubItemToken token;
 				int fieldNumber;
 				Lime.KeyframeCollection<Lime.Color4> oldKeys;
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<Lime.Color4>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var animator = value;
-				var keys = animator.ReadonlyKeys;
+				var keys = value.ReadonlyKeys;
 				oldKeys = keys;
-				if((object)keys == null) {
+				if(keys == null) {
 					keys = new Lime.KeyframeCollection<Lime.Color4>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					var list = (List<Keyframe<Lime.Color4>>)keys;
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<Lime.Color4>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					keys.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				Lime.KeyframeCollection<Lime.Color4> newKeys = (object)oldKeys == (object)keys ? null : keys;
-				if((object)newKeys == null) {
+				if(newKeys == null) {
 				} else {
-					animator.ReadonlyKeys = newKeys;
+					value.ReadonlyKeys = newKeys;
 				}
 				continue;
 			}
@@ -524,7 +511,7 @@ public sealed partial class Serializer : TypeModel {
 				Lime.Color4Animator derived;
 				// Merge keeps the target property and keys that were already read, by moving them
 				// into the new Color4Animator.
-				if((object)value != null && !(value is Lime.Color4Animator)) {
+				if(value != null && !(value is Lime.Color4Animator)) {
 					original = value;
 					var replacement = new Lime.Color4Animator();
 					ProtoReader.NoteObject(replacement, reader);
@@ -538,14 +525,14 @@ public sealed partial class Serializer : TypeModel {
 				continue;
 			}
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.Animator<Lime.Color4>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Animator<Lime.Color4>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -567,16 +554,16 @@ public sealed partial class Serializer : TypeModel {
 	/// Every field inside the subtype's sub-item is skipped. The result is never null.
 	/// </summary>
 	static Lime.Color4Animator Read(Lime.Color4Animator value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if((object)value == null) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(value == null) {
 				var created = new Lime.Color4Animator();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Color4Animator();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -585,12 +572,11 @@ public sealed partial class Serializer : TypeModel {
 	}
 
 	static void Write(Lime.KeyframeCollection<Lime.Color4> value, ProtoWriter writer) {
-		var list = (List<Keyframe<Lime.Color4>>)value;
 		if(value.GetType() != typeof(Lime.KeyframeCollection<Lime.Color4>)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Lime.KeyframeCollection<Lime.Color4>), value.GetType());
 		}
 
-		var enumerator = list.GetEnumerator();
+		var enumerator = value.GetEnumerator();
 		try {
 			while(enumerator.MoveNext()) {
 				var keyframe = enumerator.Current;
@@ -605,20 +591,19 @@ public sealed partial class Serializer : TypeModel {
 	}
 
 	static Lime.KeyframeCollection<Lime.Color4> Read(Lime.KeyframeCollection<Lime.Color4> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if(num != 1) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(field != 1) {
 			} else {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.KeyframeCollection<Lime.Color4>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
 				var collection = value;
-				if((object)collection == null) {
+				if(collection == null) {
 					collection = new KeyframeCollection<Lime.Color4>();
 				}
-				var list = (List<Keyframe<Lime.Color4>>)collection;
 				SubItemToken token;
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -626,18 +611,18 @@ public sealed partial class Serializer : TypeModel {
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<Lime.Color4>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					collection.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.KeyframeCollection<Lime.Color4>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.KeyframeCollection<Lime.Color4>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -653,7 +638,7 @@ public sealed partial class Serializer : TypeModel {
 	static void Write(Lime.Animator<float> value, ProtoWriter writer) {
 		var numericAnimator = value as Lime.NumericAnimator;
 		SubItemToken token;
-		if((object)numericAnimator != null) {
+		if(numericAnimator != null) {
 			ProtoWriter.WriteFieldHeader(151, WireType.String, writer);
 			token = ProtoWriter.StartSubItem(null, writer);
 			Write(numericAnimator, writer);
@@ -673,7 +658,7 @@ public sealed partial class Serializer : TypeModel {
 		if(keys == null) {
 		} else
 		{
-			var enumerator = ((List<Keyframe<float>>)keys).GetEnumerator();
+			var enumerator = keys.GetEnumerator();
 			try {
 				while(enumerator.MoveNext()) {
 					var keyframe = enumerator.Current;
@@ -693,20 +678,19 @@ public sealed partial class Serializer : TypeModel {
 	/// are kept through Merge.
 	/// </summary>
 	static Lime.Animator<float> Read(Lime.Animator<float> value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			switch(field) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<float>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var target = value;
 				string text = reader.ReadString();
 				if(text == null) {
 				} else {
-					target.TargetProperty = text;
+					value.TargetProperty = text;
 				}
 				continue;
 			}
@@ -714,30 +698,28 @@ public sealed partial class Serializer : TypeModel {
 				SubItemToken token;
 				int fieldNumber;
 				Lime.KeyframeCollection<float> oldKeys;
-				if((object)value == null) {
+				if(value == null) {
 					var created = new Lime.Animator<float>();
 					ProtoReader.NoteObject(created, reader);
 					value = created;
 				}
-				var animator = value;
-				var keys = animator.ReadonlyKeys;
+				var keys = value.ReadonlyKeys;
 				oldKeys = keys;
-				if((object)keys == null) {
+				if(keys == null) {
 					keys = new Lime.KeyframeCollection<float>();
 				}
 				fieldNumber = reader.FieldNumber;
 				do
 				{
-					var list = (List<Keyframe<float>>)keys;
 					token = ProtoReader.StartSubItem(reader);
 					var item = Read((Lime.Keyframe<float>)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					keys.Add(item);
 				} while(reader.TryReadFieldHeader(fieldNumber));
 				Lime.KeyframeCollection<float> newKeys = (object)oldKeys == (object)keys ? null : keys;
-				if((object)newKeys == null) {
+				if(newKeys == null) {
 				} else {
-					animator.ReadonlyKeys = newKeys;
+					value.ReadonlyKeys = newKeys;
 				}
 				continue;
 			}
@@ -747,7 +729,7 @@ public sealed partial class Serializer : TypeModel {
 				Lime.NumericAnimator derived;
 				// Merge carries the base state that has already been read into the new
 				// NumericAnimator.
-				if((object)value != null && !(value is Lime.NumericAnimator)) {
+				if(value != null && !(value is Lime.NumericAnimator)) {
 					original = value;
 					var replacement = new Lime.NumericAnimator();
 					ProtoReader.NoteObject(replacement, reader);
@@ -761,14 +743,14 @@ public sealed partial class Serializer : TypeModel {
 				continue;
 			}
 			}
-			if((object)value == null) {
+			if(value == null) {
 				var created = new Lime.Animator<float>();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.Animator<float>();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -789,16 +771,16 @@ public sealed partial class Serializer : TypeModel {
 	/// Every field is skipped. The result is never null.
 	/// </summary>
 	static Lime.NumericAnimator Read(Lime.NumericAnimator value, ProtoReader reader) {
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0) {
-			if((object)value == null) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(value == null) {
 				var created = new Lime.NumericAnimator();
 				ProtoReader.NoteObject(created, reader);
 				value = created;
 			}
 			reader.SkipField();
 		}
-		if((object)value == null) {
+		if(value == null) {
 			var created = new Lime.NumericAnimator();
 			ProtoReader.NoteObject(created, reader);
 			value = created;
@@ -811,12 +793,11 @@ public sealed partial class Serializer : TypeModel {
 	/// KeyframeCollection&lt;float&gt;.
 	/// </summary>
 	static void Write(Lime.KeyframeCollection<float> value, ProtoWriter writer) {
-		var list = (List<Keyframe<float>>)value;
 		if(value.GetType() != typeof(Lime.KeyframeCollection<float>)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Lime.KeyframeCollection<float>), value.GetType());
 		}
 
-		var enumerator = list.GetEnumerator();
+		var enumerator = value.GetEnumerator();
 		try {
 			while(enumerator.MoveNext()) {
 				var keyframe = enumerator.Current;
